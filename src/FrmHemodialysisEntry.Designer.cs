@@ -1,0 +1,287 @@
+namespace Com.Obvivio.NursingStation.NursingRecord
+{
+    partial class FrmHemodialysisEntry
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Medical.Control.DictionarySelector.SelectSettingEntity selectSettingEntity1 = new Medical.Control.DictionarySelector.SelectSettingEntity();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmHemodialysisEntry));
+            Medical.Control.DictionarySelector.SelectSettingEntity selectSettingEntity2 = new Medical.Control.DictionarySelector.SelectSettingEntity();
+            this.bar1 = new DevComponents.DotNetBar.Bar();
+            this.buttonItem1 = new DevComponents.DotNetBar.ButtonItem();
+            this.btnExit = new DevComponents.DotNetBar.ButtonItem();
+            this.selHlzy = new Medical.Control.DictionarySelector.SelectBox();
+            this.pnlControl = new DevComponents.DotNetBar.PanelEx();
+            this.selPgff = new Medical.Control.DictionarySelector.SelectBox();
+            ((System.ComponentModel.ISupportInitialize)(this.bar1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bar1
+            // 
+            this.bar1.AntiAlias = true;
+            this.bar1.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.bar1.BarType = DevComponents.DotNetBar.eBarType.Toolbar;
+            this.bar1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.bar1.DockedBorderStyle = DevComponents.DotNetBar.eBorderType.None;
+            this.bar1.DockOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.bar1.DockTabAlignment = DevComponents.DotNetBar.eTabStripAlignment.Right;
+            this.bar1.GrabHandleStyle = DevComponents.DotNetBar.eGrabHandleStyle.None;
+            this.bar1.ImageSize = DevComponents.DotNetBar.eBarImageSize.Default;
+            this.bar1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItem1,
+            this.btnExit});
+            this.bar1.LayoutType = DevComponents.DotNetBar.eLayoutType.Toolbar;
+            this.bar1.Location = new System.Drawing.Point(0, 0);
+            this.bar1.Name = "bar1";
+            this.bar1.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.bar1.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.bar1.Size = new System.Drawing.Size(595, 27);
+            this.bar1.Stretch = true;
+            this.bar1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.bar1.TabIndex = 1;
+            this.bar1.TabStop = false;
+            this.bar1.Text = "bar1";
+            // 
+            // buttonItem1
+            // 
+            this.buttonItem1.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.buttonItem1.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.buttonItem1.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.buttonItem1.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
+            this.buttonItem1.Image = global::Com.Obvivio.NursingStation.NursingRecord.Properties.Resources.存储;
+            this.buttonItem1.ImageListSizeSelection = DevComponents.DotNetBar.eButtonImageListSelection.NotSet;
+            this.buttonItem1.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.buttonItem1.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.buttonItem1.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
+            this.buttonItem1.Name = "buttonItem1";
+            this.buttonItem1.PersonalizedMenus = DevComponents.DotNetBar.ePersonalizedMenus.Disabled;
+            this.buttonItem1.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.buttonItem1.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.buttonItem1.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
+            this.buttonItem1.Text = "保存";
+            this.buttonItem1.Click += new System.EventHandler(this.buttonItem1_Click);
+            // 
+            // btnExit
+            // 
+            this.btnExit.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.btnExit.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.btnExit.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnExit.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
+            this.btnExit.Image = global::Com.Obvivio.NursingStation.NursingRecord.Properties.Resources.退出;
+            this.btnExit.ImageListSizeSelection = DevComponents.DotNetBar.eButtonImageListSelection.NotSet;
+            this.btnExit.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.btnExit.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.btnExit.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
+            this.btnExit.Name = "btnExit";
+            this.btnExit.PersonalizedMenus = DevComponents.DotNetBar.ePersonalizedMenus.Disabled;
+            this.btnExit.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.btnExit.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.btnExit.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
+            this.btnExit.Text = "关闭";
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            // 
+            // selHlzy
+            // 
+            this.selHlzy.GlobalDataSet = null;
+            this.selHlzy.Location = new System.Drawing.Point(559, 186);
+            this.selHlzy.Name = "selHlzy";
+            this.selHlzy.ReturnObject = null;
+            selectSettingEntity1.BlnTree = false;
+            selectSettingEntity1.BlobField = "";
+            selectSettingEntity1.ColorField = "";
+            selectSettingEntity1.CTableName = "";
+            selectSettingEntity1.Displayname = "";
+            selectSettingEntity1.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity1.FieldList"))));
+            selectSettingEntity1.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity1.FieldList1"))));
+            selectSettingEntity1.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity1.FieldList2"))));
+            selectSettingEntity1.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity1.FieldList3"))));
+            selectSettingEntity1.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity1.FieldList4"))));
+            selectSettingEntity1.GlobalDataSet = null;
+            selectSettingEntity1.Id = 0;
+            selectSettingEntity1.IdField = "";
+            selectSettingEntity1.KeepConn = false;
+            selectSettingEntity1.Name = null;
+            selectSettingEntity1.NameField = "NAME00";
+            selectSettingEntity1.OrderClause = "";
+            selectSettingEntity1.PageCount = "";
+            selectSettingEntity1.PageFlag = false;
+            selectSettingEntity1.Remark = null;
+            selectSettingEntity1.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity1.SelectFieldList"))));
+            selectSettingEntity1.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity1.SelectFieldList1"))));
+            selectSettingEntity1.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity1.SelectFieldList2"))));
+            selectSettingEntity1.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity1.SelectFieldList3"))));
+            selectSettingEntity1.SelectMatch = Medical.Control.DictionarySelector.SelectMatch.Begin;
+            selectSettingEntity1.SelectorSize = new System.Drawing.Size(412, 298);
+            selectSettingEntity1.SmallForm = false;
+            selectSettingEntity1.SortNumber = 0;
+            selectSettingEntity1.TableName = "bq_hlzyb0";
+            selectSettingEntity1.Top = "";
+            selectSettingEntity1.TreeCTableName = null;
+            selectSettingEntity1.TreeLevelChildField = null;
+            selectSettingEntity1.TreeLevelField = null;
+            selectSettingEntity1.TreeLevelNumber = 0;
+            selectSettingEntity1.TreeLevelParentField = null;
+            selectSettingEntity1.TreeLevelType = null;
+            selectSettingEntity1.TreeMatchField = null;
+            selectSettingEntity1.TreeMatchFieldType = null;
+            selectSettingEntity1.TreeMatchType = null;
+            selectSettingEntity1.TreeNameField = null;
+            selectSettingEntity1.TreeOrderClause = null;
+            selectSettingEntity1.TreeTableName = null;
+            selectSettingEntity1.TreeValueField = null;
+            selectSettingEntity1.TreeWhereClause = null;
+            selectSettingEntity1.WhereClause = "";
+            this.selHlzy.Setting = selectSettingEntity1;
+            this.selHlzy.Size = new System.Drawing.Size(72, 21);
+            this.selHlzy.TabIndex = 95;
+            this.selHlzy.Visible = false;
+            this.selHlzy.OnValueChanged += new System.EventHandler(this.selHlzy_OnValueChanged);
+            // 
+            // pnlControl
+            // 
+            this.pnlControl.CanvasColor = System.Drawing.SystemColors.Control;
+            this.pnlControl.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.pnlControl.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.pnlControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlControl.Location = new System.Drawing.Point(0, 27);
+            this.pnlControl.Name = "pnlControl";
+            this.pnlControl.Size = new System.Drawing.Size(595, 290);
+            this.pnlControl.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.pnlControl.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.pnlControl.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.pnlControl.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.pnlControl.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.pnlControl.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlControl.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.pnlControl.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.pnlControl.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.pnlControl.Style.GradientAngle = 90;
+            this.pnlControl.Style.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.Style.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.pnlControl.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Near;
+            this.pnlControl.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.pnlControl.StyleMouseDown.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.pnlControl.StyleMouseDown.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlControl.StyleMouseDown.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.pnlControl.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.pnlControl.StyleMouseDown.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.StyleMouseDown.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.pnlControl.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Near;
+            this.pnlControl.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.pnlControl.StyleMouseOver.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.pnlControl.StyleMouseOver.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlControl.StyleMouseOver.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom;
+            this.pnlControl.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.pnlControl.StyleMouseOver.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.StyleMouseOver.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.pnlControl.TabIndex = 0;
+            // 
+            // selPgff
+            // 
+            this.selPgff.GlobalDataSet = null;
+            this.selPgff.Location = new System.Drawing.Point(536, 240);
+            this.selPgff.Name = "selPgff";
+            this.selPgff.ReturnObject = null;
+            selectSettingEntity2.BlnTree = false;
+            selectSettingEntity2.BlobField = "";
+            selectSettingEntity2.ColorField = "";
+            selectSettingEntity2.CTableName = "";
+            selectSettingEntity2.Displayname = "";
+            selectSettingEntity2.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity2.FieldList"))));
+            selectSettingEntity2.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity2.FieldList1"))));
+            selectSettingEntity2.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity2.FieldList2"))));
+            selectSettingEntity2.FieldList.Add(((Medical.Control.DictionarySelector.FieldEntity)(resources.GetObject("selectSettingEntity2.FieldList3"))));
+            selectSettingEntity2.GlobalDataSet = null;
+            selectSettingEntity2.Id = 0;
+            selectSettingEntity2.IdField = "";
+            selectSettingEntity2.KeepConn = false;
+            selectSettingEntity2.Name = null;
+            selectSettingEntity2.NameField = "NAME00";
+            selectSettingEntity2.OrderClause = "";
+            selectSettingEntity2.PageCount = "";
+            selectSettingEntity2.PageFlag = false;
+            selectSettingEntity2.Remark = null;
+            selectSettingEntity2.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity2.SelectFieldList"))));
+            selectSettingEntity2.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity2.SelectFieldList1"))));
+            selectSettingEntity2.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity2.SelectFieldList2"))));
+            selectSettingEntity2.SelectFieldList.Add(((Medical.Control.DictionarySelector.SelectFieldEntity)(resources.GetObject("selectSettingEntity2.SelectFieldList3"))));
+            selectSettingEntity2.SelectMatch = Medical.Control.DictionarySelector.SelectMatch.Begin;
+            selectSettingEntity2.SelectorSize = new System.Drawing.Size(412, 298);
+            selectSettingEntity2.SmallForm = false;
+            selectSettingEntity2.SortNumber = 0;
+            selectSettingEntity2.TableName = "BQ_XMZYB0";
+            selectSettingEntity2.Top = "";
+            selectSettingEntity2.TreeCTableName = null;
+            selectSettingEntity2.TreeLevelChildField = null;
+            selectSettingEntity2.TreeLevelField = null;
+            selectSettingEntity2.TreeLevelNumber = 0;
+            selectSettingEntity2.TreeLevelParentField = null;
+            selectSettingEntity2.TreeLevelType = null;
+            selectSettingEntity2.TreeMatchField = null;
+            selectSettingEntity2.TreeMatchFieldType = null;
+            selectSettingEntity2.TreeMatchType = null;
+            selectSettingEntity2.TreeNameField = null;
+            selectSettingEntity2.TreeOrderClause = null;
+            selectSettingEntity2.TreeTableName = null;
+            selectSettingEntity2.TreeValueField = null;
+            selectSettingEntity2.TreeWhereClause = null;
+            selectSettingEntity2.WhereClause = "";
+            this.selPgff.Setting = selectSettingEntity2;
+            this.selPgff.Size = new System.Drawing.Size(72, 21);
+            this.selPgff.TabIndex = 96;
+            this.selPgff.Visible = false;
+            this.selPgff.OnValueChanged += new System.EventHandler(this.selPgff_OnValueChanged);
+            // 
+            // FrmHemodialysisEntry
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(595, 317);
+            this.ControlBox = false;
+            this.Controls.Add(this.pnlControl);
+            this.Controls.Add(this.selPgff);
+            this.Controls.Add(this.bar1);
+            this.Controls.Add(this.selHlzy);
+            this.Name = "FrmHemodialysisEntry";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "首次护理单录入";
+            this.Load += new System.EventHandler(this.FrmHemodialysisEntry_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bar1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private DevComponents.DotNetBar.Bar bar1;
+        private DevComponents.DotNetBar.ButtonItem buttonItem1;
+        private DevComponents.DotNetBar.ButtonItem btnExit;
+        private Medical.Control.DictionarySelector.SelectBox selHlzy;
+        private DevComponents.DotNetBar.PanelEx pnlControl;
+        private Medical.Control.DictionarySelector.SelectBox selPgff;
+    }
+}

@@ -1,0 +1,156 @@
+namespace Com.Obvivio.NursingStation.NursingRecord
+{
+    partial class FrmOperNurse
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlControl = new DevComponents.DotNetBar.PanelEx();
+            this.bar1 = new DevComponents.DotNetBar.Bar();
+            this.btnSave = new DevComponents.DotNetBar.ButtonItem();
+            this.btnExit = new DevComponents.DotNetBar.ButtonItem();
+            this.pnlControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bar1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlControl
+            // 
+            this.pnlControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlControl.AutoScroll = true;
+            this.pnlControl.CanvasColor = System.Drawing.SystemColors.Control;
+            this.pnlControl.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.pnlControl.Controls.Add(this.bar1);
+            this.pnlControl.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.pnlControl.Location = new System.Drawing.Point(0, 0);
+            this.pnlControl.Name = "pnlControl";
+            this.pnlControl.Size = new System.Drawing.Size(695, 383);
+            this.pnlControl.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.pnlControl.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.pnlControl.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.pnlControl.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.pnlControl.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.pnlControl.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlControl.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.pnlControl.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.pnlControl.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.pnlControl.Style.GradientAngle = 90;
+            this.pnlControl.Style.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.Style.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.pnlControl.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Near;
+            this.pnlControl.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.pnlControl.StyleMouseDown.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.pnlControl.StyleMouseDown.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlControl.StyleMouseDown.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.pnlControl.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.pnlControl.StyleMouseDown.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.StyleMouseDown.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.pnlControl.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Near;
+            this.pnlControl.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.pnlControl.StyleMouseOver.Border = DevComponents.DotNetBar.eBorderType.None;
+            this.pnlControl.StyleMouseOver.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlControl.StyleMouseOver.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.pnlControl.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.pnlControl.StyleMouseOver.LineAlignment = System.Drawing.StringAlignment.Center;
+            this.pnlControl.StyleMouseOver.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+            this.pnlControl.TabIndex = 4;
+            this.pnlControl.Click += new System.EventHandler(this.pnlControl_Click);
+            // 
+            // bar1
+            // 
+            this.bar1.AntiAlias = true;
+            this.bar1.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Tile;
+            this.bar1.BarType = DevComponents.DotNetBar.eBarType.Toolbar;
+            this.bar1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.bar1.DockedBorderStyle = DevComponents.DotNetBar.eBorderType.None;
+            this.bar1.DockOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.bar1.DockTabAlignment = DevComponents.DotNetBar.eTabStripAlignment.Bottom;
+            this.bar1.GrabHandleStyle = DevComponents.DotNetBar.eGrabHandleStyle.None;
+            this.bar1.ImageSize = DevComponents.DotNetBar.eBarImageSize.Default;
+            this.bar1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.btnSave,
+            this.btnExit});
+            this.bar1.LayoutType = DevComponents.DotNetBar.eLayoutType.Toolbar;
+            this.bar1.Location = new System.Drawing.Point(0, 0);
+            this.bar1.Name = "bar1";
+            this.bar1.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.bar1.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.bar1.Size = new System.Drawing.Size(695, 26);
+            this.bar1.Stretch = true;
+            this.bar1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.bar1.TabIndex = 3;
+            this.bar1.TabStop = false;
+            this.bar1.Text = "bar1";
+            // 
+            // btnSave
+            // 
+            this.btnSave.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.btnSave.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.btnSave.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnSave.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
+            this.btnSave.Image = global::Com.Obvivio.NursingStation.NursingRecord.Properties.Resources.存储;
+            this.btnSave.ImageListSizeSelection = DevComponents.DotNetBar.eButtonImageListSelection.NotSet;
+            this.btnSave.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.btnSave.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.btnSave.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
+            this.btnSave.Name = "btnSave";
+            this.btnSave.PersonalizedMenus = DevComponents.DotNetBar.ePersonalizedMenus.Disabled;
+            this.btnSave.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.btnSave.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.btnSave.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
+            this.btnSave.Text = "保存";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnExit
+            // 
+            this.btnExit.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.btnExit.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.ImageAndText;
+            this.btnExit.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnExit.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
+            this.btnExit.Image = global::Com.Obvivio.NursingStation.NursingRecord.Properties.Resources.退出;
+            this.btnExit.ImageListSizeSelection = DevComponents.DotNetBar.eButtonImageListSelection.NotSet;
+            this.btnExit.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.btnExit.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.btnExit.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
+            this.btnExit.Name = "btnExit";
+            this.btnExit.PersonalizedMenus = DevComponents.DotNetBar.ePersonalizedMenus.Disabled;
+            this.btnExit.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.btnExit.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.btnExit.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
+            this.btnExit.Text = "关闭";
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            // 
+            // FrmOperNurse
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(695, 383);
+            this.Controls.Add(this.pnlControl);
+            this.Name = "FrmOperNurse";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "FrmOperNurse";
+            this.Load += new System.EventHandler(this.FrmOperNurse_Load);
+            this.pnlControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bar1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private DevComponents.DotNetBar.PanelEx pnlControl;
+        private DevComponents.DotNetBar.Bar bar1;
+        private DevComponents.DotNetBar.ButtonItem btnSave;
+        private DevComponents.DotNetBar.ButtonItem btnExit;
+    }
+}
