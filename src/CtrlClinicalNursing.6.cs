@@ -496,18 +496,5 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 MessageBox.Show(ex.Message, "护理计划引用", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
-
-        /// <summary> 
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

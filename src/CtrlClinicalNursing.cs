@@ -174,8 +174,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
 
         string yexm00 = "";
 
-        private System.ComponentModel.IContainer components = null;
-
         public CtrlClinicalNursing(Vw_bq_zybrlb_ydhlDTO inpatientEntity, string hldlb0) {
             InitializeComponent();
             handler = new ClininalNursingHandler();

@@ -336,7 +336,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                this.BindDate(ExecuteConditionType.GetByLzxx);
+                this.GetPubList();
+                this.BindDate(4);
             }
             catch (Exception ex)
             {
@@ -372,7 +373,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                     this.pageIndex = i;
-                    this.BindDate(ExecuteConditionType.GetByPageIndex);
+                    this.BindDate(5);
                 }
             }
             catch (Exception ex)

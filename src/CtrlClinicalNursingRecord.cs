@@ -174,7 +174,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
             //查询数据列表
             GetPubList();
-            BindDate(DisposeStatus.Query);
+            BindDate(4);
             InitUserDefindColumn(true);
         }
         
@@ -554,9 +554,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     MessageBox.Show("保存成功！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.GetPubList();
                     if (this.opFlag == "UPDATE")
-                        this.BindDate(DisposeStatus.Save);
+                        this.BindDate(5);
                     else
-                        this.BindDate(DisposeStatus.Query);
+                        this.BindDate(4);
                     ButtonState(false);
                 }
             }

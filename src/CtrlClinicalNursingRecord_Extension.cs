@@ -639,6 +639,42 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             btnUpdateTime.Enabled = flag;
         }
 
+        /// <summary>
+        /// 打印按钮
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string nl = CommonHelper.GetBrRysNl(Convert.ToString(patient.Zyid00));
+                if (string.IsNullOrEmpty(patient.Brnl00) && !string.IsNullOrEmpty(nl))
+                    patient.Brnl00 = nl;
+                string rowCount = ReadValue("UserDefind", "rowCount", configureFile).Trim();//打印数
+                string tzlbid = ReadValue("UserDefindClm", "Tzlbid", configureFile).Trim();
+                if (rowCount == null || rowCount == "") rowCount = "15";
+
+                // cmbLzxx values are "start|end|first page" (InitCmbLzxx); without it the whole
+                // record prints from page 1.
+                string beginDate = "";
+                string endDate = "";
+                int startPage = 1;
+                if (cmbLzxx.Visible)
+                {
+                    beginDate = Convert.ToString(cmbLzxx.SelectedValue).Split('|')[0];
+                    endDate = Convert.ToString(cmbLzxx.SelectedValue).Split('|')[1];
+                    startPage = Convert.ToInt32(Convert.ToString(cmbLzxx.SelectedValue).Split('|')[2]);
+                }
+                frxprintHL printHL = new frxprintHL(patient, "", pubHldlb0, Convert.ToInt32(rowCount), tzlbid, beginDate, endDate, startPage, "0");
+                printHL.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "打印按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
         #region 分页按钮
         private void btnFastPage_Click(object sender, EventArgs e)
         {

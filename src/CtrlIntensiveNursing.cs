@@ -23,7 +23,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     /// </summary>
     public partial class CtrlIntensiveNursing : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        private System.ComponentModel.IContainer components = null;
         private string configureFile = "";
         private int rowlength = 15;
         private int pageBegin = 0;

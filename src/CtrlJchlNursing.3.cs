@@ -22,7 +22,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     /// </summary>
     public partial class CtrlJchlNursing : ResidentControl
     {
-        private IContainer components = null;
         private string configureFile = "";                              // 护理记录单配置文件
         private int rowlength = 15;                                     // 默认行数
         private Hashtable outHt = null;

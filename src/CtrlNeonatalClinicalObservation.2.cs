@@ -1,6 +1,5 @@
 namespace Com.Obvivio.NursingStation.NursingRecord {
     public partial class CtrlNeonatalClinicalObservation : Com.Obvivio.PubSystem.ResidentControl.ResidentControl {
-        private System.ComponentModel.IContainer components = null;
         private string configureFile = "";
 
         private int rowlength = 15; //每页行数

@@ -2,27 +2,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 {
     partial class CtrlObstetricsNursing : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        /// <summary> 
-        /// 必需的设计器变量。
-        /// </summary>
-
         [System.Runtime.InteropServices.DllImport("kernel32")] //返回取得字符串缓冲区的长度
         private static extern int GetPrivateProfileString(string section, string key, string def,
        System.Text.StringBuilder retVal, int size, string filePath);
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary> 
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private DevComponents.DotNetBar.Controls.DataGridViewX dgvList;
         private DevComponents.DotNetBar.ButtonX btnDownPage;

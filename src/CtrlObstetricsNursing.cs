@@ -39,7 +39,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     {
         #region 字段
 
-        private System.ComponentModel.IContainer components = null;
         private string configureFile = "";
         private int rowlength = 15;
         private int perSize = 20;

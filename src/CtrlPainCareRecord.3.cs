@@ -641,7 +641,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
         #region << 局部变量 >>
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// 配置文件名

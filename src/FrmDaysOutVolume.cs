@@ -14,39 +14,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 {
     public partial class FrmDaysOutVolume : Form
     {
-        private DevComponents.DotNetBar.PanelEx panelEx1;
-        private DevComponents.DotNetBar.LabelX labelX4;
-        private DevComponents.DotNetBar.LabelX labelX3;
-        private DevComponents.DotNetBar.LabelX labelX2;
-        private DevComponents.DotNetBar.LabelX labelX1;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput dttDate1;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtOutDetails;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtOut;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtIn;
-        private DevComponents.DotNetBar.ButtonX btn_Ok;
-        private DevComponents.DotNetBar.ButtonX btn_Insert;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtInName;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtOutName;
-        private DevComponents.DotNetBar.LabelX labelX6;
-        private DevComponents.DotNetBar.LabelX labelX5;
-        private DevComponents.DotNetBar.LabelX labelX7;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput dttDate2;
-        private DevComponents.DotNetBar.ButtonX btnQuery;
-        private DevComponents.DotNetBar.LabelX labelX9;
-        private DevComponents.DotNetBar.LabelX labelX8;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbTime1;
-        private DevComponents.DotNetBar.LabelX labelX10;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbTime2;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbNl;
-        private DevComponents.DotNetBar.ButtonX btnDelete;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.RadioButton ckbtime2;
-        private System.Windows.Forms.RadioButton ckbtime1;
-        private DevComponents.DotNetBar.LabelX labelX11;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbTimeZ1;
-        private DevComponents.DotNetBar.LabelX labelX12;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbTimeZ2;
-
         #region 变量
 
         private string hldlb0;

@@ -14,7 +14,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     public partial class UcSsPainEvaluationNursing : UserControl
     {
         #region 公共属性
-        private System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Default hours for the time axis. SetTimeSpan replaces it and passes the same array to
         /// the chart and to all seven day-column controls.

@@ -9,6 +9,7 @@ using Com.Obvivio.OutpatientEMR.Entity.Common.ResultResolver;
 using com.obvivio.his.model.dto;
 using System.Collections;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
+using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;

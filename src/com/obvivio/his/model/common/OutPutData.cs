@@ -1,0 +1,8 @@
+using System.Collections;
+namespace com.obvivio.his.model.common
+{
+    public class OutPutData
+    {
+        public Hashtable BeanMap { get; set; }
+    }
+}

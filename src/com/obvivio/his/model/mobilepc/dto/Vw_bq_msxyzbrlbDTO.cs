@@ -1,0 +1,6 @@
+namespace com.obvivio.his.model.mobilepc.dto
+{
+    public class Vw_bq_msxyzbrlbDTO
+    {
+    }
+}

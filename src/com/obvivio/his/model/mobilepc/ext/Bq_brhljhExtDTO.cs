@@ -1,0 +1,6 @@
+namespace com.obvivio.his.model.mobilepc.ext
+{
+    public class Bq_brhljhExtDTO
+    {
+    }
+}
