@@ -11,7 +11,16 @@ display() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 
 case "${1:-}" in
   test)
     db/start.sh load
-    display mono out/tests/runner/xunit.console.exe out/tests/NursingStation.Tests.dll -parallel none -noshadow ;;
+    log=$(mktemp)
+    set +e
+    display mono out/tests/runner/xunit.console.exe out/tests/NursingStation.Tests.dll -parallel none -noshadow | tee "$log"
+    rc=${PIPESTATUS[0]}
+    set -e
+    # the plain closing line: N passed, N failed
+    sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log" | tail -n 1 |
+      { read -r total errors failed skipped && echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"; }
+    rm -f "$log"
+    exit "$rc" ;;
   run)
     shift
     db/start.sh

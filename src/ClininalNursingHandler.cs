@@ -5,7 +5,6 @@ using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
-using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.mobilepc.dto;
 using com.obvivio.his.model.mobilepc.ext;

@@ -13,8 +13,6 @@ using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using com.obvivio.his.control.view;
-using com.obvivio.his.service.impl;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.NursingStation.NursingRecord.Properties;
 

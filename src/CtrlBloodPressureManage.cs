@@ -9,7 +9,6 @@ using DevComponents.DotNetBar;
 using com.obvivio.his.model.mobilepc.dto;
 using Com.Obvivio.NursingStation.NursingRecord;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Inf;
 using com.obvivio.his.model.common;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

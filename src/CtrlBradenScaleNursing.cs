@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.NursingRecord.Handler;
 using System.Linq;
 using System.Data;
 using DevComponents.DotNetBar;
@@ -74,15 +73,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 string s = ((ButtonItem)sender).Text;
-                FrmBradenScaleNursing frm = null;
+                FrmRiskOfDeepVeinThrombosis frm = null;
                 if (s == "压疮危险评估")
                 {
-                    frm = new FrmBradenScaleNursing("压疮危险评估和预防记录", patient, 1200, 600);
+                    frm = new FrmRiskOfDeepVeinThrombosis("压疮危险评估和预防记录", patient, "8", 1200, 600);
                     frm.StartPosition = FormStartPosition.CenterScreen;
                 } 
                 else if (s == "预防记录")
                 {
-                    frm = new FrmBradenScaleNursing("预防压疮护理措施", patient, 1200, 600);
+                    frm = new FrmRiskOfDeepVeinThrombosis("预防压疮护理措施", patient, "8", 1200, 600);
                     frm.StartPosition = FormStartPosition.CenterScreen;
                 }
                 frm.ShowDialog();

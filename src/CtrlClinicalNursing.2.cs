@@ -5,13 +5,10 @@ using System.Collections;
 using DevComponents.DotNetBar;
 using Com.Obvivio.NursingStation.CA;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Loading;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.Util;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using FastReport;
-using Com.Obvivio.NursingStation.Common.Entity;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
     public partial class CtrlClinicalNursing : PubSystem.ResidentControl.ResidentControl

@@ -4,12 +4,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     using System.Data;
     using System.Windows.Forms;
     using Com.Obvivio.NursingStation.Common.Handler;
-    using Com.Obvivio.NursingStation.Common.Util;
     using Com.Obvivio.NursingStation.Entity.Common;
     using Com.Obvivio.NursingStation.NursingRecord.Properties;
     using Com.Obvivio.PubSystem.Common.Handler;
     using Com.Obvivio.PubSystem.Common.Util;
-    using Com.Obvivio.PubSystem.Control;
     using Com.Obvivio.PubSystem.ResidentControl;
     using com.obvivio.his.model.dto;
     using com.obvivio.his.model.extdto;

@@ -8,14 +8,8 @@ using System.Drawing;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
 
-using Com.Obvivio.NursingStation.Common.Inf;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.Bean;
-using PubSystem.CommonClient.PubSystem.Jcsj.Cache;
-using PubSystem.CommonClient.kennycontrol;
-using Com.Obvivio.PubSystem.Common.Bean;
 using Com.Obvivio.PubSystem.Common.Util;
-using PubSystem.CommonClient.kennycontrol.kennygrid;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -551,7 +545,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frmSegment = new FrmSegmentImportNew(1, "", patient.Zyid00);
+                FrmSegmentImport frmSegment = new FrmSegmentImport(1, "");
                 if (frmSegment.ShowDialog() == DialogResult.Yes)
                 {
                     String segmentText = frmSegment.GetSegment();

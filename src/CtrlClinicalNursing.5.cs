@@ -5,10 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Handler.NursingCommon;
-using Com.Obvivio.PubSystem.Entity;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.handler.surgery;
 using com.obvivio.his.model.extdto;
 using System.Collections;
 using System.IO;
@@ -183,7 +180,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     seg = seg.TrimStart().Split(' ')[0];
                 }
 
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(0, seg, patient.Zyid00);
+                FrmSegmentImport frm = new FrmSegmentImport(0, seg);
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     string segment = (string)frm.GetSegment();

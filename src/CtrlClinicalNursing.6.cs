@@ -5,12 +5,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Common.Util;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Entity.NursingPlan;
-using Com.Obvivio.NursingStation.Entity.NursingPlanCa;
-using MediaBank;
 using Com.Obvivio.NursingStation.Signs;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

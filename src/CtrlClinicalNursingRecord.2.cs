@@ -8,23 +8,14 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.Entity.NursingRecord;
-using Com.Obvivio.NursingStation.CA.NursingRecord;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.NursingStation.Entity.NursingPlan;
-using Com.Obvivio.NursingStation.CA.NursingPlan;
 using System.Data.SqlClient;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.Common.PubInterface;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.NursingStation.Common.Util;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.PubSystem.Model;
 using DevComponents.DotNetBar.Rendering;
-using Com.Obvivio.PubSystem.Properties;
 using System.Data.Common;
 using DevComponents.DotNetBar.SuperGrid;
-using Com.Obvivio.PubSystem.Common.Util.Form;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -329,7 +320,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frm = new FrmSegmentImport(1, "");
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     // Four leading spaces indent the first line of the passage.
@@ -515,7 +506,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 i--;
                             }
                         }
-                        FrmSegmentImportNew frm = new FrmSegmentImportNew(1, texts);
+                        FrmSegmentImport frm = new FrmSegmentImport(1, texts);
                         if (frm.ShowDialog() == DialogResult.Yes)
                         {
                             texts = "    " + frm.GetSegment();

@@ -9,9 +9,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.extdto;
 using com.obvivio.enum1;
-using Com.Obvivio.NursingStation.NursingRecord.FillData;
-using Com.Obvivio.NursingStation.NursingRecord.Interface;
-using NursingStation.NursingRecord.Forms;
 using System.Drawing;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

@@ -6,14 +6,12 @@ using System.Text;
 using num = System.Decimal;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.NursingStation.NursingRecord.Print;
 using Com.Obvivio.NursingStation.Common.Handler;
 using DevComponents.DotNetBar.Controls;
 
 using ClmUserName = System.String;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.exbase.exdto;
 using Com.Obvivio.PubSystem.Common.Util;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Com.Obvivio.NursingStation.Handler.NursingRecord;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Entity.Common;
 

@@ -10,17 +10,13 @@ using Medical.Control;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.Util;
 using com.obvivio.his.model.dto;
 using Medical.Control.DictionarySelector;
 using DevComponents.DotNetBar;
 using System.Runtime.InteropServices;
 using System.Linq;
-using Com.Obvivio.NursingRecord;
-using Com.Obvivio.NursingStation.CA.NursExecuteInpatientCA;
 using Com.Obvivio.NursingStation.NursingRecord.MyCtrl;
 using System.IO;
-using com.obvivio.HIS.DTO_V0001;
 using FastReport;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -8,7 +8,6 @@ using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.SuperAdmin.Common.Util;
 using System.Data;
 using System.Collections;
 using DevComponents.DotNetBar;

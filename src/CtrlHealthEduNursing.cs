@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Kenny.Controls.WinForm;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.NursingStation.NursingRecord.Properties;
-using Com.Obvivio.NursingStation.NursingStationCA;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Util;

@@ -1,8 +1,4 @@
-using Com.Obvivio.NursingStation.UCPartogram.Entity;
-using Com.Obvivio.NursingStation.UCPartogram.Handler;
-using Com.Obvivio.PubSystem.Common.Config;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.UIProcess;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
@@ -11,8 +7,6 @@ using DevComponents.Editors.DateTimeAdv;
 using DevComponents.Schedule.Model;
 using DevComponents.Tree;
 using Com.Obvivio.NursingStation.Fr3printf;
-using NursingStationCommon;
-using Signs;
 using System;
 using System.Collections;
 using System.ComponentModel;

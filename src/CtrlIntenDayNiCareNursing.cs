@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Cache;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
@@ -14,15 +13,8 @@ using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.mobilepc.ext;
 using com.obvivio.his.model.mobilepc.dto;
-using Com.Obvivio.PubSystem.Common.Cache;
-using Com.Obvivio.PubSystem.Common.Printf.Fr3Printf;
-using Com.Obvivio.NursingStation.Common.Helper;
-using Com.Obvivio.NursingStation.Common.IService;
 using FastReport;
-using FastReport.Data;
 using FastReport.Preview;
-using FastReport.Design;
-using FastReport.Export.Pdf;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

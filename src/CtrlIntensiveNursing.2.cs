@@ -8,16 +8,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.Work.Handler;
-using com.obvivio.his.model.entity;
 
-using Com.Obvivio.NursingStation.Common.Util;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Kenny.Common;
 using DevComponents.DotNetBar2;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.NursingStation.Data.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.NursingRecord;
 

@@ -10,15 +10,10 @@ using Kenny.Controls.WinForm;
 
 using DevComponents.DotNetBar.Controls;
 
-using Service.Client.BQSManager;
 
-using Com.Obvivio.UserException;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.UserException.Server;
 
-using com.obvivio.ServiceFactory;
-using com.obvivio.Handler;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 
@@ -557,7 +552,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frs = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frs = new FrmSegmentImport(1, "");
                 if (frs.ShowDialog() == DialogResult.Yes)
                 {
                     string geshi = frs.GetSegment();
@@ -752,7 +747,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 geshi = geshi + Convert.ToString(row.Cells[clmMeasureName].Value).Trim();
                         }
                         geshi = geshi.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
-                        FrmSegmentImportNew frs = new FrmSegmentImportNew(0, geshi);
+                        FrmSegmentImport frs = new FrmSegmentImport(0, geshi);
                         if (frs.ShowDialog() == DialogResult.Yes)
                         {
                             string geshi2 = frs.GetSegment();

@@ -1,9 +1,6 @@
-using Com.Obvivio.NursingStation.NursingRecord.Entity;
-using Com.Obvivio.NursingStation.UCAnimalHeat;
 using Com.Obvivio.NursingStation.UCPartogram;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.NursingStation.NursingRecord.Plugins;
 
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
@@ -16,13 +13,11 @@ using System.IO;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.NursingStation.NursingRecord.Plugins.CompSets;
 using System.Xml;
 
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.Common;
-using Com.Obvivio.PubSystem.Common.Grid;
 
 
 

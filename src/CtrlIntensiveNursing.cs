@@ -3,19 +3,13 @@ using System.Collections;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using Com.Obvivio.BLL.NursingRecord;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.NursingStation.Common.Util;
 using Medical.Control.DictionarySelector;
 using DevComponents.DotNetBar;
 using System.Data;
 using System.Data.OleDb;
-using Com.Obvivio.PubSystem.Common.CommonLabel;
 using Com.Obvivio.NursingStation.CA;
-using Com.Obvivio.NursingStation.NursingRecord.NursingHandover;
-using Com.Obvivio.PubSystem.Common.Util.UI;
-using FrmBaseData = Com.Obvivio.NursingStation.Common.Util.FrmBaseData;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
     /// <summary>

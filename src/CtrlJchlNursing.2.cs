@@ -4,8 +4,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using FormSkin;
-using Medical.Model;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
     //记床护理记录     

@@ -7,25 +7,15 @@ using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.NursingStation.NursingPlan;
 using Com.Obvivio.NursingStation.NursingRecord;
-using com.obvivio.PubSystem.DtoLoader.DAL.dtos;
-using com.obvivio.Properties;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.NursingStationCommon;
 using Com.Obvivio.NursingStation.Entity;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.CA;
-using Com.Obvivio.NursingStation.Common.Util;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.UCPartogram;
 using Com.Obvivio.PubSystem.ResidentControl;
 using FastReport;
-using com.obvivio.his.model.extvo;
-using com.obvivio.PubSystem.Properties;
-using com.obvivio.PubSystem.Common.Util;
-using com.obvivio.PubSystem.Common.dialog;
-using DrawingTools;
 
 
 namespace Com.Obvivio.NursingStation.NursingRecord
@@ -260,7 +250,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew Iam = new FrmSegmentImportNew(1);
+                FrmSegmentImport Iam = new FrmSegmentImport(1, "");
                 if (Iam.ShowDialog() == DialogResult.Yes)
                 {
                     string scontent = Iam.GetSegment();
@@ -445,7 +435,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // The current user's signature name is removed from the joined text, so the dialog
                 // shows only what the nurse wrote.
                 result = result.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");  //去掉自动引入的签字名称
-                FrmSegmentImportNew Iam = new FrmSegmentImportNew(0, result);
+                FrmSegmentImport Iam = new FrmSegmentImport(0, result);
                 if (Iam.ShowDialog() == DialogResult.Yes)
                 {
                     string scontent = Iam.GetSegment();

@@ -3,27 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using NursingRecord.FrmCommon;
-using MobileCA = Com.Obvivio.NursingStation.NursingRecord.Mobile.MobileCommonFunction;
 
-using Com.Obvivio.NursingStation.NursingRecord.Entity;
-using Com.Obvivio.NursingStation.NursingRecord.Common;
-using Com.Obvivio.NursingStation.CommonFunction;
-using Com.Obvivio.NursingStation.Entity.Patient;
-using Com.Obvivio.NursingStation.Entity.MedicalOrder;
 using Com.Obvivio.NursingStation.Entity.Common;
 
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
-using com.obvivio.frame;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.mobilepc.ext;
-using com.obvivio.his.model.pc.ext;
-using com.obvivio.his.parameter.mobilepc;
-using com.obvivio.his.parameter.pc;
-using com.obvivio.pubsystem.pc.services;
 using DevComponents.DotNetBar;
-using com.obvivio.pubsystem.mobile.ext;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -1,19 +1,10 @@
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using Com.Solbemex.NursingStation.NursingStationEntity;
 
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Solbemex.NursingStation.NursingStationCA;
-using Fr3printf;
 using System.Drawing.Imaging;
-using CommonEntity.If_Signs;
-using Com.Obvivio.NursingStation.NursingOther.Other;
-using Com.Solbemex.NursingStation.NursingCommon.Medical;
-using Medical.Control.Kenny;
 using Medical.Control.DictionarySelector;
-using Com.Solbemex.NursingStation.NursingCommon.NewPageSetting;
-using Com.Obvivio.NursingStation.NursingPlan.NursingPlanAdvice;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

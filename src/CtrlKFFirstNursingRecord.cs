@@ -137,7 +137,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                ArrayList list = handler.GetBrtzxx("37", patient.Zyid00);
+                ArrayList list = handler.GetBrtzxx("37", patient.Zyid00, null, null);
                 ArrayList list2 = new ArrayList();
                 // For type "90" only records whose category belongs to the Xmlbid item group are
                 // kept; a record matching the group twice is added twice.

@@ -13,11 +13,8 @@ using DevComponents.DotNetBar;
 using System.Drawing.Printing;
 using System.Data.OleDb;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.Common.Log;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Obvivio.NursingStation.Common.Commmon;
-using Com.Obvivio.NursingStation.Common.CustomStyle;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 namespace Com.Obvivio.NursingStation.NursingRecord
@@ -95,11 +92,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 string btnName = ((ButtonItem)sender).Text;
-                FrmKfgnpgNursing frmKfgnpgNursing = null;
+                FrmRiskOfDeepVeinThrombosis frmKfgnpgNursing = null;
 
                 if (btnName == "项目")
                 {
-                    frmKfgnpgNursing = new FrmKfgnpgNursing("项目", patient, hldlb0, 600, 400);
+                    frmKfgnpgNursing = new FrmRiskOfDeepVeinThrombosis("项目", patient, hldlb0, 600, 400);
                     frmKfgnpgNursing.StartPosition = FormStartPosition.CenterScreen;
                   
                 }

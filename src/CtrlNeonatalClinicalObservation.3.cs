@@ -14,10 +14,6 @@ using Medical.Control.DictionarySelector;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Obvivio.NursingStation.Common.Controller;
-using Com.Obvivio.PubSystem.Common.Controller;
-using Com.Obvivio.NursingStation.Sign;
-using Com.Obvivio.NursingStation.NursingRecord.NeonatalClinicalObservation;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -530,7 +526,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew sii = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport sii = new FrmSegmentImport(1, "");
                 if (sii.ShowDialog() == DialogResult.Yes)
                 {
                     string strReturn = sii.GetSegment();

@@ -5,21 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Signs;
-using com.obvivio.his.model.hlcjl;
 using com.obvivio.his.model.mobilepc.dto;
 using com.obvivio.his.model.mobilepc.ext;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Busi.Document;
-using Com.Obvivio.NursingStation.Busi;
-using Com.Obvivio.NursingStation.Busi.Print;
-using Com.Obvivio.NursingStation.Busi.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.Data;
-using Com.Obvivio.PubSystem.Busi;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.extdto;
-using com.obvivio.his.model.dto.resident;
 using DevComponents.DotNetBar.Controls;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
@@ -43,7 +35,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (!row.ReadOnly) curContent += Convert.ToString(row.Cells[clmMeasureName].Value).Trim();
                 }
                 curContent = curContent.Replace(Convert.ToString( Com.Obvivio.PubSystem.Common.Util.CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(0, curContent);
+                FrmSegmentImport frm = new FrmSegmentImport(0, curContent);
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     string strBuJi = frm.GetSegment();//抢救补记，生命体征补记

@@ -3,21 +3,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using Medical.Control.DictionarySelector;
-    using Medical.Control.MDataGridView;
-    using Medical.IBLL.HL_Entity;
     using Com.Obvivio.PubSystem.ResidentControl;
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using System.Text;
-    using com.obvivio.his.lib;
-    using com.obvivio.his.model.entity;
-    using com.obvivio.his.model.entity.hl;
-    using NursingStationCA.CA;
-    using com.obvivio.his.client.CA.util;
-    using NursingStationCA.client;
-    using com.obvivio.his.client;
-    using NursingStationEntity.DTO;
     public partial class CtrlNeonatalClinicalObservation : ResidentControl
     {
         private string pubHldlb0;

@@ -10,22 +10,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     using Com.Obvivio;
     using Com.Obvivio.NursingStation;
     using Com.Obvivio.NursingStation.Common.Handler;
-    using com.obvivio.common;
     using Com.Obvivio.PubSystem.ResidentControl;
     using com.obvivio.his.model.dto;
-    using com.obvivio.his.invoke;
     using Com.Obvivio.NursingStation.Entity.Common;
-    using Com.Obvivio.PubSystem.Common.NursingNoteDAO;
-    using Com.Obvivio.NursingStation.Entity.NursingRecord;
-    using Com.Obvivio.PubSystem.Common.MedSigns;
-    using Com.Obvivio.PubSystem.Common.Base;
     using System.Xml;
     using System.Xml.XPath;
     using System.IO;
     using Com.Obvivio.PubSystem.Common.Util;
-    using com.obvivio.his.webservice.invoke;
     using DevComponents.DotNetBar.Controls;
-    using com.obvivio.his.webservice.inter;
     using com.obvivio.his.model.extdto;
     public partial class CtrlNeonatalNursingRecord : ResidentControl
     {
@@ -191,7 +183,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frm = new FrmSegmentImport(1, "");
                 // Only a Yes result imports text. Any other result leaves the grid unchanged.
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
@@ -361,7 +353,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // user's name is removed from it.
                 nrlb = nrlb.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
 
-                FrmSegmentImportNew frmImport = new FrmSegmentImportNew(0, nrlb);
+                FrmSegmentImport frmImport = new FrmSegmentImport(0, nrlb);
                 if (frmImport.ShowDialog() == DialogResult.Yes)
                 {
                     string getresult = frmImport.GetSegment();

@@ -3,26 +3,17 @@ using System.Collections;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Common.Context;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.NursingStation.Signs;
 using Drawing = System.Drawing;
-using Com.Obvivio.PubSystem.Common.Common;
-using Com.Obvivio.NursingStation.Common.UI;
 using Com.Obvivio.NursingStation.Common.Handler;
 using System.Runtime.InteropServices;
 using Com.Obvivio.NursingStation.UCPartogram;
-using Com.Obvivio.NursingStation.Common.Util;
-using Com.Obvivio.NursingStation.Print.NursingRecord;
-using Com.Obvivio.NursingStation.NursingRecord.NursingDefinedDataForm;
 using System.Linq;
-using Com.Obvivio.NursingStation.WestNursingReport.NurOper;
 using Kenny.Controls;
-using Kenny.Controls.WinForms.TimeEditOra;
-using Com.Obvivio.NursingStation.Print.CheckOrExecData;
 using System.Drawing.Printing;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

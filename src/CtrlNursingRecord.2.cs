@@ -9,10 +9,6 @@ using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using System.Collections;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.PubSystem.Wcf.IBLL.Report;
-using Com.Obvivio.PubSystem.Wcf.BLL.Report;
-using Com.Obvivio.PubSystem.Common.Function.Logic;
-using Kenny.Controls.WinForm.Grid;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -9,10 +9,7 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
-using Kenny.Controls.WinForm.Common.Helper;
 using com.obvivio.his.model.extdto;
-using NursingStationCommon.Model;
-using Fr3printf;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -5,23 +5,13 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 
-using Com.Obvivio.NursingStation.BLL;
-using Com.Obvivio.NursingStation.ExtBLL;
 using Com.Obvivio.NursingStation.Entity;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem;
 using Com.Obvivio.PubSystem.Common.Util;
 
 using com.obvivio.his.model.dto;
-using com.obvivio.his.ctrl;
 using com.obvivio.his.model.extdto;
-using com.dorraro.nursing.common.statics;
-using com.dorraro.nursing.common.utility;
-using com.dorraro.DAL.Framework;
-using com.dorraro.DAL.Framework.Search;
-using com.obvivio.sys.view;
-using com.obvivio.sys.model;
-using com.obvivio.sys.model.partogram;
 
 using Medical.Control.DictionarySelector;
 using DevComponents.DotNetBar.Controls;
@@ -76,7 +66,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // handed to the dialog.
                     segment = segment.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
 
-                    FrmSegmentImportNew frmSegmentImportNew = new FrmSegmentImportNew(0, segment);   //0表示从末尾开始
+                    FrmSegmentImport frmSegmentImportNew = new FrmSegmentImport(0, segment);   //0表示从末尾开始
                     if (frmSegmentImportNew.ShowDialog() == DialogResult.Yes)
                     {
                         string segmentString = frmSegmentImportNew.GetSegment();

@@ -6,12 +6,10 @@ using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.UIModel.Handler;
 using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity;
-using Com.Obvivio.NursingStation.Common.Util;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -30,7 +28,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frm = new FrmSegmentImport(1, "");
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     string strClinad = frm.GetSegment();

@@ -1,16 +1,10 @@
 using System.Windows.Forms;
-using Com.Digital.Pacs.MyControl;
 using System.Drawing.Imaging;
 using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Digital.Pacs.BLL;
-using Com.Digital.Pacs.Model;
 using DevComponents.DotNetBar;
-using Com.Digital.Pacs.Common;
-using com.obvivio.entity.entityJj;
 using Kenny.Controls.WinForm;
 using System.Runtime.InteropServices;
 using System.Text;
-using com.quatabex.hospital.util;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

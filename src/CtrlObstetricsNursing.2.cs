@@ -14,21 +14,11 @@ using Com.Obvivio.NursingStation.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Fast;
 using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Obvivio.NursingStation.NursingRecord.WinFrom;
-using Com.Obvivio.NursingStation.NursingRecord.WinFrom.Handle;
-using Com.Obvivio.NursingStation.UserSignContrl2;
-using Com.Obvivio.PubSystem.Clinicalpath;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.Common.Construction;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Print;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Kenny.Controls.WinForm;
-using Com.Obvivio.PubSystem.Common.Sign;
-using DictionaryEntryConfig = Com.Obvivio.PubSystem.Common.DictionaryEntryConfig;
-using DictionaryComItem = Com.Obvivio.PubSystem.Common.DictionaryComItem;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -596,7 +586,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frmSegment = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frmSegment = new FrmSegmentImport(1, "");
                 if (frmSegment.ShowDialog() == DialogResult.Yes)
                 {
                     string segmentContent = frmSegment.GetSegment();

@@ -5,11 +5,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.NursingStation.Common.Util;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.UCAnimalHeat;
-using Com.Obvivio.NursingStation.CA.Common;
 using System.Xml;
 using System.IO;
 using Com.Obvivio.NursingStation.Common.Handler;
@@ -17,9 +14,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.NursingStation.UCPartogram;
-using Com.Obvivio.NursingStation.NursingRecord.Entity.PersonalRecord;
-using com.obvivio.his.interf;
-using NursingRecord;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -115,7 +109,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 zyxxAll = zyxxAll.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
                 
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(0, zyxxAll);
+                FrmSegmentImport frm = new FrmSegmentImport(0, zyxxAll);
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     string segment = frm.GetSegment();

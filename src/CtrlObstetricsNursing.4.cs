@@ -1,22 +1,14 @@
 #region Using 命名空间
 using System;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Entity;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.Facade.ResidentMgr;
-using Com.Obvivio.NursingStation.CA.NursingRecord;
-using Com.Obvivio.NursingStation.Entity.Bing;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.Common.Util;
 using com.obvivio.his.model.extdto;
 using DevComponents.DotNetBar.Controls;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.Entity.NursingRecord.ClinicalNursing;
-using Com.Obvivio.NursingStation.CA.NursingRecord.ClinicalNursing;
 using System.Collections;
 using DevComponents.DotNetBar;
-using COM.OBVIVIO.Core.@base.log;
 #endregion
 
 namespace Com.Obvivio.NursingStation.NursingRecord

@@ -4,31 +4,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Medical.Model;
-using Medical.Control.TableStyle;
-using Medical.Data;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.ControlUtil;
-using Com.Obvivio.SysFunctionConfig.Common.Util;
-using Common.Utility.ControlHelper;
-using Com.Obvivio.AppCommon.Config;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.NursingStation.NursingRecord.Entity;
-using Com.Obvivio.NursingStation.NursingRecord.Handler;
-using Com.Obvivio.NursingStation.Common.Bundle;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.NursingStation.Common.Util;
-using Com.Obvivio.NursingStation.Common.Control;
-using Com.Obvivio.NursingStation.Common.Entity;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.SysFunctionConfig.Common.Handler.Util;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using com.obvivio.his.common.util;
-using com.obvivio.his.bsf.data;
-using com.obvivio.his.bsf.control;
-using com.obvivio.his.bsf.control.controlext;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -19,7 +19,6 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.PubSystem.CommClass;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

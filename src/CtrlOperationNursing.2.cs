@@ -4,7 +4,6 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.NursingStation.NursingRecord.DataHandler;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 

@@ -8,19 +8,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Keyboard;
 using System.Collections;
-using com.obvivio.his.model.entity.ba;
-using com.obvivio.his.model.entity.base00;
-using com.obvivio.his.model.entity.db;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Util;
-using com.fenrinor.his.base00.ca;
-using com.fenrinor.his.ba00.ca;
-using Com.Obvivio.NursingStation.Common.Util;
-using Com.Obvivio.PubSystem.Data;
 using Com.Obvivio.NursingStation.NursingRecord.Properties;
 using Com.Obvivio.NursingStation.Common.Handler;
-using FenriNor;
 
 
 namespace Com.Obvivio.NursingStation.NursingRecord
@@ -498,7 +490,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frmSegment = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frmSegment = new FrmSegmentImport(1, "");
                 if ((frmSegment.ShowDialog() == DialogResult.Yes))
                 {
                     string seg = frmSegment.GetSegment();
@@ -651,7 +643,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         ctnValue += Convert.ToString(r.Cells[clmMeasureName].Value).Trim();
                 }
                 ctnValue = ctnValue.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
-                FrmSegmentImportNew frmSegment = new FrmSegmentImportNew(0, ctnValue);
+                FrmSegmentImport frmSegment = new FrmSegmentImport(0, ctnValue);
                 if ((frmSegment.ShowDialog() == DialogResult.Yes))
                 {
                     string seg = frmSegment.GetSegment();

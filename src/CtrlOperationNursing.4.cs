@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Entity.Common;
-using CommonEntity;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.NursingStation.NursingRecord.UserDefindForm;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

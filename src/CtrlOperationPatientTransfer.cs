@@ -10,10 +10,7 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.Tools.Util;
-using com.obvivio.his.model.dto.dataset;
 using com.obvivio.his.model.extdto;
-using com.obvivio.his.model.extdto.dataset;
 using Com.Obvivio.NursingStation.NursingRecord.Properties;
 using Com.Obvivio.PubSystem.ResidentControl;
 using FastReport;
@@ -287,10 +284,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // and kind codes, so change them together.
             if (SystemUtil.GetSystemParameter("BQ_HLDSSYYMC", "N") == "N"){
                 if (hldlb0 == "27" || hldlb0 == "83" || hldlb0 == "78"){
-                    FrmOperationTransferRecord frmRecord = new FrmOperationTransferRecord(inpatientEntity, hldlb0, 900, 600);
+                    FrmOperNurse frmRecord = new FrmOperNurse(inpatientEntity, hldlb0, 900, 600);
                     frmRecord.ShowDialog();
                 }else{
-                    FrmOperationTransferRecord frmRecord = new FrmOperationTransferRecord(inpatientEntity, 1200, 600);
+                    FrmOperationPatientTransferRecord frmRecord = new FrmOperationPatientTransferRecord(inpatientEntity, 1200, 600);
                     frmRecord.ShowDialog();
                 }
             }else{

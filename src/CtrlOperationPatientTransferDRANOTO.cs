@@ -305,7 +305,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// <param name="e"></param>
         private void btnSjlr_Click(object sender, EventArgs e)
         {
-            using (FrmOperationTransferRecordDRANOTO frm = new FrmOperationTransferRecordDRANOTO(inpatientEntity, hldlb0, 1200, 600))
+            using (FrmOperationPatientTransferRecord frm = new FrmOperationPatientTransferRecord(inpatientEntity, 1200, 600))
             {
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.ShowDialog();

@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Common.ControlX.Accessory;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.extdto;
-using com.obvivio.his.model.extdto.wh_tzlistx;
 using DevComponents.DotNetBar.Controls;
-using com.obvivio.his.model.extdto.Wh_tzxmb;
 using System.Data;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

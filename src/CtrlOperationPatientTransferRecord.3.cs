@@ -2,13 +2,11 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common;
-using Com.Obvivio.NursingStation.Entity.NursingManagementRecord;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.NursingStation;
 using Medical.Control;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.NursingStation.BLL.ManagementRecordSheetBLL;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.DataAccess;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using DevComponents.DotNetBar;

@@ -9,23 +9,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     using System.Drawing;
     using System.Windows.Forms;
     using Com.Obvivio.NursingStation.Common.Handler;
-    using Com.Obvivio.NursingStation.ShiftToHeadNurse;
-    using Com.Obvivio.DictionarySelector;
-    using Com.Obvivio.PubSystem.Print;
-    using Com.Obvivio.PubSystem.Common.Log;
     using Com.Obvivio.PubSystem.ResidentControl;
-    using Com.Obvivio.PubSystem.Print.Pojos;
     using Com.Obvivio.PubSystem.Common.Util;
-    using Com.Obvivio.PubSystem.Common.Handler;
-    using Com.Obvivio.PubSystem.Common.Entity;
-    using Com.Obvivio.PubSystem.Common.Pojo;
     using com.obvivio.his.model.dto;
     using com.obvivio.his.model.extdto;
-    using com.obvivio.nursingPlan.model.dto;
-    using Com.Obvivio.PubSystem.Common.VO;
     using Com.Obvivio.NursingStation.NursingRecord;
 
-    using Com.Obvivio.PubSystem.Common.Security;
     using DevComponents.DotNetBar;
     using System.Collections.Generic;
     #endregion
@@ -774,7 +763,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             beforeInputStr += Convert.ToString(r.Cells[clmMeasureName].Value).Trim();
                     }
                     beforeInputStr = beforeInputStr.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
-                    FrmSegmentImportNew frmSegment = new FrmSegmentImportNew(0, beforeInputStr);
+                    FrmSegmentImport frmSegment = new FrmSegmentImport(0, beforeInputStr);
                     if (frmSegment.ShowDialog() == DialogResult.Yes)
                     {
 

@@ -555,7 +555,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frm = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frm = new FrmSegmentImport(1, "");
                 if (frm.ShowDialog() == DialogResult.Yes)
                 {
                     string printContent = frm.GetSegment();

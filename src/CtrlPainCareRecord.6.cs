@@ -6,19 +6,9 @@ using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.NursingStation.Common;
-using Com.Obvivio.NursingStation.Common.Bqwhjl;
-using Com.Obvivio.NursingStation.Entity.Bqwhjl.Entity;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Entity.Whjl.Entity;
-using Com.Obvivio.NursingStation.ImportSigns;
-using Com.Obvivio.NursingStation.NursingRecord.Common.Util;
-using Com.Obvivio.NursingStation.SystemForStation.Common.MacroDefinition;
-using Com.Obvivio.NursingStation.SystemForStation.Common.SystemParameter;
-using Com.Obvivio.NursingStation.SystemForStation.Common.Util;
 using Com.Obvivio.PubSystem;
-using Com.Obvivio.PubSystem.Common.Controls;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.PubEntity;
 using Com.Obvivio.PubSystem.ResidentControl;
 
 

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Medical.Util;
-using Medical.Model;
-using Medical.Component;
 using System.Drawing.Printing;
-using Com.Obvivio.Cigna.Weights;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
     /// <summary>

@@ -12,7 +12,6 @@ using System.Collections;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.PubSystem.Entity.PubSystem;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Util;
 using FastReport;

@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
-using Com.Obvivio.NursingStation.Entity.pub;
-using Com.Obvivio.NursingStation.Common.Util;
-using com.obvivio.PubSystem;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Common.Handler;
@@ -12,7 +9,6 @@ using System.Xml;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.mobilepc.dto;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.model.mobilepc.webservice;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -9,23 +9,11 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.NursingRecord;
 using System.Globalization;
-using Com.Obvivio.PubSystem.Format.Util;
-using Com.Obvivio.NursingStation.Common.Vim;
-using Com.Obvivio.PubSystem.Coding.Util;
-using Com.Obvivio.PubSystem.Resident.Common.Util;
-using Com.Obvivio.PubSystem.Resident.Common.Exceptions;
-using Com.Obvivio.PubSystem.Resident.Common.Vim;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.Sys.Graph.Util;
-using com.obvivio.his.MainStation;
-using Com.Obvivio.NursingStation.NursingRecord.util;
-using com.obvivio.his.MainStation.UserManage.AllPublic.ComboUtil;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Common;
-using com.obvivio.his.BaseApp.Http.http;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using com.obvivio.his.BaseApp.DB;
 
 
 namespace Com.Obvivio.NursingStation.NursingRecord

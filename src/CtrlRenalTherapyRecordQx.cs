@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.CA;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.dbAccess;
-using Com.Obvivio.PubSystem.Common.Services;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using DevComponents.DotNetBar.Metro;
 namespace Com.Obvivio.NursingStation.NursingRecord

@@ -9,7 +9,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.PubSystem.Common.Log;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -4,10 +4,7 @@ using Com.Obvivio.PubSystem.ResidentControl;
 using DevComponents.AdvTree;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.NursingStation.NursingStationEntity.Dto;
-using Com.Obvivio.NursingStation.NursingStationCA;
 using Com.Obvivio.NursingStation.Common;
-using Kenny.Prints;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using FastReport;
-using FastReport.Data;
-using Com.Obvivio.NursingStation.NursingStation.NursingRecord.ExecuteClinical;
-using Com.Obvivio.NursingStation.NursingStation.NursingRecord.NursingRecord.BasicNursingRecord.Support;
-using Com.Obvivio.NursingStation.NursingStation.NursingRecord.NursingRecord;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Common.Handler;
@@ -16,10 +12,7 @@ using com.obvivio.his.model.extdto;
 
 using Com.Obvivio.NursingStation.NursingRecord;
 using System.IO;
-using Com.Obvivio.BLL.bq;
 
-using com.obvivio.his.model.vo;
-using Com.Obvivio.PubSystem.Util;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -297,7 +290,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// </summary>
         private void btnSjlr_Click(object sender, EventArgs e)
         {
-            FrmOperationTransferRecord frm = new FrmOperationTransferRecord(this.inpatientEntity, hldlb0,950,600);
+            FrmOperNurse frm = new FrmOperNurse(this.inpatientEntity, hldlb0,950,600);
             frm.ShowDialog();
             BindData();
         }

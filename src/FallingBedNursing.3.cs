@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using Com.Obvivio.NursingStation.Record.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
 using com.obvivio.his.model.extdto;

@@ -7,10 +7,8 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Fr3printf;
-using Com.Obvivio.NursingStation.Common.UserControls;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.PubSystem.SearchControl;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.NursingStation.Common.Interface;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.NursingPlan;
 using Com.Obvivio.PubSystem.Common.Exceptions;

@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.UserControl;
-using Com.Obvivio.UserControl.DataAdapter;
-using Com.Obvivio.Components;
-using com.obvivio.his.dao;
-using com.obvivio.his.model.dao;
-using com.obvivio.his.model.sql;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 

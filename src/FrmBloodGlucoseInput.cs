@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using Com.Obvivio.NursingStation.NursingRecord.MyCtrl;
-using Com.Obvivio.PubSystem.mix;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.CA;
 using com.obvivio.his.model;

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.Enums;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.NursingStation.Common.Utils;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

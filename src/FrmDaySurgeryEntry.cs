@@ -3,11 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.NursingStation.NursingPlanCA;
-using Com.Obvivio.NursingStation.TableAdapter.DataSetTableAdapters;
-using Com.Obvivio.PubSystem.BLL;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.Data;
 using System.IO;
 using System.Drawing;
 using System.Data;
@@ -18,7 +14,6 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.NursingStation.Common.Util;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.NursingRecord;
-using Com.Obvivio.PubSystem.Common.Entity;
 using Com.Obvivio.PubSystem.Common.Util;
 
 namespace Com.Obvivio.NursingStation.NursingRecord {

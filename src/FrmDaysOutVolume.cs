@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Common;
 using Com.Obvivio.NursingStation.Common;
 using DevComponents.DotNetBar;
 using Com.Obvivio.NursingStation.CA;
@@ -8,7 +7,6 @@ using DevComponents.DotNetBar.Controls;
 using FastReport;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using FastReport.Design;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

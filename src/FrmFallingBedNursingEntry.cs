@@ -8,12 +8,10 @@ using System.Runtime.InteropServices;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Com.Obvivio.NursingStation.Entity.NursingRecord;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.UI;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

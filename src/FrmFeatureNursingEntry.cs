@@ -203,7 +203,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew frmSegemntImport = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport frmSegemntImport = new FrmSegmentImport(1, "");
                 if (frmSegemntImport.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Only a Yes result takes the template, and it replaces the current text

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Databus;
 using Com.Obvivio.PubSystem.Common.Util;
 
 using Medical.Control.DictionarySelector;
@@ -16,7 +15,6 @@ using com.obvivio.his.model.extdto;
 
 using Com.Obvivio.NursingStation.NursingRecord;
 using Com.Obvivio.NursingStation.Common.Handler;
-using Com.Obvivio.NursingStation.Common.ControlUtil;
 using System.Collections;
 using Com.Obvivio.NursingStation.Entity.Common;
 
@@ -1179,11 +1177,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             string ssmc = "";
             string mzmc = "";
 
-            // The inpatient id is resolved to a patient id first, because the operation dialog is
-            // opened with the patient id. This assumes at least one row is returned.
-            ArrayList list = CommonHandler.getComboxList("brid00", "brid00", "zy_brxxb0", " where zyid00=" + Convert.ToInt64(zyid00), null, null, 0);
-            String brid00 = ((NameValueEntity)list[0]).Value.ToString();
-            FrmOperationInfo frm = new FrmOperationInfo(brid00, 1);
+            FrmOperationInfoDRANOTO frm = new FrmOperationInfoDRANOTO(zyid00, 1);
             // If the dialog does not return OK, both names remain empty strings and are still
             // written into the matching boxes below.
             if (frm.ShowDialog() == DialogResult.OK)

@@ -5,14 +5,10 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using DevComponents.Editors.IntegerInput;
 using DevComponents.Editors;
-using com.obvivio.his.businessservice.ca;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.service;
-using com.obvivio.his.hospital.dataset;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.extdto;
 using Medical.Control.DictionarySelector;
-using com.obvivio.his.model.queryobj;
 using System.Data;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

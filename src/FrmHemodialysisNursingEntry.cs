@@ -14,9 +14,6 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Common;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.PubSystem.Common.Service;
-using NursingStationPlanAC;
-using Common;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -734,7 +731,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                FrmSegmentImportNew fsi = new FrmSegmentImportNew(1, "");
+                FrmSegmentImport fsi = new FrmSegmentImport(1, "");
                 if (fsi.ShowDialog() == DialogResult.Yes)
                 {
                     string result = fsi.GetSegment();
@@ -787,7 +784,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // The current user's name is removed so the signature is not passed into the
                 // snippet editor as content.
                 str = str.Replace(Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00()), "");
-                FrmSegmentImportNew fsi = new FrmSegmentImportNew(0, str);
+                FrmSegmentImport fsi = new FrmSegmentImport(0, str);
                 if (fsi.ShowDialog() == DialogResult.Yes)
                 {
                     string result = fsi.GetSegment();

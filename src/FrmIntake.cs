@@ -5,11 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Com.Obvivio.NursingStation.Handler;
 using Medical.Control;
-using Com.Obvivio.NursingStation.Entity.Nursing;
-using Com.Obvivio.NursingStation.Interface.NursingRecord;
-using Com.Obvivio.NursingStation.Handler.NursingRecord;
 using Com.Obvivio.NursingStation.Entity.Common;
 
 namespace Com.Obvivio.NursingStation.NursingRecord

@@ -2,12 +2,10 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.COM;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.PubSystem.Common.YZCommonControl;
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
     public partial class FrmKsChUpdate : Form

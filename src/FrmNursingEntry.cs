@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using com.obvivio.his.model.dto;
 using DevComponents.DotNetBar;
-using Com.Obvivio.Sign;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using com.obvivio.his.model.extdto;
@@ -13,9 +12,6 @@ using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using Medical.Control.DictionarySelector;
-using com.obvivio.fuct.model.basedto;
-using Com.Obvivio.PubSystem.Common.Constants;
-using Com.Obvivio.NursingStation.Entity.Sign;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -531,10 +527,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             string str = "";
             string str1 = "";
-            // This assumes the admission has a patient row. With no row, arraList[0] throws.
-            ArrayList arraList = CommonHandler.getComboxList("brid00", "brid00", "zy_brxxb0", " where zyid00=" + Convert.ToInt64(zyid00), null, null, 0);
-            string GJZybz = ((NameValueEntity)arraList[0]).Value.ToString();
-            FrmOperationInfo frmoperateinfo = new FrmOperationInfo(GJZybz, 1);//列表
+            FrmOperationInfoDRANOTO frmoperateinfo = new FrmOperationInfoDRANOTO(zyid00, 1);//列表
             // If the dialog is not confirmed, str and str1 stay empty and the loop below clears
             // both fields.
             if (frmoperateinfo.ShowDialog() == DialogResult.OK)

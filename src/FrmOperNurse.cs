@@ -61,6 +61,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             length = 0;
         }
         /// <summary>
+        /// Opens every item class of sheet hldlb0 for the patient.
+        /// </summary>
+        public FrmOperNurse(com.obvivio.his.model.dto.Vw_bq_zybrlb_ydhlDTO patient, string hldlb0, int width, int height)
+            : this(null, Convert.ToString(patient.Zyid00), width, height, patient.Ryrq00, null, hldlb0)
+        {
+        }
+        /// <summary>
         /// 住院号（用于SQL条件，仅数字）
         /// </summary>
         private string ZyidSql
@@ -80,7 +87,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private void InitControl()
         {
             // Builds one row of controls per category (Tzlbid) for the configuration block whose
-            // Xmlbmc equals this dialog's item class. Rows are 28 px apart. Every input gets the
+            // Xmlbmc equals this dialog's item class, or for all of them when xmlbmc is null.
+            // Rows are 28 px apart. Every input gets the
             // Tag "Tzlbid|Xmzyid|Value0", which loading, default filling and saving all split on
             // '|'.
             try
@@ -98,7 +106,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 for (int i = 0; i < alist.Count; i++)
                 {
                     mod = (com.obvivio.his.model.dto.Vw_bq_hlblpzDTO)alist[i];
-                    if (mod.Xmlbmc != xmlbmc)
+                    if (xmlbmc != null && mod.Xmlbmc != xmlbmc)
                     {
                         if (isbegin)
                             break;

@@ -6,7 +6,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     using System.Data;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using com.digitalwave.IEMREditor;
     using Medical.Control.DictionarySelector;
     using Com.Obvivio.NursingStation.Entity.Common;
 

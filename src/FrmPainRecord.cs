@@ -7,7 +7,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.model.entity;
 using DevComponents.Editors.DateTimeAdv;
 
 

@@ -35,6 +35,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             length = 0;
         }
 
+        /// <summary>
+        /// Opens the item class xmlbmc of sheet hldlb0 for the patient.
+        /// </summary>
+        public FrmRiskOfDeepVeinThrombosis(string xmlbmc, Vw_bq_zybrlb_ydhlDTO patient, string hldlb0, int width, int height)
+            : this(xmlbmc, Convert.ToString(patient.Zyid00), width, height, patient.Ryrq00, xmlbmc, hldlb0, 0)
+        {
+        }
+
         #region 属性变量
         private string hldlb0; //护理大类
         private string xmlbmc; //项目分类名称

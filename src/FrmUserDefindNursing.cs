@@ -119,7 +119,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         }
         private void btn_Sure_Click(object sender, EventArgs e)
         {
-            Com.Obvivio.NursingStation.Common.Handler.ClininalNursingHandler diccl = new ClininalNursingHandler();
+            Com.Obvivio.NursingStation.NursingRecord.ClininalNursingHandler diccl = new ClininalNursingHandler();
             if (dgv.Rows.Count > 0)
             {
                 if (dgv.Rows[0].Cells[USERDEFAUL.Index].Value == null)

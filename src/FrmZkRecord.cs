@@ -4,18 +4,11 @@ using System.Collections;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using System.IO;
-using Com.Obvivio.NursingStation.Common.Components;
 using Com.Obvivio.NursingStation.Common.Controls;
-using Com.Obvivio.NursingStation.Common.Data;
-using Com.Obvivio.NursingStation.Common.Service;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
-using Com.Obvivio.NursingStation.Business.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.NursingStation.Business.Base;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.NursingStation.Business.ClinalNursing;
-using Com.Obvivio.NursingStation.Common.Handler.ClinalNursing;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using CommonEntity;
 namespace Com.Obvivio.NursingStation.NursingRecord.MyCtrl
 {
     public partial class UcComboBox : UserControl

@@ -705,6 +705,6 @@ namespace Com.Obvivio.NursingStation.Signs
         private System.Windows.Forms.Button btnSideEffect;
         private System.Windows.Forms.Button btnTick;
         private System.Windows.Forms.Label label1;
-        private TextBoxX txtTemp;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTemp;
     }
 }

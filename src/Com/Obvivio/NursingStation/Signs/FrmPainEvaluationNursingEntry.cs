@@ -12,10 +12,10 @@ using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.NursingRecord;
 using Com.Obvivio.NursingStation.NursingRecord.MyCtrl;
-using Com.Obvivio.PubSystem.Common.Constant;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.NursingStation.Signs;
 using CheckBoxX = DevComponents.DotNetBar.Controls.CheckBoxX;
+using TextBoxX = DevComponents.DotNetBar.Controls.TextBoxX;
 
 namespace Com.Obvivio.NursingStation.Signs
 {
