@@ -334,7 +334,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 this.GetPubList();
-                this.BindDate(4);
+                this.BindDate(ExecuteConditionType.GetByLzxx);
             }
             catch (Exception ex)
             {
@@ -370,7 +370,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                     this.pageIndex = i;
-                    this.BindDate(5);
+                    this.BindDate(ExecuteConditionType.GetByPageIndex);
                 }
             }
             catch (Exception ex)

@@ -172,7 +172,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
             //查询数据列表
             GetPubList();
-            BindDate(4);
+            BindDate(DisposeStatus.Query);
             InitUserDefindColumn(true);
         }
         
@@ -552,9 +552,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     MessageBox.Show("保存成功！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.GetPubList();
                     if (this.opFlag == "UPDATE")
-                        this.BindDate(5);
+                        this.BindDate(DisposeStatus.Save);
                     else
-                        this.BindDate(4);
+                        this.BindDate(DisposeStatus.Query);
                     ButtonState(false);
                 }
             }

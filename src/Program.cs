@@ -73,7 +73,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             new[] { "35 手术病人交接记录", "CtrlOperationPatientTransferRecord" },
             new[] { "36 交接核查记录", "CtrlOperationPatientTransfer:27,78,83", "CtrlOperationPatientTransferDRANOTO:25", "FrmZkRecord:78,83" },
             new[] { "37 血液透析记录", "CtrlHemodialysisNursing:51,53,54" },
-            new[] { "38 重症日夜间护理", "CtrlIntenDayNiCareNursing:51" },
+            new[] { "38 重症日夜间护理", "CtrlIntenDayNiCareNursing:62" },
             new[] { "39 产程图", "CtrlPartogramReport" },
             new[] { "40 会诊申请", "CtrlDocConsultationApply" },
             new[] { "41 文本片段维护", "CtrlSegmentWhNewHos", "CtrlSegmentWhNewGr", "CtrlSegmentWh" },

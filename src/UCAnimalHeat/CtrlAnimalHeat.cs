@@ -9,7 +9,7 @@ namespace UCAnimalHeat
     /// <summary>
     /// Chart grid of seven day columns, each split into the hours of Times. AddListPoint takes the
     /// symbols of DataSource and draws each at its day and hour, at the height of its value, linked
-    /// to the previous symbol of its kind; the tooltip shows a symbol's text.
+    /// to the symbol before it (see DrawLinks); the tooltip shows a symbol's text.
     /// </summary>
     public class CtrlAnimalHeat : UserControl
     {
@@ -174,23 +174,31 @@ namespace UCAnimalHeat
         }
 
         /// <summary>
-        /// Links each symbol of a series to the previous symbol of the same pain type in time order,
-        /// with the later symbol's line.
+        /// Links the symbols of a series in time order with the later symbol's line. Pain symbols
+        /// (疼痛, TTQDCBF; also the default kind) link to the previous pain symbol, so they form the
+        /// pain curve; the others (relief, transfer, breakthrough pain, after medication) link to the
+        /// symbol just before them.
         /// </summary>
         private void DrawLinks(Graphics graphics, List<CtrlSymbol> series)
         {
             // OrderBy is stable, so symbols at the same day and hour keep the order they were added in.
             IEnumerable<CtrlSymbol> sorted = series.Where(symbol => GetSymbolCenter(symbol).HasValue)
                 .OrderBy(symbol => symbol.InHospatalDays).ThenBy(symbol => symbol.Hour);
-            Dictionary<PainType, CtrlSymbol> previousByType = new Dictionary<PainType, CtrlSymbol>();
+            CtrlSymbol previousPain = null;
+            CtrlSymbol previous = null;
             foreach (CtrlSymbol symbol in sorted)
             {
-                CtrlSymbol previous;
-                if (previousByType.TryGetValue(symbol.SymbolPainType, out previous) && symbol.SymboLinkLine != null)
+                bool isPain = symbol.SymbolPainType == PainType.疼痛 || symbol.SymbolPainType == PainType.TTQDCBF;
+                CtrlSymbol linked = isPain ? previousPain : previous;
+                if (linked != null && symbol.SymboLinkLine != null)
                 {
-                    symbol.SymboLinkLine.Draw(graphics, GetSymbolCenter(previous).Value, GetSymbolCenter(symbol).Value);
+                    symbol.SymboLinkLine.Draw(graphics, GetSymbolCenter(linked).Value, GetSymbolCenter(symbol).Value);
                 }
-                previousByType[symbol.SymbolPainType] = symbol;
+                if (isPain)
+                {
+                    previousPain = symbol;
+                }
+                previous = symbol;
             }
         }
 

@@ -20,7 +20,7 @@ namespace UCAnimalHeat
 
     /// <summary>
     /// One value on a CtrlAnimalHeat chart: the value, the day of the stay and the hour it belongs
-    /// to, how it is drawn and how it is linked to the previous symbol of its kind. The chart draws
+    /// to, how it is drawn and how it is linked to the symbol before it. The chart draws
     /// it and shows SymbolText as its tooltip.
     /// </summary>
     public class CtrlSymbol

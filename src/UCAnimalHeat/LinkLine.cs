@@ -23,7 +23,7 @@ namespace UCAnimalHeat
     }
 
     /// <summary>
-    /// Line style and colour that links a chart symbol to the previous symbol of its kind.
+    /// Line style and colour that links a chart symbol to the one before it.
     /// </summary>
     public class LinkLine
     {

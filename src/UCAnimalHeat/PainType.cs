@@ -1,8 +1,8 @@
 namespace UCAnimalHeat
 {
     /// <summary>
-    /// Kind of pain a chart symbol records. The chart links symbols of the same kind in time order.
-    /// The first four are cast to int by the daily chart and compared with its 0-3 pain codes, so
+    /// Kind of pain a chart symbol records. The chart links the pain symbols (疼痛, TTQDCBF) into one
+    /// curve and every other kind to the symbol just before it. The first four are cast to int by the daily chart and compared with its 0-3 pain codes, so
     /// their values are fixed.
     /// </summary>
     public enum PainType

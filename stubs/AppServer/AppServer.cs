@@ -65,7 +65,7 @@ namespace AppServerStandIn
         {
             try
             {
-                return Db.Select(sql);
+                return Db.Select(OracleSql.ToMariaDb(sql));
             }
             catch (Exception ex)
             {

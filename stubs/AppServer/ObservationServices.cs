@@ -397,8 +397,6 @@ namespace AppServerStandIn
                 where.Add("YEXM00 = {0}", yexm00);
             else if (id0000s == null && !id0000.HasValue)
                 where.Add("YEXM00 IS NULL");
-            if (!zyid00.HasValue && id0000s == null && !id0000.HasValue)
-                throw new ServerFault("删除护理记录缺少病人或记录ID");
             string whereSql = Stored(dto["WhereSql"]);
             Db.Execute("DELETE FROM BQ_BRTZXX WHERE " + where.Sql + (whereSql ?? ""), where.Parameters);
             return new Hashtable();

@@ -242,11 +242,12 @@ namespace Com.Obvivio.NursingStation.Signs
                     graphics.DrawString((firstDayOfWeek + day).ToString(), Font, Brushes.Black, dayCell, CenterFormat);
                 }
 
-                // Scales left of the chart: pulse 20-160, temperature 35-42.
+                // Scales left of the chart: pulse 20-160, temperature 35-42; their names stand at the top line.
                 graphics.DrawRectangle(Pens.Black, 0, ChartTop, LabelWidth, ChartHeight);
-                graphics.DrawString("脉搏", smallFont, Brushes.Red, 8, ChartTop + 2);
-                graphics.DrawString("体温", smallFont, Brushes.Blue, LabelWidth / 2 + 8, ChartTop + 2);
-                for (int degree = 35; degree <= 42; degree++)
+                float topY = ChartTop + chart.ValueToY(42, ChartValueType.体温);
+                graphics.DrawString("脉搏", smallFont, Brushes.Red, new RectangleF(0, topY - 7, LabelWidth / 2, 14), CenterFormat);
+                graphics.DrawString("体温", smallFont, Brushes.Blue, new RectangleF(LabelWidth / 2, topY - 7, LabelWidth / 2, 14), CenterFormat);
+                for (int degree = 35; degree < 42; degree++)
                 {
                     float y = ChartTop + chart.ValueToY(degree, ChartValueType.体温);
                     graphics.DrawString((20 + (degree - 35) * 20).ToString(), smallFont, Brushes.Red, new RectangleF(0, y - 7, LabelWidth / 2, 14), CenterFormat);

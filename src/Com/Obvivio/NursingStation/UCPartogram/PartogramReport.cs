@@ -32,7 +32,7 @@ namespace Com.Obvivio.NursingStation.UCPartogram
         private const int SignatureRowHeight = 48;
 
         /// <summary>Titles of the table rows, for SignValue0 to SignValue9.</summary>
-        private static readonly string[] SignTitles = { "检查时间", "胎心(次/分)", "宫缩", "血压(mmHg)", "羊水", "先露", "胎方位", "处理", "备注", "签名" };
+        private static readonly string[] SignTitles = { "检查时间", "胎心", "血压", "宫缩间隔", "宫缩持续", "羊水", "用药", "处理", "检查者", "签名" };
 
         private static readonly StringFormat CenterFormat = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
 
@@ -333,7 +333,9 @@ namespace Com.Obvivio.NursingStation.UCPartogram
                         : point.BirthType == BirthType.ForcepsDelivery ? "产钳" : null;
                     if (birthText != null)
                     {
-                        graphics.DrawString(birthText + " " + point.Time, smallFont, brush, current.X + 5, current.Y - 14);
+                        // above the point, or below it at the top of the chart
+                        float labelY = current.Y - 14 < PlotTop ? current.Y + 2 : current.Y - 14;
+                        graphics.DrawString(birthText + " " + point.Time, smallFont, brush, current.X + 5, labelY);
                     }
                     previous = current;
                 }

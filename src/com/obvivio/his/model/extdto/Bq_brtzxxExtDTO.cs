@@ -40,6 +40,24 @@ namespace com.obvivio.his.model.extdto
         public string Clm15 { get; set; }
         public string Clm16 { get; set; }
         public string Clm17 { get; set; }
+        public string Clm18 { get; set; }
+        public string Clm19 { get; set; }
+        public string Clm20 { get; set; }
+        public string Clm21 { get; set; }
+        public string Clm22 { get; set; }
+        public string Clm23 { get; set; }
+        public string Clm24 { get; set; }
+        public string Clm25 { get; set; }
+        public string Clm26 { get; set; }
+        public string Clm27 { get; set; }
+        public string Clm28 { get; set; }
+        public string Clm29 { get; set; }
+        public string Clm30 { get; set; }
+        public string Clm31 { get; set; }
+        public string Clm32 { get; set; }
+        public string Clm33 { get; set; }
+        public string Clm34 { get; set; }
+        public string Clm35 { get; set; }
         public string Clm2000 { get; set; }
         public string Clm2001 { get; set; }
         public string Clm2002 { get; set; }
