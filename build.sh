@@ -6,7 +6,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-dotnet build tests/NursingStation.Tests.csproj -nologo -v q -clp:NoSummary
+dotnet build tests/NursingStation.Tests.csproj -nologo -v q -clp:"NoSummary;ErrorsOnly"
 display() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1600x1000x24" "$@"; fi; }
 case "${1:-}" in
   test)

@@ -58,7 +58,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                using (FrmRiskOfDeepVeinThrombosis frm = new FrmRiskOfDeepVeinThrombosis("下肢深静脉血栓形成危险因素评估", patient, HLDLB0, 1200, 600))
+                using (FrmRiskOfDeepVeinThrombosis frm = new FrmRiskOfDeepVeinThrombosis(null, patient, HLDLB0, 1200, 600))
                 {
                     frm.ShowDialog();
 

@@ -123,13 +123,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             ScreenTree.NodeMouseDoubleClick += (s, e) => { var tag = e.Node.Tag as string[]; if (tag != null) OpenScreen(tag[0], tag[1], null); };
             PatientList.SelectedIndexChanged += (s, e) => { if (SelectedPatient != null) RebindScreen(); };
 
-            var left = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 260 };
+            var left = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
             left.Panel1.Controls.Add(PatientList);
             left.Panel2.Controls.Add(ScreenTree);
-            var main = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 300 };
+            var main = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = FixedPanel.Panel1 };
             main.Panel1.Controls.Add(left);
             main.Panel2.Controls.Add(ScreenPanel);
             Controls.Add(main);
+            main.SplitterDistance = 300;
+            left.SplitterDistance = 260;
             LoadPatients(user.getLoginBmbh00());
         }
 
