@@ -455,3 +455,24 @@ BEGIN
 END;
 //
 DELIMITER ;
+
+-- nursing plans of a stay (BQ_BQHLJH) and their measures (BQ_JHGLDY, LB0000 '3'/'6' = measure), read by
+-- ClininalNursingHandler.GetBryxhljh/GetHlcsByHljhid for the nursing-plan reference FrmHljhyy
+CREATE TABLE BQ_BQHLJH (
+  HLJHID BIGINT PRIMARY KEY,
+  ZYID00 BIGINT,
+  HLWT00 VARCHAR(200),
+  HLMB00 VARCHAR(200),
+  JSZ000 VARCHAR(50),
+  SFYX00 VARCHAR(1) DEFAULT '1',
+  CJRQ00 VARCHAR(8),
+  CJSJ00 VARCHAR(8)
+);
+
+CREATE TABLE BQ_JHGLDY (
+  ID0000 BIGINT PRIMARY KEY,
+  HLID00 BIGINT,
+  LB0000 VARCHAR(2),
+  HLCS00 VARCHAR(500),
+  SFYX00 VARCHAR(1) DEFAULT '1'
+);

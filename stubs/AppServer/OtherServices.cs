@@ -129,16 +129,20 @@ namespace AppServerStandIn
 
         /// <summary>
         /// 00025: inserts a record period (Opflag 1) from "Bq_brhllzExtDTO" {Zyid00, Hldlb0, Qsrq00, Qssj00, Jsrq00,
-        /// Jssj00 ("" = open), Qsym00 (start page), Xgr000}.
+        /// Jssj00 ("" = open), Qsym00 (start page), Xgr000}, or ends the period that starts at Qsrq00/Qssj00 (Opflag 2).
         /// </summary>
         private static Hashtable SaveRecordPeriod(Hashtable input)
         {
             Hashtable dto = InputDto(input, "Bq_brhllzExtDTO");
-            Opflag(dto, "1");
-            Db.Execute("INSERT INTO BQ_BRHLLZ (ZYID00, HLDLB0, QSRQ00, QSSJ00, JSRQ00, JSSJ00, QSYM00, XGR000)" +
-                " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
-                Number(dto["Zyid00"]), Stored(dto["Hldlb0"]), Stored(dto["Qsrq00"]), Stored(dto["Qssj00"]),
-                Stored(dto["Jsrq00"]), Stored(dto["Jssj00"]), Number(dto["Qsym00"]), Number(dto["Xgr000"]));
+            if (Opflag(dto, "1", "2") == "2")
+                Db.Execute("UPDATE BQ_BRHLLZ SET JSRQ00 = @p0, JSSJ00 = @p1, XGR000 = @p2 WHERE ZYID00 = @p3 AND HLDLB0 = @p4" +
+                    " AND QSRQ00 = @p5 AND QSSJ00 = @p6", Stored(dto["Jsrq00"]), Stored(dto["Jssj00"]), Number(dto["Xgr000"]),
+                    Number(dto["Zyid00"]), Stored(dto["Hldlb0"]), Stored(dto["Qsrq00"]), Stored(dto["Qssj00"]));
+            else
+                Db.Execute("INSERT INTO BQ_BRHLLZ (ZYID00, HLDLB0, QSRQ00, QSSJ00, JSRQ00, JSSJ00, QSYM00, XGR000)" +
+                    " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                    Number(dto["Zyid00"]), Stored(dto["Hldlb0"]), Stored(dto["Qsrq00"]), Stored(dto["Qssj00"]),
+                    Stored(dto["Jsrq00"]), Stored(dto["Jssj00"]), Number(dto["Qsym00"]), Number(dto["Xgr000"]));
             return new Hashtable();
         }
 

@@ -69,25 +69,83 @@ namespace com.obvivio.his.model.extdto
         public string Clm2008 { get; set; }
         public string Clm2009 { get; set; }
         public string Clm2010 { get; set; }
+        public string Clm2011 { get; set; }
+        public string Clm2012 { get; set; }
+        public string Clm2013 { get; set; }
+        public string Clm2014 { get; set; }
+        public string Clm2015 { get; set; }
         public string Clm2016 { get; set; }
+        public string Clm2017 { get; set; }
         public string Clm2018 { get; set; }
+        public string Clm2019 { get; set; }
         public string Clm2020 { get; set; }
+        public string Clm2021 { get; set; }
+        public string Clm2022 { get; set; }
+        public string Clm2023 { get; set; }
+        public string Clm2024 { get; set; }
+        public string Clm2025 { get; set; }
         public string Clm4000 { get; set; }
         public string Clm4001 { get; set; }
         public string Clm4002 { get; set; }
+        public string Clm4003 { get; set; }
+        public string Clm4004 { get; set; }
+        public string Clm4005 { get; set; }
         public string Clm4006 { get; set; }
         public string Clm4007 { get; set; }
         public string Clm4008 { get; set; }
         public string Clm4009 { get; set; }
         public string Clm4010 { get; set; }
         public string Clm4011 { get; set; }
+        public string Clm4012 { get; set; }
+        public string Clm4013 { get; set; }
+        public string Clm4014 { get; set; }
+        public string Clm4015 { get; set; }
+        public string Clm4016 { get; set; }
+        public string Clm4017 { get; set; }
+        public string Clm4018 { get; set; }
+        public string Clm4900 { get; set; }
         public string Clm4901 { get; set; }
         public string Clm4902 { get; set; }
         public string Clm4903 { get; set; }
         public string Clm4904 { get; set; }
         public string Clm4905 { get; set; }
         public string Clm4906 { get; set; }
+        public string Clm4907 { get; set; }
         public string Clm4908 { get; set; }
+        public string Clm5000 { get; set; }
+        public string Clm5001 { get; set; }
+        public string Clm5002 { get; set; }
+        public string Clm5003 { get; set; }
+        public string Clm5004 { get; set; }
+        public string Clm5005 { get; set; }
+        public string Clm5006 { get; set; }
+        public string Clm5007 { get; set; }
+        public string Clm5008 { get; set; }
+        public string Clm5009 { get; set; }
+        public string Clm5010 { get; set; }
+        public string Clm5011 { get; set; }
+        public string Clm5012 { get; set; }
+        public string Clm5013 { get; set; }
+        public string Clm5014 { get; set; }
+        public string Clm5016 { get; set; }
+        public string Clm5017 { get; set; }
+        public string Clm5018 { get; set; }
+        public string Clm5019 { get; set; }
+        public string Clm5020 { get; set; }
+        public string Clm5021 { get; set; }
+        public string Clm5022 { get; set; }
+        public string Clm5023 { get; set; }
+        public string Clm5024 { get; set; }
+        public string Clm7300 { get; set; }
+        public string Clm7301 { get; set; }
+        public string Clm7302 { get; set; }
+        public string Clm7303 { get; set; }
+        public string Clm7304 { get; set; }
+        public string Clm7305 { get; set; }
+        public string Clm7306 { get; set; }
+        public string Clm7307 { get; set; }
+        public string Clm7308 { get; set; }
+        public string Clm7309 { get; set; }
         public string Clm8600 { get; set; }
         public string Clm8601 { get; set; }
         public string Clm8602 { get; set; }
