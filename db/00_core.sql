@@ -78,7 +78,9 @@ SELECT z.ZYID00, z.BRID00, b.XM0000, b.XB0000,
                  THEN TIMESTAMPDIFF(YEAR, STR_TO_DATE(b.BRCSRQ, '%Y%m%d'), CURDATE()) || '岁'
                  ELSE TIMESTAMPDIFF(DAY, STR_TO_DATE(b.BRCSRQ, '%Y%m%d'), CURDATE()) || '天' END AS VARCHAR(20)) AS BRNL00,
        z.ZYH000, z.RYCWH0, z.SJRYRQ AS RYRQ00, z.SJRYSJ AS RYSJ00,
-       z.SJRYRQ || ' ' || z.SJRYSJ AS RYRQSJ, z.RKRQ00 || ' ' || z.RKSJ00 AS RKRQSJ,
+       z.SJRYRQ || ' ' || z.SJRYSJ AS RYRQSJ,
+       -- "yyyy-MM-dd HH:mm:ss": the sheets compare it with Convert.ToDateTime and cut it at fixed places
+       DATE_FORMAT(STR_TO_DATE(z.RKRQ00, '%Y%m%d'), '%Y-%m-%d') || ' ' || z.RKSJ00 AS RKRQSJ,
        ks.BMMC00 AS DQKSMC, z.DQBQ00, bq.BMMC00 AS DQBQMC,
        zd.ZDM000 AS RYZD00, zd.ZDMC00, z.SJCYRQ, z.SJCYSJ, z.CYDJRQ, z.RYTSMS, ys.ZWXM00 AS SXYSXM, z.ZYZT00
   FROM ZY_BRXXB0 z

@@ -188,8 +188,8 @@ INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
   (370, '入院评估', 37, 14),
   (371, '出院评估', 37, 15),
   (372, '健康教育', 37, 16),
-  (373, '手术护理', 37, 17),
-  (374, '辨证施护', 37, 18),
+  (373, '专科治疗或手术护理', 37, 17),
+  (374, '辩证施护', 37, 18),
   (375, '中医护理操作', 37, 19),
   (530, '透析前情况', 53, 20),
   (1201, '风险因素-意识与躯体', 12, 21),
@@ -197,12 +197,13 @@ INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
   (1203, '防范措施-基础护理', 12, 23),
   (1204, '防范措施-安全管理', 12, 24);
 
--- 0 体温单: TZLBID 1-15
+-- 0 体温单: TZLBID 1-15; LS0000 of the items the sheets import from the chart = its time points a day
+-- (animalheatConfig.xml timespan), which the sheets' 体温单 import checks
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
-  (1, '体温', '0', NULL, 0, 0, '1', 'N', NULL, 3),
-  (2, '脉搏', '0', NULL, 1, 1, '1', 'N', NULL, 3),
-  (3, '呼吸', '0', NULL, 2, 2, '1', 'N', NULL, 3),
-  (4, '血压', '0', NULL, 3, 3, '1', 'N', NULL, 3),
+  (1, '体温', '0', NULL, 0, 0, '1', 'N', '6', 3),
+  (2, '脉搏', '0', NULL, 1, 1, '1', 'N', '6', 3),
+  (3, '呼吸', '0', NULL, 2, 2, '1', 'N', '6', 3),
+  (4, '血压', '0', NULL, 3, 3, '1', 'N', '6', 3),
   (5, '心率', '0', NULL, 4, 4, '0', 'N', NULL, 3),
   (6, '血氧饱和度', '0', NULL, 5, 5, '0', 'N', NULL, 3),
   (7, '疼痛评分', '0', NULL, 6, 6, '0', 'N', NULL, 3),
@@ -391,7 +392,6 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (8003, '移动能力', '8', 80, 3, 3, NULL, 'N', NULL, 3),
   (8004, '营养', '8', 80, 4, 4, NULL, 'N', NULL, 3),
   (8005, '摩擦力和剪切力', '8', 80, 5, 5, NULL, 'N', NULL, 3),
-  (8006, '总分', '8', 80, 6, 6, NULL, 'N', NULL, 3),
   (8007, '压疮部位', '8', 81, 7, 7, NULL, 'N', NULL, 3),
   (8008, '压疮分期', '8', 81, 8, 8, NULL, 'N', NULL, 3),
   (8009, '压疮面积', '8', 81, 9, 9, NULL, 'N', NULL, 3),
@@ -431,7 +431,7 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (8043, '评估日期', '8', 81, 43, 43, NULL, 'N', NULL, 3),
   (8044, '转归', '8', 81, 44, 44, NULL, 'N', NULL, 3),
   (8045, '签名', '8', 81, 45, 45, NULL, 'N', NULL, 3);
--- 9 跌倒坠床风险评估表: TZLBID 9000-9023
+-- 9 跌倒坠床风险评估表: TZLBID 9000-9020 (the screens compute the total and take the signer from the record)
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (9000, '年龄', '9', NULL, 0, 0, NULL, 'N', NULL, 3),
   (9001, '跌倒史', '9', NULL, 1, 1, NULL, 'N', NULL, 3),
@@ -453,10 +453,7 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (9017, '降糖药', '9', NULL, 17, 17, NULL, 'N', NULL, 3),
   (9018, '头晕', '9', NULL, 18, 18, NULL, 'N', NULL, 3),
   (9019, '体位性低血压', '9', NULL, 19, 19, NULL, 'N', NULL, 3),
-  (9020, '防范措施', '9', NULL, 20, 20, NULL, 'N', NULL, 3),
-  (9021, '总分', '9', NULL, 21, 21, NULL, 'N', NULL, 3),
-  (9022, '风险等级', '9', NULL, 22, 22, NULL, 'N', NULL, 3),
-  (9023, '签名', '9', NULL, 23, 23, NULL, 'N', NULL, 3);
+  (9020, '防范措施', '9', NULL, 20, 20, NULL, 'N', NULL, 3);
 -- 12 危重患者入科风险评估及防范措施表: TZLBID 1200-1215
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (1200, '昏迷', '12', 1201, 0, 0, NULL, 'N', NULL, 2),
@@ -1584,19 +1581,16 @@ INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, L
   (9001, 6030, '20261201', '11:00:00', '口头', NULL, 1001, '20261201', '11:00:00', '入院宣教', NULL, NULL, NULL),
   (9001, 6031, '20261201', '11:00:00', '理解', NULL, 1001, '20261201', '11:00:00', '入院宣教', NULL, NULL, NULL),
   -- 8 pressure sore (Braden) and 9 fall risk
-  (9001, 8000, '20261201', '10:45:00', '4', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 8001, '20261201', '10:45:00', '3', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 8002, '20261201', '10:45:00', '3', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 8003, '20261201', '10:45:00', '3', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 8004, '20261201', '10:45:00', '3', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 8005, '20261201', '10:45:00', '3', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 8006, '20261201', '10:45:00', '19', NULL, 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
-  (9001, 9000, '20261201', '10:40:00', '1', NULL, 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
-  (9001, 9001, '20261201', '10:40:00', '0', NULL, 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
-  (9001, 9002, '20261201', '10:40:00', '0', NULL, 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
-  (9001, 9003, '20261201', '10:40:00', '1', NULL, 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
-  (9001, 9021, '20261201', '10:40:00', '2', NULL, 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
-  (9001, 9022, '20261201', '10:40:00', '低危', NULL, 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
+  (9001, 8000, '20261201', '10:45:00', '4', '0', 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
+  (9001, 8001, '20261201', '10:45:00', '3', '0', 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
+  (9001, 8002, '20261201', '10:45:00', '3', '0', 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
+  (9001, 8003, '20261201', '10:45:00', '3', '0', 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
+  (9001, 8004, '20261201', '10:45:00', '3', '0', 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
+  (9001, 8005, '20261201', '10:45:00', '3', '0', 1001, '20261201', '10:45:00', NULL, NULL, NULL, NULL),
+  (9001, 9000, '20261201', '10:40:00', '1', '90000', 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
+  (9001, 9001, '20261201', '10:40:00', '0', '90010', 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
+  (9001, 9002, '20261201', '10:40:00', '0', '90020', 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
+  (9001, 9003, '20261201', '10:40:00', '1', '90030', 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
   -- 65 pain assessment: base items (hour slot "2") and the day's pain scores by hour slot
   (9001, 6521, '20261202', '2', '术后', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
   (9001, 6522, '20261202', '2', '间断', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),

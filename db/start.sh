@@ -28,4 +28,7 @@ if [ "${1:-}" = load ] || ! sql -e "use \`$name\`" 2>/dev/null; then
     sql --default-character-set=utf8mb4 --init-command="SET sql_mode='ORACLE,EMPTY_STRING_IS_NULL'" "$name" <"$f" \
       || { echo "db/start.sh: loading $f failed" >&2; exit 1; }
   done
+  # the item options are also named by their owner's schema, SD_BQ (CtrlClinicalNursingRecord's selector)
+  sql -e "CREATE DATABASE IF NOT EXISTS SD_BQ; CREATE OR REPLACE VIEW SD_BQ.BQ_XMZYB0 AS SELECT * FROM \`$name\`.BQ_XMZYB0;
+          GRANT SELECT ON SD_BQ.* TO '$user'@'localhost'; GRANT SELECT ON SD_BQ.* TO '$user'@'127.0.0.1';"
 fi

@@ -237,9 +237,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 //选中所有项
                 for (int i = 0; i < dgvList.Rows.Count; i++)
                 {
-                    // "1" and "0" match the TrueValue and FalseValue of the dgv_Select column, and
-                    // the print code compares against "1".
-                    dgvList.Rows[i].Cells[dgv_Select.Index].Value = "1";
+                    // Set as a boolean: Mono's checkbox cell ignores the column's TrueValue "1" and
+                    // FalseValue "0", and a click there stores true/false; print takes true or "1".
+                    dgvList.Rows[i].Cells[dgv_Select.Index].Value = true;
                 }
                 //选中第一行
                 if (dgvList.Rows.Count > 0) { dgvList.CurrentCell = dgvList.Rows[0].Cells[dgv_RYCWH0.Index]; }
@@ -286,7 +286,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                 for (int i = 0; i < dgvList.Rows.Count; i++)
                 {
-                    if (Convert.ToString(dgvList.Rows[i].Cells[dgv_Select.Index].Value) == "1")
+                    string selected = Convert.ToString(dgvList.Rows[i].Cells[dgv_Select.Index].Value);
+                    if (selected == "1" || selected == "True")
                     {
                         DataRow dr = dt.NewRow();
                         dr["BQH000"] = Convert.ToString(dgvList.Rows[i].Cells[dgv_BQH000.Index].Value);
@@ -343,7 +344,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         // The flag starts false, so the first header click clears all the rows
                         // that BindDgvlist ticked.
-                        dgvList.Rows[i].Cells[dgv_Select.Index].Value = flag ? "1" : "0";
+                        dgvList.Rows[i].Cells[dgv_Select.Index].Value = flag;
                     }
                     flag = !flag;
 

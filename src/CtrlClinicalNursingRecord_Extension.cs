@@ -338,11 +338,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                     {
                                         moveDown++;
                                     }
-                                    // When the record has no drug text, the measurement lines
-                                    // start one row lower, so the record's own row keeps its data.
-                                    if (Convert.ToString(dgvList.Rows[k].Cells[DrugImport1].Value) == "" &&
-                                           Convert.ToString(dgvList.Rows[k].Cells[DrugExport1].Value) == "" &&
-                                           Convert.ToString(dgvList.Rows[k].Cells[DrugExport2].Value) == "")//不存在药物名称列时需增加一行，存储测量项目
+                                    // When the record has no multi-line drug text, the measurement
+                                    // lines start one row lower, so the record's own row keeps its
+                                    // data. (Testing for no drug text at all left a single-line drug
+                                    // row with moveDown 0: the lines went above it and the row was
+                                    // met again, endlessly.)
+                                    if (moveDown == 0)//不存在药物名称列时需增加一行，存储测量项目
                                         moveDown++;
                                     for (int j = 0; j < measureStr.Count; j++)
                                     {

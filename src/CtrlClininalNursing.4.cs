@@ -135,8 +135,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 foreach (string key in dt.Keys)
                 {
                     // A blank title keeps the header text that is already on the column.
+                    // The keys are "clm" + code and the columns "CLM" + code; Mono matches column
+                    // names case-sensitively, so the key is upper-cased.
                     if (Convert.ToString(dt[key]).Trim() != "")
-                        dgvAnimalHeat.Columns[key].HeaderText = Convert.ToString(dt[key]);
+                        dgvAnimalHeat.Columns[key.ToUpper()].HeaderText = Convert.ToString(dt[key]);
                 }
 
             }

@@ -71,10 +71,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         dgv.Rows[i].Cells[ID0000.Index].Value = edto.Id0000;
                         dgv.Rows[i].Cells[HLDLB0.Index].Value = edto.Hldlb0;
                         dgv.Rows[i].Cells[LBMC00.Index].Value = edto.Lbmc00;
-                        // The flag columns map "1" and "0" through their TrueValue and FalseValue,
-                        // so the stored strings show as checkbox states.
-                        dgv.Rows[i].Cells[SFYXSQ.Index].Value = edto.Sfyxsq;
-                        dgv.Rows[i].Cells[SFYXXG.Index].Value = edto.Sfyxxg;
+                        // The flags are set as booleans: Mono's checkbox cell ignores TrueValue and
+                        // FalseValue, so the stored "1"/"0" strings would show unticked there.
+                        dgv.Rows[i].Cells[SFYXSQ.Index].Value = edto.Sfyxsq == "1";
+                        dgv.Rows[i].Cells[SFYXXG.Index].Value = edto.Sfyxxg == "1";
                     }
                 }
                 #endregion
@@ -242,8 +242,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                     edto.Hldlb0 = Convert.ToString(dgv.Rows[i].Cells[HLDLB0.Index].Value);                  
-                    edto.Sfyxsq = Convert.ToString(dgv.Rows[i].Cells[SFYXSQ.Index].Value);
-                    edto.Sfyxxg = Convert.ToString(dgv.Rows[i].Cells[SFYXXG.Index].Value);
+                    // A ticked box holds true (Mono) or its TrueValue "1" (.NET); both are stored as "1".
+                    edto.Sfyxsq = new[] { "1", "True" }.Contains(Convert.ToString(dgv.Rows[i].Cells[SFYXSQ.Index].Value)) ? "1" : "0";
+                    edto.Sfyxxg = new[] { "1", "True" }.Contains(Convert.ToString(dgv.Rows[i].Cells[SFYXXG.Index].Value)) ? "1" : "0";
                     //增加或者修改不一样
                     if (edto.Id0000 == null || edto.Id0000 == 0)
                     {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -70,7 +71,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         pExtDto = (com.obvivio.his.model.extdto.Vw_bq_hszxx0ExtDTO)hszmxlist[i];
                         dgvlist.Rows.Add(1);
                         dgvlist.Rows[i].Cells["BQMC00"].Value = pExtDto.Bqmc00;
-                        dgvlist.Rows[i].Cells["ZFBZ00"].Value = pExtDto.Zfbz00;
+                        // A boolean, as Mono's checkbox cell ignores TrueValue "1"; a ticked box (true or "1") is saved as "1".
+                        dgvlist.Rows[i].Cells["ZFBZ00"].Value = pExtDto.Zfbz00 == "1";
                         dgvlist.Rows[i].Cells["HSXM00"].Value = pExtDto.Hsxm00;
                         dgvlist.Rows[i].Cells["HSBH00"].Value = pExtDto.Hsbh00;
                         dgvlist.Rows[i].Cells["SSBQ00"].Value = pExtDto.Ssbq00;
@@ -211,7 +213,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         // ZFBZ00 is a checkbox column with TrueValue "1", so only checked rows
                         // count as head nurse. Unchecked or never-touched cells hold "0" or null.
-                        if (dgvlist.Rows[i].Cells[ZFBZ00.Index].Value != null && Convert.ToString(dgvlist.Rows[i].Cells[ZFBZ00.Index].Value) == "1")
+                        if (dgvlist.Rows[i].Cells[ZFBZ00.Index].Value != null && new[] { "1", "True" }.Contains(Convert.ToString(dgvlist.Rows[i].Cells[ZFBZ00.Index].Value)))
                         {
                             string strBqmc00 = Convert.ToString(dgvlist.Rows[i].Cells[BQMC00.Index].Value);
                             // Only later rows are scanned, so each pair of rows is compared once.
@@ -222,7 +224,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             {
                                 if (strBqmc00 == Convert.ToString(dgvlist.Rows[j].Cells[BQMC00.Index].Value))
                                 {
-                                    if (dgvlist.Rows[j].Cells[ZFBZ00.Index].Value !=null  && Convert.ToString(dgvlist.Rows[j].Cells[ZFBZ00.Index].Value) == "1")
+                                    if (dgvlist.Rows[j].Cells[ZFBZ00.Index].Value !=null  && new[] { "1", "True" }.Contains(Convert.ToString(dgvlist.Rows[j].Cells[ZFBZ00.Index].Value)))
                                     {
                                         MessageBox.Show("同一个病区不允许有多个主护士长，请重新维护" + strBqmc00 + "的主护士长数据再保存！", "保存");
                                         return;
@@ -277,7 +279,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // A checkbox cell the user never touched stays null, so it is stored
                             // as "0", meaning not head nurse.
                             if (dgvlist.Rows[i].Cells[ZFBZ00.Index].Value != null)
-                                hszmxAdd.Zfbz00 = Convert.ToString(dgvlist.Rows[i].Cells[ZFBZ00.Index].Value);
+                                hszmxAdd.Zfbz00 = new[] { "1", "True" }.Contains(Convert.ToString(dgvlist.Rows[i].Cells[ZFBZ00.Index].Value)) ? "1" : "0";
                             else
                                 hszmxAdd.Zfbz00 = "0";
                             hszmxAdd.Hsxm00 = Convert.ToString(dgvlist.Rows[i].Cells[HSXM00.Index].Value);
@@ -292,7 +294,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             hszmxAdd = new com.obvivio.his.model.dto.Bq_hszmx0DTO();
                             hszmxAdd.Hszid0 = intHszid0;
                             if (dgvlist.Rows[i].Cells[ZFBZ00.Index].Value != null)
-                                hszmxAdd.Zfbz00 = Convert.ToString(dgvlist.Rows[i].Cells[ZFBZ00.Index].Value);
+                                hszmxAdd.Zfbz00 = new[] { "1", "True" }.Contains(Convert.ToString(dgvlist.Rows[i].Cells[ZFBZ00.Index].Value)) ? "1" : "0";
                             else
                                 hszmxAdd.Zfbz00 = "0";
                             hszmxAdd.Hsxm00 = Convert.ToString(dgvlist.Rows[i].Cells[HSXM00.Index].Value);

@@ -525,7 +525,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 string jlrq00 = System.DateTime.Now.ToString("yyyyMMdd");
                 string jlsj00 = System.DateTime.Now.ToString("HH:mm:ss");
                 string tempsj = jlsj00;
-                int lrr000 = 0;
+                int lrr000 = Convert.ToInt32(Obvivio.PubSystem.Common.Util.CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
                 foreach (Control control in pnlControl.Controls)
                 {
                     if (control is CheckBox || control is TextBox || control is DevComponents.Editors.DateTimeAdv.DateTimeInput)

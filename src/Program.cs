@@ -71,7 +71,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             new[] { "33 日间手术记录", "CtrlDaySurgeryRecord:55,58,61,88,89" },
             new[] { "34 手术病人护理记录", "CtrlOperNursing:55,58,61,63" },
             new[] { "35 手术病人交接记录", "CtrlOperationPatientTransferRecord" },
-            new[] { "36 交接核查记录", "CtrlOperationPatientTransfer:27,78,83", "CtrlOperationPatientTransferDRANOTO:25", "FrmZkRecord:78,83" },
+            new[] { "36 交接核查记录", "CtrlOperationPatientTransfer", "CtrlOperationPatientTransfer:27,78,83", "CtrlOperationPatientTransferDRANOTO:25", "FrmZkRecord:78,83" },
             new[] { "37 血液透析记录", "CtrlHemodialysisNursing:51,53,54" },
             new[] { "38 重症日夜间护理", "CtrlIntenDayNiCareNursing:62" },
             new[] { "39 产程图", "CtrlPartogramReport" },

@@ -740,12 +740,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // The form is created on the other thread. This gives that thread up to a second to
             // create it before trying to close it.
             if (frmWorking == null) Thread.Sleep(1000);
-            if (frmWorking != null)
+            // Save calls this twice (after saving and in finally); the second call finds it disposed.
+            if (frmWorking != null && !frmWorking.IsDisposed)
             {
                 if (frmWorking.InvokeRequired)
                 {
-
-                    Invoke(new Action<string>(a =>
+                    // The form is closed on its own thread (it was run there); Invoke on this
+                    // control ran the close on the caller's thread, which left its dialog open.
+                    frmWorking.Invoke(new Action<string>(a =>
                     {
                         frmWorking.DialogResult = DialogResult.OK;
                         frmWorking.Close();

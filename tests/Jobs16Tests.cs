@@ -1,14 +1,348 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using AppServerStandIn;
+using com.obvivio.his.model.dto;
+using com.obvivio.his.model.extdto;
+using Com.Obvivio.NursingStation.Common.Handler;
+using Com.Obvivio.NursingStation.Entity.Common;
+using Com.Obvivio.NursingStation.NursingRecord;
 using Xunit;
 
 namespace NursingStation.Tests
 {
+    /// <summary>
+    /// Jobs 13-19 (glucose, ketone, blood pressure and ward batch entry) and 41-44 (maintenance screens): the screens
+    /// load what the handler layer stored, and the ward batch screens save through their own save buttons. Records go
+    /// on far-future dates (2099-12-2x) or on patient 9003 and are removed again.
+    /// </summary>
     public class Jobs16Tests
     {
-        [Fact]
-        public void Probe()
+        private const BindingFlags Member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private readonly ClininalNursingHandler handler = new ClininalNursingHandler();
+
+        private static object Call(object target, string method, params object[] args) =>
+            target.GetType().GetMethod(method, Member).Invoke(target, args);
+
+        private static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Member).GetValue(target);
+
+        /// <summary>Shows the screen in a form, so that its Load runs as in the program.</summary>
+        private static Form Host(Control screen)
         {
-            Assert.Equal("x", Application.StartupPath + "|" + System.IO.Directory.GetCurrentDirectory());
+            Form form = new Form { Width = 1400, Height = 900 };
+            screen.Dock = DockStyle.Fill;
+            form.Controls.Add(screen);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00) =>
+            new NurseHandler().GetZybrlbList(new Vw_bq_zybrlb_ydhlDTO { Dqbq00 = 101 }).Cast<Vw_bq_zybrlb_ydhlDTO>().Single(p => p.Zyid00 == zyid00);
+
+        private static Bq_brtzxxDTO Reading(long zyid00, int tzlbid, string jlrq00, string jlsj00, string value) =>
+            new Bq_brtzxxDTO { Zyid00 = zyid00, Tzlbid = tzlbid, Jlrq00 = jlrq00, Jlsj00 = jlsj00, Tznr00 = value, Lrr000 = 1001, Lrrq00 = jlrq00, Lrsj00 = "09:00:00" };
+
+        private static void DeleteDay(string jlrq00, string hldlb0) =>
+            Db.Execute("DELETE FROM BQ_BRTZXX WHERE JLRQ00 = @p0 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = @p1)", jlrq00, hldlb0);
+
+        private static DataGridViewRow RowOf(DataGridView grid, string column, object value) =>
+            grid.Rows.Cast<DataGridViewRow>().Single(row => Convert.ToString(row.Cells[column].Value) == Convert.ToString(value));
+
+        /// <summary>The grid column whose Tag is "tzlbid|..." (the batch screens' reading columns).</summary>
+        private static int ItemColumn(DataGridView grid, string tag) =>
+            grid.Columns.Cast<DataGridViewColumn>().Single(column => Convert.ToString(column.Tag).StartsWith(tag + "|")).Index;
+
+        [Fact]
+        public void Job13GlucoseSheetShowsADaysReadingsInOneRowAndTheEntryDialogFindsThem()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            handler.InsertBrtzxx(new ArrayList { Reading(9003, 3000, "20991220", "00:00:00", "6.5"), Reading(9003, 3001, "20991220", "00:00:00", "8.1") });
+            try
+            {
+                using (CtrlBloodGlucoseMonitor sheet = new CtrlBloodGlucoseMonitor(patient))
+                {
+                    DataGridViewRow day = RowOf(Get<DataGridView>(sheet, "dgvList"), "clmDate", "2099-12-20");
+                    Assert.Equal("6.5", Convert.ToString(day.Cells["clmDefind01"].Value));
+                    Assert.Equal("8.1", Convert.ToString(day.Cells["clmDefind02"].Value));
+                }
+                List<NameValueEntity> titles = new List<NameValueEntity> { new NameValueEntity { Name = "空腹", Value = "3000" } };
+                using (FrmBloodGlucoseInput input = new FrmBloodGlucoseInput(patient, titles))
+                {
+                    input.Show();
+                    Get<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcDateTimeInput>(input, "ddtDate").uc_DateTime.Value = new DateTime(2099, 12, 20);
+                    Assert.Equal("6.5", Get<TextBox>(input, "txtTznr00").Text);
+                    Assert.Equal("UPDATE", Get<string>(input, "opflag"));
+                }
+                handler.DeleteBrtzxxByHldlb0(new Bq_brtzxxExtDTO { Zyid00 = 9003, Jlrq00 = "20991220", Hldlb0 = "3" });
+                using (CtrlBloodGlucoseMonitor sheet = new CtrlBloodGlucoseMonitor(patient))
+                    Assert.DoesNotContain(Get<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>(), row => Convert.ToString(row.Cells["clmDate"].Value) == "2099-12-20");
+            }
+            finally
+            {
+                DeleteDay("20991220", "3");
+            }
+        }
+
+        [Fact]
+        public void Job14RealTimeGlucoseShowsGlucoseAndKetoneOfOneTimeInOneRowAndDeletesThemByTheRowsTime()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            handler.InsertBrtzxx(new ArrayList { Reading(9003, 1800, "20991221", "10:20:00", "7.2"), Reading(9003, 1801, "20991221", "10:20:00", "0.4") });
+            try
+            {
+                CtrlRealTimeBloodGlucose sheet = new CtrlRealTimeBloodGlucose(patient);
+                using (Form form = Host(sheet))
+                {
+                    sheet.RebindData(patient);
+                    DataGridView grid = Get<DataGridView>(sheet, "dgvList");
+                    DataGridViewRow row = RowOf(grid, "JLRQ00", "20991221");
+                    Assert.Equal("10:20", Convert.ToString(row.Cells["clmDateTime"].Value));
+                    Assert.Equal("7.2", Convert.ToString(row.Cells["clmText1"].Value));
+                    Assert.Equal("0.4", Convert.ToString(row.Cells["clmText2"].Value));
+                    // what btnDelete_Click sends for the chosen row
+                    handler.DeleteBrtzxxByHldlb0(new Bq_brtzxxExtDTO { Zyid00 = 9003, Hldlb0 = "18",
+                        Jlrq00 = Convert.ToString(row.Cells["JLRQ00"].Value), Jlsj00 = Convert.ToString(row.Cells["clmDateTime"].Value) });
+                    sheet.RebindData(patient);
+                    Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["JLRQ00"].Value) == "20991221");
+                }
+            }
+            finally
+            {
+                DeleteDay("20991221", "18");
+            }
+        }
+
+        [Fact]
+        public void Job15KetoneSheetShowsTheKetoneReadingsOfTheDay()
+        {
+            handler.InsertBrtzxx(new ArrayList { Reading(9003, 7700, "20991222", "00:00:00", "0.6"), Reading(9003, 7707, "20991222", "00:00:00", "复测") });
+            try
+            {
+                using (CtrlBloodKetoneMonitor sheet = new CtrlBloodKetoneMonitor(Patient(9003)))
+                {
+                    DataGridViewRow day = RowOf(Get<DataGridView>(sheet, "dgvList"), "clmDate", "2099-12-22");
+                    Assert.Equal("0.6", Convert.ToString(day.Cells["clmBloodKetone01"].Value));
+                    Assert.Contains("复测", day.Cells.Cast<DataGridViewCell>().Select(cell => Convert.ToString(cell.Value)));
+                }
+            }
+            finally
+            {
+                DeleteDay("20991222", "3");
+                DeleteDay("20991222", "77");
+            }
+        }
+
+        [Fact]
+        public void Job16WardGlucoseBatchEntrySavesChangesAndDeletesTheDaysValues()
+        {
+            CtrlBloodBatchEntry screen = new CtrlBloodBatchEntry();
+            try
+            {
+                using (Form form = Host(screen))
+                {
+                    DataGridView grid = Get<DataGridView>(screen, "dgvList");
+                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 23);
+                    int fasting = ItemColumn(grid, "3000"), breakfast = ItemColumn(grid, "3001");
+                    // only the patients with a glucose order (BQ_XTPLLRSFGLYZ is not "N")
+                    Assert.Equal(new[] { "9001", "9002" }, grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["ZYID00"].Value)));
+                    grid.Rows[0].Cells[fasting].Value = "5.6";
+                    grid.Rows[0].Cells[breakfast].Value = "8.1";
+                    grid.Rows[1].Cells[fasting].Value = "6.3";
+                    Call(screen, "btnSave_Click", null, null);
+                    Call(screen, "btnReflash_Click", null, null);
+                    Assert.Equal("8.1", grid.Rows[0].Cells[breakfast].Value);
+                    Assert.Equal("6.3", grid.Rows[1].Cells[fasting].Value);
+                    Assert.NotNull(grid.Rows[1].Cells[fasting].Tag);
+
+                    grid.Rows[0].Cells[fasting].Value = "5.9";
+                    grid.Rows[1].Cells[fasting].Value = "";
+                    Call(screen, "btnSave_Click", null, null);
+                    Call(screen, "btnReflash_Click", null, null);
+                    Assert.Equal("5.9", grid.Rows[0].Cells[fasting].Value);
+                    Assert.Null(grid.Rows[1].Cells[fasting].Value);
+                    Assert.Equal(2, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE JLRQ00 = @p0", "20991223").Rows[0][0]));
+                }
+            }
+            finally
+            {
+                DeleteDay("20991223", "3");
+            }
+        }
+
+        [Fact]
+        public void Job17WardBloodPressureEntrySavesAValuePerTimeColumn()
+        {
+            CtrlPluseEntry screen = new CtrlPluseEntry();
+            try
+            {
+                using (Form form = Host(screen))
+                {
+                    DataGridView grid = Get<DataGridView>(screen, "dgvList");
+                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 24);
+                    Assert.Equal("2时", grid.Columns["S1"].HeaderText);
+                    grid.Rows[0].Cells["S1"].Value = "120/80";
+                    grid.Rows[0].Cells["S4"].Value = "130/85";
+                    Call(screen, "btnSave_Click", null, null);
+                    Call(screen, "btnReflash_Click", null, null);
+                    Assert.Equal("120/80", grid.Rows[0].Cells["S1"].Value);
+                    Assert.Equal("130/85", grid.Rows[0].Cells["S4"].Value);
+
+                    grid.Rows[0].Cells["S1"].Value = "";
+                    Call(screen, "btnSave_Click", null, null);
+                    Call(screen, "btnReflash_Click", null, null);
+                    Assert.Null(grid.Rows[0].Cells["S1"].Value);
+                    Assert.Equal("14", Convert.ToString(Db.Select("SELECT JLSJ00 FROM BQ_BRTZXX WHERE JLRQ00 = @p0 AND TZLBID = 4", "20991224").Rows[0][0]).Trim());
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRTZXX WHERE JLRQ00 = @p0 AND TZLBID = 4", "20991224");
+            }
+        }
+
+        [Fact]
+        public void Job18BloodPressureListKeepsThePatientsOfTheTickedFrequency()
+        {
+            CtrlBloodPressureManage screen = new CtrlBloodPressureManage();
+            using (Form form = Host(screen))
+            {
+                DataGridView grid = Get<DataGridView>(screen, "dgvList");
+                Control panel = Get<Control>(screen, "panelEx1");
+                CheckBox twice = panel.Controls.OfType<CheckBox>().Single(box => box.Text == "每日两次");
+                twice.Checked = true;
+                Assert.Equal(new[] { "bid" }, grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["dgv_PCMC00"].Value)));
+                panel.Controls.OfType<CheckBox>().Single(box => box.Text == "全部").Checked = true;
+                Assert.Equal(3, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Job19WardMonitoringBatchShowsAndSavesTheValuesOfOneTimePoint()
+        {
+            handler.InsertBrtzxx(new ArrayList { Reading(9001, 7401, "20991225", "08:00:00", "36.8") });
+            jsbMonitorRecordBatchEntry screen = new jsbMonitorRecordBatchEntry();
+            try
+            {
+                using (Form form = Host(screen))
+                {
+                    DataGridView grid = Get<DataGridView>(screen, "dgvList");
+                    ComboBox times = Get<ComboBox>(screen, "cmbJLRQSJ");
+                    times.SelectedValue = "20991225 08:00:00";
+                    DataGridViewRow chen = RowOf(grid, "clmZYID00", 9001);
+                    Assert.Equal("36.8", chen.Cells["clm7401"].Value);
+                    RowOf(grid, "clmZYID00", 9002).Cells["clm7402"].Value = "88";
+                    Call(screen, "btnSave_Click", null, null);
+                    Assert.Equal("88", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND TZLBID = 7402 AND JLRQ00 = @p0 AND JLSJ00 = @p1", "20991225", "08:00:00").Rows[0][0]));
+                }
+            }
+            finally
+            {
+                DeleteDay("20991225", "74");
+            }
+        }
+
+        [Fact]
+        public void Job41SnippetTemplatesOfACategoryAreListedAfterSaveAndGoneAfterDelete()
+        {
+            handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "1", Lbid00 = 1, Mc0000 = "测试模板", Pysm00 = "CSMB", Pdwb00 = "测试内容", Plxh00 = 9, Cjry00 = "1001", Cjrq00 = "20991226", Cjsj00 = "08:00:00" });
+            CtrlSegmentWhNew screen = new CtrlSegmentWhNew("0");
+            try
+            {
+                using (Form form = Host(screen))
+                {
+                    DataGridView templates = Get<DataGridView>(screen, "dgvList");
+                    DataGridViewRow row = RowOf(templates, "MC0000", "测试模板");
+                    Assert.Equal("测试内容", Convert.ToString(row.Cells["PDWB00"].Value));
+                    handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "3", Id0000 = Convert.ToInt64(row.Cells["ID0000"].Value) });
+                    Call(screen, "BindDgvList");
+                    Assert.DoesNotContain(templates.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["MC0000"].Value) == "测试模板");
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM ZS_WBPDMB WHERE MC0000 = @p0", "测试模板");
+            }
+        }
+
+        [Fact]
+        public void Job42DictionaryTreeComesFromTheSheetSettingsAndListsTheColumnsValues()
+        {
+            using (CtrlNursingDictionaryMaintain screen = new CtrlNursingDictionaryMaintain())
+            {
+                TreeView tree = Get<TreeView>(screen, "trvDocment");
+                TreeNode clinical = tree.Nodes.Cast<TreeNode>().Single(node => node.Text == "临床护理记录单");
+                TreeNode column = clinical.Nodes.Cast<TreeNode>().First();
+                Assert.True(Convert.ToInt32(column.Tag) > 999);
+                handler.updateXmzyb0(new ArrayList { new com.obvivio.his.model.mobilepc.ext.Bq_xmzyb0ExtDTO { Opflag = "0", Tzlbid = Convert.ToInt32(column.Tag), Name00 = "测试值", Value0 = "测试值", Kjid00 = 1, Plxh00 = 99 } });
+                try
+                {
+                    DataGridView values = Get<DataGridView>(screen, "dgvList");
+                    values.Tag = column.Tag;
+                    Call(screen, "BindData");
+                    Assert.Contains("测试值", values.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["clmName00"].Value)));
+                }
+                finally
+                {
+                    Db.Execute("DELETE FROM BQ_XMZYB0 WHERE NAME00 = @p0", "测试值");
+                }
+            }
+        }
+
+        [Fact]
+        public void Job43EditSettingsShowTheStoredFlagsAndListANewSheetsSetting()
+        {
+            CtrlHldxgpz screen = new CtrlHldxgpz();
+            using (Form form = Host(screen))
+            {
+                DataGridView grid = Get<DataGridView>(screen, "dgv");
+                Assert.Equal(true, RowOf(grid, "HLDLB0", "4").Cells["SFYXXG"].Value);
+                Assert.Equal(false, RowOf(grid, "HLDLB0", "2").Cells["SFYXSQ"].Value);
+                handler.SaveHlxgpz(new ArrayList { new Bq_hlxgpzDTO { Hldlb0 = "77", Sfyxsq = "1", Sfyxxg = "0" } });
+                try
+                {
+                    Call(screen, "btnFre_Click", null, null);
+                    DataGridViewRow added = RowOf(grid, "HLDLB0", "77");
+                    Assert.Equal(true, added.Cells["SFYXSQ"].Value);
+                    handler.delHlxgpz(new Bq_hlxgpzDTO { Id0000 = Convert.ToInt64(added.Cells["ID0000"].Value) });
+                    Call(screen, "btnFre_Click", null, null);
+                    Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), row => Convert.ToString(row.Cells["HLDLB0"].Value) == "77");
+                }
+                finally
+                {
+                    Db.Execute("DELETE FROM BQ_HLXGPZ WHERE HLDLB0 = '77'");
+                }
+            }
+        }
+
+        [Fact]
+        public void Job44HeadNurseEditorTicksTheHeadNurseAndTheListFindsANewEntry()
+        {
+            using (FrmNursezfwh editor = new FrmNursezfwh())
+            {
+                editor.Show();
+                Application.DoEvents();
+                DataGridView rows = Get<DataGridView>(editor, "dgvlist");
+                Assert.Equal(true, RowOf(rows, "HSXM00", "李护士").Cells["ZFBZ00"].Value);
+                Assert.Equal(false, RowOf(rows, "HSXM00", "王护士").Cells["ZFBZ00"].Value);
+            }
+            handler.addHszmx0(new ArrayList { new Bq_hszmx0DTO { Hszid0 = 1, Hsbh00 = 2001, Hsxm00 = "张医生", Ssbq00 = 102, Zfbz00 = "1", Hszt00 = "1", Ksrq00 = "20991227", Kssj00 = "08:00:00" } });
+            CtrlNursewh screen = new CtrlNursewh();
+            try
+            {
+                using (Form form = Host(screen))
+                {
+                    DataGridView grid = Get<DataGridView>(screen, "dgvlist");
+                    Assert.Contains("张医生", grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["HSXM00"].Value)));
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_HSZMX0 WHERE HSBH00 = 2001");
+            }
         }
     }
 }

@@ -205,7 +205,7 @@ namespace AppServerStandIn
                 where.Add("a.LRRQ00 = {0}", lrrq00);
             string lrsj00 = Filter(dto["Lrsj00"]);
             if (lrsj00 != null)
-                where.Add("a.LRSJ00 = {0}", lrsj00);
+                where.AddTime("a.LRSJ00", lrsj00);
             string jlrq00 = Filter(dto["Jlrq00"]);
             if (jlrq00 != null)
                 where.Add("a.JLRQ00 = {0}", jlrq00);
@@ -291,6 +291,9 @@ namespace AppServerStandIn
                 values["LRRQ00"] = now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
             if (values["LRSJ00"] == null)
                 values["LRSJ00"] = now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+            // an entry time of "HH:mm" is kept as a whole time of day, which the clients read back as 8 characters
+            else if (((string)values["LRSJ00"]).Length == 5)
+                values["LRSJ00"] = values["LRSJ00"] + ":00";
             List<string> names = new List<string>(values.Keys);
             List<string> parameters = new List<string>();
             for (int i = 0; i < names.Count; i++)
@@ -382,7 +385,7 @@ namespace AppServerStandIn
                 where.Add("LRRQ00 = {0}", lrrq00);
             string lrsj00 = Filter(dto["Lrsj00"]);
             if (lrsj00 != null)
-                where.Add("LRSJ00 = {0}", lrsj00);
+                where.AddTime("LRSJ00", lrsj00);
             string bz0000 = Filter(dto["Bz0000"]);
             if (bz0000 != null)
                 where.Add("BZ0000 = {0}", bz0000);

@@ -1,0 +1,91 @@
+-- Entry-form layout of the first-page and handover sheets (jobs 33-36): the sections (BQ_WSXMLB) the section
+-- buttons open by name, the sheets' items (BQ_TZLB00 of db/10) put into them, and one option (BQ_XMZYB0) per item,
+-- which the forms' controls carry and the reports' "CLM" + XMZYID columns read.
+-- Option ids are TZLBID * 10 + 1, except the four labour times of sheet 58, which CtrlDaySurgeryRecord reads by the
+-- ids 58005/58016/58020/58033 as "yyyy-MM-dd HH:mm" values (date-time options), and those of the handover sheet 25,
+-- which are 920-963 in item order: the handover screens of the site (BQ_HLDSSYYMC) read CLM931/932, 944, 957/958 and
+-- 960/961 among them.
+
+-- sections: 55 day surgery, 58 delivery, 61 inpatient risk, 63 operation patient, 78/83 transfer-in/-out,
+-- 88 infant, 89 paediatric first page, 27 discharge assessment
+INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
+  (5501, '入院评估', 55, 30),
+  (5502, '专科治疗或手术护理', 55, 31),
+  (5503, '健康教育', 55, 32),
+  (5504, '出院评估', 55, 33),
+  (5801, '分娩记录', 58, 34),
+  (6101, '风险因素', 61, 35),
+  (6102, '评估结果', 61, 36),
+  (6103, '防范措施', 61, 37),
+  (6301, '护理情况', 63, 38),
+  (6302, '器械使用情况', 63, 39),
+  (6303, '手术情况', 63, 40),
+  (7801, '转科信息', 78, 41),
+  (7802, '入科信息', 78, 42),
+  (8301, '转科信息', 83, 43),
+  (8302, '入科信息', 83, 44),
+  (8801, '分娩及出生情况', 88, 45),
+  (8802, '新生儿体格检查', 88, 46),
+  (8803, '治疗经过', 88, 47),
+  (8804, '出院信息', 88, 48),
+  (8901, '入院评估', 89, 49),
+  (8902, '出院评估', 89, 50),
+  (2701, '出院评估', 27, 51);
+
+UPDATE BQ_TZLB00 SET XMLBID = CASE
+    WHEN TZLBID BETWEEN 5500 AND 5513 THEN 5501
+    WHEN TZLBID BETWEEN 5518 AND 5525 THEN 5502
+    WHEN TZLBID IN (5516, 5517, 5533) THEN 5503
+    WHEN TZLBID BETWEEN 5500 AND 5535 THEN 5504
+    WHEN TZLBID BETWEEN 5800 AND 5846 THEN 5801
+    WHEN TZLBID BETWEEN 6100 AND 6139 THEN 6101
+    WHEN TZLBID = 6140 THEN 6102
+    WHEN TZLBID IN (6141, 6142) THEN 6103
+    WHEN TZLBID BETWEEN 6300 AND 6303 THEN 6301
+    WHEN TZLBID BETWEEN 6304 AND 6306 THEN 6302
+    WHEN TZLBID BETWEEN 6307 AND 6314 THEN 6303
+    WHEN TZLBID BETWEEN 7800 AND 7811 THEN 7801
+    WHEN TZLBID BETWEEN 7812 AND 7815 THEN 7802
+    WHEN TZLBID BETWEEN 8300 AND 8311 THEN 8301
+    WHEN TZLBID BETWEEN 8312 AND 8315 THEN 8302
+    WHEN TZLBID BETWEEN 8800 AND 8811 THEN 8801
+    WHEN TZLBID BETWEEN 8812 AND 8820 THEN 8802
+    WHEN TZLBID BETWEEN 8821 AND 8854 THEN 8803
+    WHEN TZLBID BETWEEN 8855 AND 8856 THEN 8804
+    WHEN TZLBID BETWEEN 8900 AND 8916 THEN 8901
+    WHEN TZLBID BETWEEN 8917 AND 8933 THEN 8902
+    WHEN TZLBID BETWEEN 2700 AND 2707 THEN 2701
+  END
+ WHERE HLDLB0 IN ('27', '55', '58', '61', '63', '78', '83', '88', '89') AND XMLBID IS NULL;
+
+-- one text option per item (date-time for the labour times of sheet 58), also for the handover sheet 25, the
+-- dialysis sheets 51/53/54 and the ICU day/night sheet 62, whose forms and reports carry them the same way
+INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)
+SELECT CASE WHEN t.TZLBID = 5803 THEN 58005 WHEN t.TZLBID = 5804 THEN 58016 WHEN t.TZLBID = 5805 THEN 58020
+            WHEN t.TZLBID = 5806 THEN 58033 WHEN t.HLDLB0 = '25' THEN 920 + t.TZLBID - 2500
+            ELSE t.TZLBID * 10 + 1 END,
+       t.TZLBID, NULL, NULL, CASE WHEN t.TZLBID BETWEEN 5803 AND 5806 THEN 6 ELSE 3 END, 0
+  FROM BQ_TZLB00 t
+ WHERE t.HLDLB0 IN ('25', '27', '51', '53', '54', '55', '58', '61', '62', '63', '78', '83', '88', '89')
+   AND NOT EXISTS (SELECT 1 FROM BQ_XMZYB0 x WHERE x.TZLBID = t.TZLBID);
+
+-- ICU day/night sheet 62 as CtrlIntenDayNiCareNursing/FrmDayNiCareEntry group it: basic vitals in sections 68 (day)
+-- and 69 (night) with the day/night totals 6234-6238/6274-6278, the per-order IV medication fields in 83 (day) and
+-- 84 (night); the control lists only the 83/84 items as the medication sheet's columns.
+INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
+  (68, '日间基本体征', 62, 52),
+  (69, '夜间基本体征', 62, 53);
+UPDATE BQ_WSXMLB SET XMLBMC = CASE XMLBID WHEN 83 THEN '日间静脉给药' WHEN 84 THEN '夜间静脉给药'
+                                          WHEN 85 THEN '日间常规用药' ELSE '夜间常规用药' END
+ WHERE XMLBID IN (83, 84, 85, 86);
+UPDATE BQ_TZLB00 SET XMLBID = CASE WHEN TZLBID = 6239 THEN 83 WHEN TZLBID = 6279 THEN 84
+                                   WHEN TZLBID < 6240 THEN 68 ELSE 69 END
+ WHERE HLDLB0 = '62';
+
+-- dialysis sheets 51/53: the post-dialysis section CtrlHemodialysisNursing's 透析后情况 button opens, holding the
+-- post-dialysis weight and the ultrafiltration volume
+INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
+  (5101, '透析后情况', 51, 54),
+  (5301, '透析后情况', 53, 55);
+UPDATE BQ_TZLB00 SET XMLBID = CASE HLDLB0 WHEN '51' THEN 5101 ELSE 5301 END
+ WHERE TZLBID IN (5104, 5105, 5304, 5305);

@@ -1,0 +1,298 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServerStandIn;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.NursingRecord;
+using Xunit;
+
+namespace NursingStation.Tests
+{
+    /// <summary>
+    /// Jobs 1-12, the time-row nursing record sheets, opened from the start window the way a double-click in its job
+    /// tree opens them (constructor with patient and sheet type, then the rebind method), against the seed.
+    /// Rows written here belong to patient 9003 on 2099-01-01 and are removed again.
+    /// </summary>
+    public class Jobs15Tests
+    {
+        private const string TestDate = "20990101";
+
+        /// <summary>
+        /// A screen opened in the start window. Message boxes the screen raises are closed by a timer (a modal box
+        /// pumps the window messages) and their texts kept in <see cref="Dialogs"/>, so a fault fails the test
+        /// instead of blocking it.
+        /// </summary>
+        private sealed class OpenedScreen : IDisposable
+        {
+            public readonly MainForm Main = new MainForm();
+            public readonly Control Screen;
+            public readonly List<string> Dialogs = new List<string>();
+            /// <summary>The time FrmDateTimeInput (新增, 时间修改) is answered with; without one it is closed.</summary>
+            public DateTime? AnswerTime;
+            private readonly Timer closer = new Timer { Interval = 200 };
+
+            public OpenedScreen(string name, string type, string zyid00)
+            {
+                closer.Tick += (sender, e) => CloseDialogs();
+                closer.Start();
+                // the patient list keeps its selection only once it has a window
+                Main.Show();
+                Screen = Main.OpenScreen(name, type, zyid00);
+                Assert.True(Screen != null, string.Join("; ", Dialogs));
+            }
+
+            private void CloseDialogs()
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != Main).ToList())
+                {
+                    if (form is FrmDateTimeInput && AnswerTime.HasValue)
+                    {
+                        object input = Field<object>("dttTime", form);
+                        input.GetType().GetProperty("Value").SetValue(input, AnswerTime.Value);
+                        form.GetType().GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                        continue;
+                    }
+                    IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
+                    Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
+                    form.Close();
+                }
+            }
+
+            public T Field<T>(string name, object owner = null)
+            {
+                owner = owner ?? Screen;
+                for (Type type = owner.GetType(); type != null; type = type.BaseType)
+                {
+                    FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                    if (field != null)
+                        return (T)field.GetValue(owner);
+                }
+                throw new MissingFieldException(owner.GetType().Name, name);
+            }
+
+            public void Click(string handler)
+            {
+                Screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Invoke(Screen, new object[] { Screen, EventArgs.Empty });
+            }
+
+            /// <summary>Every non-empty cell text of the screen's record grid.</summary>
+            public List<string> GridTexts(string grid = "dgvList")
+            {
+                return Field<DataGridView>(grid).Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>())
+                    .Select(cell => Convert.ToString(cell.Value)).Where(text => text != "").ToList();
+            }
+
+            public void Dispose()
+            {
+                closer.Stop();
+                closer.Dispose();
+                Main.Dispose();
+            }
+        }
+
+        private static void RemoveTestRows()
+        {
+            Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 IN (9002, 9003, 9004) AND (JLRQ00 = @p0 OR TZNR00 = @p1)", TestDate, TestValue);
+        }
+
+        /// <summary>What the tests type into a sheet; rows holding it are removed afterwards.</summary>
+        private const string TestValue = "测试值";
+
+        /// <summary>
+        /// The toolbar's 新增 at the time (2099-01-01 08:00 if none), <see cref="TestValue"/> typed into the first item
+        /// column of the new row, then 保存: the value is stored once for the patient and shown after the reload.
+        /// Returns the dialogs the screen raised.
+        /// </summary>
+        private static List<string> AddAndSave(string name, string type, long zyid00, DateTime? time = null, bool expectSaved = true,
+            Action checkSaved = null)
+        {
+            string value = TestValue;
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen(name, type, zyid00.ToString()))
+                {
+                    DataGridView grid = run.Field<DataGridView>("dgvList");
+                    run.AnswerTime = time ?? new DateTime(2099, 1, 1, 8, 0, 0);
+                    run.Click("btnAdd_Click");
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly);
+                    DataGridViewCell cell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly && c.OwningColumn.Tag != null
+                        && Convert.ToString(c.OwningColumn.Tag) != "" && Convert.ToString(c.Value) == "");
+                    cell.Value = value;
+                    run.Click("btnSave_Click");
+                    int saved = Db.Select("SELECT JLRQ00 FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND TZNR00 = @p1", zyid00, value).Rows.Count;
+                    Assert.True(saved == (expectSaved ? 1 : 0), saved + " rows saved; " + string.Join("; ", run.Dialogs));
+                    if (expectSaved)
+                        Assert.Contains(value, run.GridTexts());
+                    checkSaved?.Invoke();
+                    return run.Dialogs;
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
+        public void Job1ClinicalSheetAddsARowAtAChosenTimeSavesItAndShowsItAfterReload()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
+                {
+                    DataGridView grid = run.Field<DataGridView>("dgvList");
+                    // a time before the patient came to the ward (2026-12-08 10:50) is refused
+                    run.AnswerTime = new DateTime(2026, 12, 8, 10, 0, 0);
+                    run.Click("btnAdd_Click");
+                    Assert.Contains("录入时间不能早于入科时间", Assert.Single(run.Dialogs));
+                    run.Dialogs.Clear();
+                    run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                    run.Click("btnAdd_Click");
+                    Assert.Empty(run.Dialogs);
+                    DataGridViewRow row = grid.Rows[0];
+                    Assert.Equal("2099-01-01 08:00", row.Cells["clmDateTime"].Value);
+                    row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(column => Convert.ToString(column.Tag) == "4000").Index].Value = "37.3";
+                    run.Click("btnSave_Click");
+
+                    var saved = Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID", TestDate);
+                    Assert.Equal(new[] { "4000:37.3", "4015:李护士" }, saved.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]));
+                    Assert.Contains(run.Dialogs, text => text.Contains("保存成功"));
+                    Assert.Contains("37.3", run.GridTexts());
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
+        public void Job1LegacyClinicalSheetOpensOnRowsWithRecordedColumnTitles()
+        {
+            // the 24-hour totals carry a title in BZ0000 ("clm4006" ...), which renames the grid column "CLM4006"
+            using (OpenedScreen run = new OpenedScreen("CtrlClininalNursing", "4", "9001"))
+            {
+                Assert.Empty(run.Dialogs);
+                Assert.Contains("36.8", run.GridTexts("dgvAnimalHeat"));
+            }
+        }
+
+        private static readonly string[] Saved = { "保存: 保存成功！" };
+
+        [Fact]
+        public void Job2IntensiveSheetSavesAnAddedRow()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlIntensiveNursing", "2", 9003));
+        }
+
+        [Fact]
+        public void Job3OperationSheetSavesAnAddedRow()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlOperationNursing", "5", 9003));
+        }
+
+        [Fact]
+        public void Job4RoutineMeasuresSheetRefusesAFutureTimeAndSavesAPastOne()
+        {
+            Assert.Equal(new[] { "保存: 您录入的数据日期超前，请修改！" }, AddAndSave("CtrlClinicalNursingRecord", "26", 9003, expectSaved: false));
+            DateTime now = DateTime.Now;
+            Assert.Equal(Saved, AddAndSave("CtrlClinicalNursingRecord", "26", 9003, new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0).AddMinutes(-5)));
+        }
+
+        [Fact]
+        public void Job4ClinicalRecordVariantOpensOnARowWithADrugAndMeasuresText()
+        {
+            // the 14:30 record carries a one-line drug and the measures text; it used to be met again endlessly
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9001"))
+            {
+                Assert.Empty(run.Dialogs);
+                List<string> texts = run.GridTexts();
+                Assert.Contains("5%葡萄糖注射液", texts);
+                Assert.Contains("遵医嘱予补液、抗感染治疗。", texts);
+            }
+        }
+
+        [Fact]
+        public void Job5IcuTreatmentRecordSavesAnAddedRow()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlNursingRecord", "54", 9003));
+        }
+
+        [Fact]
+        public void Job6GynaecologySheetSavesAnAddedRow()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlJchlNursing", "66", 9003));
+        }
+
+        [Fact]
+        public void Job7ObstetricSheetSavesAnAddedRowOfTheMother()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlObstetricsNursing", "23", 9002));
+        }
+
+        [Fact]
+        public void Job8NeonatalObservationSavesAnAddedRowUnderTheMothersBaby()
+        {
+            // the row is kept on the mother's stay under the baby picked in the screen's mother/baby list
+            Assert.Equal(Saved, AddAndSave("CtrlNeonatalClinicalObservation", "22", 9002, checkSaved: () =>
+                Assert.Equal("赵二之女", Db.Select("SELECT YEXM00 FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND TZNR00 = @p0", TestValue).Rows[0][0])));
+        }
+
+        [Fact]
+        public void Job9NeonatalRecordSavesAnAddedRowOfTheNewborn()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlNeonatalNursingRecord", "41", 9004));
+        }
+
+        [Fact]
+        public void Job10PainCareSheetSavesAnAddedRow()
+        {
+            Assert.Equal(Saved, AddAndSave("CtrlPainCareRecord", "59", 9003));
+        }
+
+        [Fact]
+        public void Job11RenalTherapyScreenShowsTheRecordOfThePatientPickedInItsTree()
+        {
+            using (OpenedScreen run = new OpenedScreen("CtrlRenalTherapyRecordQx", null, "9001"))
+            {
+                Assert.Empty(run.Dialogs);
+                CtrlRenalTherapyRecord record = run.Field<CtrlRenalTherapyRecord>("frm");
+                Assert.NotNull(record);
+                Assert.Equal(9001, run.Field<Vw_bq_zybrlb_ydhlDTO>("inpatientEntity").Zyid00);
+            }
+        }
+
+        [Fact]
+        public void Job12TurnOutEntryBuildsTheSheetOfEachTabForTheTransferredPatient()
+        {
+            using (OpenedScreen run = new OpenedScreen("CtrlTurnOutPatientNursingEntry", null, null))
+            {
+                Assert.Empty(run.Dialogs);
+                var tabs = run.Field<DevComponents.DotNetBar.SuperTabControl>("superTabControl1");
+                // the nurse picks the transferred patient in the screen's tree, which runs the edit-lock check
+                TreeView tree = run.Field<TreeView>("zkPatientTree");
+                TreeNode patient = tree.SelectedNode;
+                tree.SelectedNode = null;
+                tree.SelectedNode = patient;
+                var sheets = new List<string>();
+                for (int tab = 2; tab <= 10; tab++)
+                {
+                    tabs.SelectedTab = run.Field<DevComponents.DotNetBar.SuperTabItem>("superTabItem" + tab);
+                    sheets.Add(run.Field<Control>("panelEx" + tab).Controls.Cast<Control>().Single().GetType().Name);
+                }
+                Assert.Empty(run.Dialogs);
+                Assert.Equal(new[] { "CtrlClinicalNursing", "CtrlIntensiveNursing", "CtrlOperationNursing", "CtrlHealthEduNursing",
+                    "CtrlBloodGlucoseMonitor", "CtrlRealTimeBloodGlucose", "CtrlClinicalNursingRecord", "CtrlNeonatalClinicalObservation",
+                    "CtrlObstetricsNursing" }, sheets);
+                // the edit lock: the signed-in nurse holds HS_FRONT_RCGL00_0027, so the sheets stay editable
+                Control clinical = run.Field<Control>("panelEx2").Controls[0];
+                Assert.True(run.Field<ToolStrip>("tsMain", clinical).Enabled);
+            }
+        }
+    }
+}

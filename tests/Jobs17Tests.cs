@@ -1,0 +1,268 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServerStandIn;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.Common.Handler;
+using Com.Obvivio.NursingStation.NursingRecord;
+using FastReport.Preview;
+using Xunit;
+
+namespace NursingStation.Tests
+{
+    /// <summary>
+    /// Jobs 20-24 (first nursing records, admission/discharge assessments, neonatal checklists, health education): a
+    /// section filled in its entry form or screen and saved by the form's own save button is there again when the form
+    /// is opened anew, and in the report. Records go on patient 9003 (the neonatal checklists on the newborn 9004) and are
+    /// removed again.
+    /// </summary>
+    public class Jobs17Tests
+    {
+        private const BindingFlags Member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>
+        /// Runs code that raises message boxes: a timer closes every modal form (a modal box pumps the window messages)
+        /// and keeps its caption, so a question is not answered "No" and a fault can't block the test.
+        /// </summary>
+        private sealed class DialogCloser : IDisposable
+        {
+            public readonly List<string> Dialogs = new List<string>();
+            private readonly Timer closer = new Timer { Interval = 200 };
+
+            public DialogCloser()
+            {
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
+                    {
+                        Dialogs.Add(form.Text);
+                        form.Close();
+                    }
+                };
+                closer.Start();
+            }
+
+            public void Dispose()
+            {
+                closer.Stop();
+                closer.Dispose();
+            }
+        }
+
+        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00) =>
+            new NurseHandler().GetZybrlbList(new Vw_bq_zybrlb_ydhlDTO { Dqbq00 = 101 }).Cast<Vw_bq_zybrlb_ydhlDTO>().Single(p => p.Zyid00 == zyid00);
+
+        private static void Call(object target, string method) =>
+            target.GetType().GetMethod(method, Member).Invoke(target, new object[] { null, EventArgs.Empty });
+
+        private static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Member).GetValue(target);
+
+        private static IEnumerable<Control> Descendants(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+
+        /// <summary>The generated text box of the item (its Tag is "TZLBID|XMZYID|VALUE0").</summary>
+        private static TextBox Box(Control parent, int tzlbid) =>
+            Descendants(parent).OfType<TextBox>().First(box => Convert.ToString(box.Tag).StartsWith(tzlbid + "|"));
+
+        /// <summary>Shows the screen in a form, so that its Load runs as in the program.</summary>
+        private static Form Host(Control screen)
+        {
+            Form form = new Form { Width = 1400, Height = 900 };
+            screen.Dock = DockStyle.Fill;
+            form.Controls.Add(screen);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void Show(Form form)
+        {
+            form.Show();
+            Application.DoEvents();
+        }
+
+        private static void RemoveRecords(long zyid00, params string[] hldlb0s)
+        {
+            foreach (string hldlb0 in hldlb0s)
+                Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = @p1)", zyid00, hldlb0);
+        }
+
+        /// <summary>The table the report preview shows under the data name.</summary>
+        private static DataTable Registered(PreviewControl preview, string name)
+        {
+            TabPage page = Descendants(preview).OfType<TabPage>().Single(tab => tab.Name == name);
+            return (DataTable)((DataGridView)page.Controls[0]).DataSource;
+        }
+
+        [Fact]
+        public void Job20AdmissionAssessmentSavedInItsEntryFormIsInTheFirstNursingReportAndTheReopenedForm()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            // the entry form tags each box with the item's option id and reads the saved ids back: every item needs one
+            Assert.Empty(Db.Select("SELECT TZLBID FROM VW_BQ_HLBLPZ WHERE HLDLB0 = '37' AND XMZYID IS NULL").Rows);
+            try
+            {
+                using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
+                using (new DialogCloser())
+                {
+                    Show(entry);
+                    Box(entry, 3709).Text = "66kg";
+                    Box(entry, 3705).Text = "36.9";
+                    Call(entry, "buttonItem1_Click");
+                }
+                using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
+                using (DialogCloser closer = new DialogCloser())
+                {
+                    Show(entry);
+                    Assert.Equal("66kg", Box(entry, 3709).Text);
+                    Assert.Equal("36.9", Box(entry, 3705).Text);
+                    Assert.Empty(closer.Dialogs);
+                }
+                CtrlFirstNursingRecord sheet = new CtrlFirstNursingRecord(patient);
+                using (DialogCloser closer = new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    DataRow row = Registered(Get<PreviewControl>(sheet, "printfControl1"), "tableChild").Rows[0];
+                    Assert.Equal("66kg", row["CLM370901"]);
+                    Assert.Equal("36.9", row["CLM370501"]);
+                    Assert.Equal("李护士", row["CLMUser7"]);
+                    Assert.Empty(closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9003, "37");
+            }
+        }
+
+        [Fact]
+        public void Job21FirstNursingPanelSavesItsItemsAndShowsThemWhenOpenedAgain()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                CtrlFirstNursing panel = new CtrlFirstNursing(patient, "0");
+                using (new DialogCloser())
+                using (Form form = Host(panel))
+                {
+                    Box(panel, 7003).Text = "清醒";
+                    Box(panel, 7004).Text = "36.4";
+                    Call(panel, "btnSave_Click");
+                }
+                panel = new CtrlFirstNursing(patient, "0");
+                using (DialogCloser closer = new DialogCloser())
+                using (Form form = Host(panel))
+                {
+                    Assert.Equal("清醒", Box(panel, 7003).Text);
+                    Assert.Equal("36.4", Box(panel, 7004).Text);
+                    Assert.Empty(closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9003, "7");
+            }
+        }
+
+        [Fact]
+        public void Job22AdmissionAssessmentIsSavedAndAnotherNursesRecordIsNotChangedWhereTheSheetForbidsIt()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                CtrlPatientAdmissionNursingRecord sheet = new CtrlPatientAdmissionNursingRecord(patient, "26");
+                using (new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    sheet.ReBindData(patient, "26");
+                    Box(sheet, 2602).Text = "嗜睡";
+                    Call(sheet, "btnSave_Click");
+                }
+                // the record now belongs to nurse 1002, and sheet 26 is configured as not editable by others
+                Db.Execute("UPDATE BQ_BRTZXX SET LRR000 = 1002 WHERE ZYID00 = 9003 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = '26')");
+                Db.Execute("INSERT INTO BQ_HLXGPZ (ID0000, HLDLB0, SFYXSQ, SFYXXG) VALUES (9917, '26', '0', '0')");
+                sheet = new CtrlPatientAdmissionNursingRecord(patient, "26");
+                using (DialogCloser closer = new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    sheet.ReBindData(patient, "26");
+                    Assert.Equal("嗜睡", Box(sheet, 2602).Text);
+                    Box(sheet, 2602).Text = "清醒";
+                    Call(sheet, "btnSave_Click");
+                    Assert.Contains("修改", closer.Dialogs);
+                }
+                Assert.Equal("嗜睡", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 2602").Rows[0][0]));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_HLXGPZ WHERE ID0000 = 9917");
+                RemoveRecords(9003, "26");
+            }
+        }
+
+        [Fact]
+        public void Job23NeonatalAdmissionChecklistIsSavedAndShownWhenOpenedAgain()
+        {
+            Vw_bq_zybrlb_ydhlDTO newborn = Patient(9004);
+            try
+            {
+                CtrlNeonatalNursing sheet = new CtrlNeonatalNursing(newborn);
+                using (new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    Box(sheet, 1703).Text = "36.7";
+                    Box(sheet, 1706).Text = "3.2kg";
+                    Call(sheet, "btnInHos_Click");
+                }
+                sheet = new CtrlNeonatalNursing(newborn);
+                using (DialogCloser closer = new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    Assert.Equal("36.7", Box(sheet, 1703).Text);
+                    Assert.Equal("3.2kg", Box(sheet, 1706).Text);
+                    Assert.Empty(closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9004, "17", "21");
+            }
+        }
+
+        [Fact]
+        public void Job24EducationTickedInTheEntryFormIsInTheHealthEducationRecord()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                using (FrmHealthEduEntry entry = new FrmHealthEduEntry(9003, "1", "", patient.Ryrq00))
+                using (new DialogCloser())
+                {
+                    Show(entry);
+                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 25, 10, 0, 0);
+                    TreeNode topic = Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
+                        .SelectMany(group => group.Nodes.Cast<TreeNode>()).First(node => node.Text == "饮食指导");
+                    topic.Checked = true;
+                    Call(entry, "btnOk_Click");
+                }
+                CtrlHealthEduNursing sheet = new CtrlHealthEduNursing(patient);
+                using (DialogCloser closer = new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    sheet.RebindDate(patient);
+                    DataGridViewRow row = Get<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>()
+                        .First(r => r.Cells.Cast<DataGridViewCell>().Any(cell => Convert.ToString(cell.Value) == "饮食指导"));
+                    Assert.Contains(row.Cells.Cast<DataGridViewCell>(), cell => Convert.ToString(cell.Value).StartsWith("20991225 10:00"));
+                    Assert.Empty(closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9003, "6");
+            }
+        }
+    }
+}

@@ -1,0 +1,510 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServerStandIn;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.NursingRecord;
+using FastReport.Preview;
+using Xunit;
+
+namespace NursingStation.Tests
+{
+    /// <summary>
+    /// Jobs 25-32, the risk and pain assessments: each entry form is filled and saved the way its buttons do, and the
+    /// sheet opened from the start window shows the assessment with the totals and levels the code computes.
+    /// Rows written here belong to patient 9003 and are removed again.
+    /// </summary>
+    public class Jobs18Tests
+    {
+        /// <summary>
+        /// Runs code that may raise message boxes: a timer closes every form other than the ones open before (a modal
+        /// box pumps the window messages) and keeps the texts, so a fault fails the test instead of blocking it.
+        /// </summary>
+        private sealed class DialogCloser : IDisposable
+        {
+            public readonly List<string> Dialogs = new List<string>();
+            private readonly List<Form> kept;
+            private readonly Timer closer = new Timer { Interval = 200 };
+
+            public DialogCloser(params Form[] keep)
+            {
+                kept = keep.ToList();
+                closer.Tick += (sender, e) => CloseDialogs();
+                closer.Start();
+            }
+
+            public void Keep(Form form)
+            {
+                kept.Add(form);
+            }
+
+            private void CloseDialogs()
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => !kept.Contains(form)).ToList())
+                {
+                    IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
+                    Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
+                    form.Close();
+                }
+            }
+
+            public void Dispose()
+            {
+                closer.Stop();
+                closer.Dispose();
+            }
+        }
+
+        private static readonly Vw_bq_zybrlb_ydhlDTO Patient9003 = Patient(9003);
+
+        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00)
+        {
+            using (MainForm main = new MainForm())
+                return Field<List<Vw_bq_zybrlb_ydhlDTO>>(main, "patients").Single(patient => patient.Zyid00 == zyid00);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>The input controls an entry form laid out on its panel, found by the item id their Tag starts with.</summary>
+        private static List<Control> Inputs(Control panel, int tzlbid)
+        {
+            return panel.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(control.Controls.Cast<Control>()))
+                .Where(control => (control is CheckBox || control is TextBox) && Convert.ToString(control.Tag).StartsWith(tzlbid + "|"))
+                .ToList();
+        }
+
+        /// <summary>The table a sheet's report preview shows under the data name.</summary>
+        private static DataTable Registered(Control screen, string name)
+        {
+            PreviewControl preview = Field<PreviewControl>(screen, "printfControl1");
+            TabPage page = preview.Controls.OfType<TabControl>().Single().TabPages[name];
+            return (DataTable)((DataGridView)page.Controls[0]).DataSource;
+        }
+
+        /// <summary>Opens the screen for the patient in the start window and returns the table its report shows.</summary>
+        private static DataTable OpenReport(string name, string type, string zyid00, out List<string> dialogs)
+        {
+            using (MainForm main = new MainForm())
+            using (DialogCloser closer = new DialogCloser(main))
+            {
+                main.Show();
+                Control screen = main.OpenScreen(name, type, zyid00);
+                dialogs = closer.Dialogs;
+                Assert.True(screen != null, string.Join("; ", dialogs));
+                return Registered(screen, "tableChild");
+            }
+        }
+
+        private static void RemoveRows(string hldlb0)
+        {
+            Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = @p0)", hldlb0);
+        }
+
+        private static int RowCount(string hldlb0)
+        {
+            return Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN" +
+                " (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = @p0)", hldlb0).Rows[0][0]);
+        }
+
+        /// <summary>Fills the fall assessment form (flag "1" new, "2" edit) and runs one of its buttons.</summary>
+        private static List<string> RunFallEntry(string flag, Action<FrmFallingBedNursingEntry> fill, string button)
+        {
+            using (FrmFallingBedNursingEntry form = new FrmFallingBedNursingEntry(flag, Patient9003))
+            using (DialogCloser closer = new DialogCloser(form))
+            {
+                form.Show();
+                fill(form);
+                Click(form, button);
+                return closer.Dialogs;
+            }
+        }
+
+        /// <summary>Fills the assessment form the risk sheets open (item group, sheet) with scores typed per item and saves.</summary>
+        private static List<string> SaveScores(string group, string hldlb0, params int[] itemsAndScores)
+        {
+            using (FrmRiskOfDeepVeinThrombosis form = new FrmRiskOfDeepVeinThrombosis(group, Patient9003, hldlb0, 1200, 600))
+            using (DialogCloser closer = new DialogCloser(form))
+            {
+                form.Show();
+                Control panel = Field<Control>(form, "pnlControl");
+                for (int i = 0; i < itemsAndScores.Length; i += 2)
+                    Inputs(panel, itemsAndScores[i]).OfType<TextBox>().Single().Text = itemsAndScores[i + 1].ToString();
+                Click(form, "btnSave_Click");
+                return closer.Dialogs;
+            }
+        }
+
+        [Fact]
+        public void Job25FallAssessmentIsSavedShownOnTheSheetEditedAndDeleted()
+        {
+            try
+            {
+                List<string> dialogs = RunFallEntry("1", form =>
+                {
+                    Control panel = Field<Control>(form, "pnlControl");
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dttTime").Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    ((CheckBox)Inputs(panel, 9001).Single()).Checked = true;
+                    ((CheckBox)Inputs(panel, 9007).Single()).Checked = true;
+                    ((CheckBox)Inputs(panel, 9020)[1]).Checked = true;
+                }, "btnSave_Click");
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+
+                DataRow sheet = OpenReport("CtrlFallingBedNursing", null, "9003", out dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("2099.01.01", sheet["Date_1"]);
+                Assert.Equal("1", sheet["CLM9001_1"]);
+                Assert.Equal("2", sheet["Total_1"]);
+                Assert.Equal("1", sheet["ZY90201"]);
+
+                // 修改: the record picked in the list is loaded, changed and saved in its place
+                dialogs = RunFallEntry("2", form =>
+                {
+                    Field<ComboBox>(form, "cmbList").SelectedIndex = 1;
+                    Control panel = Field<Control>(form, "pnlControl");
+                    Assert.True(((CheckBox)Inputs(panel, 9001).Single()).Checked);
+                    ((CheckBox)Inputs(panel, 9003).Single()).Checked = true;
+                }, "btnSave_Click");
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                Assert.Equal("5", OpenReport("CtrlFallingBedNursing", null, "9003", out dialogs).Rows[0]["Total_1"]);
+
+                dialogs = RunFallEntry("2", form => Field<ComboBox>(form, "cmbList").SelectedIndex = 1, "btnDelete_Click");
+                Assert.Contains(dialogs, text => text.Contains("删除成功"));
+                Assert.Equal(0, RowCount("9"));
+            }
+            finally
+            {
+                RemoveRows("9");
+            }
+        }
+
+        [Fact]
+        public void Job25FallTotalWeighsMobilityVisionAndEliminationAboveTheOtherItems()
+        {
+            // 9003 and 9005 count 3, 9006 counts 2, every other item of 9000-9009 its value; 9010 on does not count
+            ArrayList rows = new ArrayList();
+            foreach (int item in new[] { 9000, 9003, 9005, 9006, 9012 })
+                rows.Add(new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = item, Tznr00 = "1", Xmzyid = (item * 10).ToString(), Jlrq00 = "20990102",
+                    Jlsj00 = "09:00:00", Lrr000 = 1001, Lrrq00 = "20990102", Lrsj00 = "09:00:00" });
+            try
+            {
+                new ClininalNursingHandler().InsertBrtzxx(rows);
+                DataRow sheet = OpenReport("CtrlFallingBedNursing", null, "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("9", sheet["Total_1"]);
+            }
+            finally
+            {
+                RemoveRows("9");
+            }
+        }
+
+        [Fact]
+        public void Job25LegacyFallSheetListsTheSeededAssessmentWithItsTotal()
+        {
+            using (MainForm main = new MainForm())
+            using (DialogCloser closer = new DialogCloser(main))
+            {
+                main.Show();
+                Control screen = main.OpenScreen("FallingBedNursing", null, "9001");
+                Assert.Empty(closer.Dialogs);
+                DataGridViewRow row = Field<DataGridView>(screen, "dgvList").Rows[0];
+                Assert.Equal("2026.12.01 10:40:00", row.Cells["Date"].Value);
+                Assert.Equal("2", row.Cells["Total"].Value);
+            }
+        }
+
+        [Fact]
+        public void Job26BradenAssessmentIsSavedAndShownWithItsTotalAndLevel()
+        {
+            try
+            {
+                List<string> dialogs = SaveScores("压疮危险评估和预防记录", "8", 8000, 2, 8001, 2, 8002, 2, 8003, 2, 8004, 2, 8005, 1);
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                DataRow sheet = OpenReport("CtrlBradenScaleNursing", null, "9003", out dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("2", sheet["CLM8000_1"]);
+                Assert.Equal("11", sheet["Total_1"]);
+                Assert.Equal("高度危险", sheet["Level_1"]);
+            }
+            finally
+            {
+                RemoveRows("8");
+            }
+        }
+
+        [Fact]
+        public void Job26BradenLevelFallsAsTheScoreRises()
+        {
+            // ≤9 极度危险, ≤12 高度, ≤14 中度, ≤18 轻度, above 18 none (and the second signature is then left blank)
+            try
+            {
+                SaveScores("压疮危险评估和预防记录", "8", 8000, 4, 8001, 4, 8002, 4, 8003, 4, 8004, 4, 8005, 3);
+                DataRow sheet = OpenReport("CtrlBradenScaleNursing", null, "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("23", sheet["Total_1"]);
+                Assert.Equal("无", sheet["Level_1"]);
+                Assert.Equal("", Convert.ToString(sheet["Author2_1"]));
+                SaveScores("压疮危险评估和预防记录", "8", 8000, 3, 8001, 3, 8002, 3, 8003, 3, 8004, 2, 8005, 1);
+                Assert.Equal("轻度危险", OpenReport("CtrlBradenScaleNursing", null, "9003", out dialogs).Rows[0]["Level_1"]);
+            }
+            finally
+            {
+                RemoveRows("8");
+            }
+        }
+
+        [Fact]
+        public void Job27PaediatricFallScaleIsSavedAndShownWithItsTotalAndLevel()
+        {
+            try
+            {
+                List<string> dialogs = SaveScores("项目", "92", 92000, 3, 92001, 2, 92002, 1, 92003, 2, 92004, 1, 92005, 1);
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                DataRow sheet = OpenReport("CtrlKfgnpgNursing", "92", "9003", out dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("3分", sheet["CLM92000_1"]);
+                Assert.Equal("10", sheet["Total_1"]);
+                Assert.Equal("低风险7-14分", sheet["Level_1"]);
+            }
+            finally
+            {
+                RemoveRows("92");
+            }
+        }
+
+        [Fact]
+        public void Job27RehabilitationScaleBandsDependencyByTotal()
+        {
+            // 91: ≤40 重度依赖, ≤60 中度, ≤99 轻度, 100 无需依赖
+            try
+            {
+                SaveScores("项目", "91", 91000, 10, 91001, 10, 91002, 10, 91003, 10, 91004, 5, 91005, 5, 91006, 0, 91007, 0, 91008, 5);
+                DataRow sheet = OpenReport("CtrlKfgnpgNursing", "91", "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("55", sheet["Total_1"]);
+                Assert.Equal("中度依赖41-60分", sheet["Level_1"]);
+            }
+            finally
+            {
+                RemoveRows("91");
+            }
+        }
+
+        [Fact]
+        public void Job28DvtAssessmentIsSavedAndShownOnTheSheet()
+        {
+            try
+            {
+                using (FrmRiskOfDeepVeinThrombosis form = new FrmRiskOfDeepVeinThrombosis(null, Patient9003, "26", 1200, 600))
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    Inputs(Field<Control>(form, "pnlControl"), 2600).OfType<TextBox>().Single().Text = "步行";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                DataRow sheet = OpenReport("CtrlZHXYYRiskOfDeepVeinThrombosis", null, "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.NotEqual("", Convert.ToString(sheet["DateTime_0"]));
+                Assert.Equal("李护士", sheet["Author_0"]);
+                // only the '#' lists of the factor items up to 2606 are scored; a typed text scores nothing
+                Assert.Equal("0", Convert.ToString(sheet["Total_0"]));
+            }
+            finally
+            {
+                RemoveRows("26");
+            }
+        }
+
+        [Fact]
+        public void Job29AdmissionRiskAssessmentIsSavedReopenedAndDeleted()
+        {
+            try
+            {
+                using (MainForm main = new MainForm())
+                using (DialogCloser closer = new DialogCloser(main))
+                {
+                    main.Show();
+                    Control screen = main.OpenScreen("CtrlInRiskEvaluaNursing", null, "9003");
+                    Assert.Empty(closer.Dialogs);
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime").Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    Control panel = Field<Control>(screen, "pnlControl");
+                    ((CheckBox)Inputs(panel, 1200).Single()).Checked = true;
+                    ((CheckBox)Inputs(panel, 1210).Single()).Checked = true;
+                    Click(screen, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                    Assert.Equal(16, RowCount("12"));
+                }
+                using (MainForm main = new MainForm())
+                using (DialogCloser closer = new DialogCloser(main))
+                {
+                    main.Show();
+                    Control screen = main.OpenScreen("CtrlInRiskEvaluaNursing", null, "9003");
+                    Assert.Equal("20990101 08:00:00", Field<ComboBox>(screen, "cmbsj").Text);
+                    Control panel = Field<Control>(screen, "pnlControl");
+                    Assert.True(((CheckBox)Inputs(panel, 1200).Single()).Checked);
+                    Assert.False(((CheckBox)Inputs(panel, 1201).Single()).Checked);
+                    Assert.True(((CheckBox)Inputs(panel, 1210).Single()).Checked);
+                    Click(screen, "btnDelete_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("删除成功"));
+                    Assert.Equal(0, RowCount("12"));
+                }
+            }
+            finally
+            {
+                RemoveRows("12");
+            }
+        }
+
+        [Fact]
+        public void Job30EvaluationReportShowsTheRiskTableAndTheTechniqueDays()
+        {
+            ArrayList rows = new ArrayList
+            {
+                new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 1200, Tznr00 = "1", Xmzyid = "12000", Jlrq00 = "20990101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "08:00:00" },
+                new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 1201, Tznr00 = "0", Xmzyid = "12010", Jlrq00 = "20990101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "08:00:00" },
+                new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 7201, Tznr00 = "足三里", Xmzyid = "72011", Bz0000 = "第1天", Jlrq00 = "20990101", Jlsj00 = "09:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "09:00:00" },
+            };
+            try
+            {
+                new ClininalNursingHandler().InsertBrtzxx(rows);
+                DataRow risk = OpenReport("CtrlZyhlpjPatient", "12", "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("1", risk["CLM12000"]);
+                Assert.Equal("0", risk["CLM12010"]);
+                DataRow technique = OpenReport("CtrlZyhlpjPatient", "72", "9003", out dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("足三里", technique["CLM72011"]);
+                Assert.Equal("第1天", technique["QMDAY1"]);
+            }
+            finally
+            {
+                RemoveRows("12");
+                RemoveRows("72");
+            }
+        }
+
+        /// <summary>The pain entry form of the week the chart opens on, for patient 9003.</summary>
+        private static Com.Obvivio.NursingStation.Signs.FrmPainEvaluationNursingEntry PainEntry()
+        {
+            return new Com.Obvivio.NursingStation.Signs.FrmPainEvaluationNursingEntry(Patient9003, DateTime.Today.ToString("yyyyMMdd"), DateTime.Today.ToString("yyyyMMdd"));
+        }
+
+        /// <summary>Message boxes other than the one Mono raises on reading page margins when no printer is installed.</summary>
+        private static List<string> WithoutPrinterFault(List<string> dialogs)
+        {
+            return dialogs.Where(text => !text.Contains("No printers")).ToList();
+        }
+
+        [Fact]
+        public void Job31PainScoreEnteredForTodayIsSavedAndShownAgainOnBothCharts()
+        {
+            try
+            {
+                using (var form = PainEntry())
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    form.Controls.Find("txt_tt_6500_6", true).Single().Text = "5";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                Assert.Equal("5", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 6500 AND JLRQ00 = @p0 AND JLSJ00 = '6'",
+                    DateTime.Today.ToString("yyyyMMdd")).Rows[0][0]));
+                using (var form = PainEntry())
+                    Assert.Equal("5", form.Controls.Find("txt_tt_6500_6", true).Single().Text);
+                foreach (string chart in new[] { "CtrlPainEvaluationNursing", "CtrlSsPainEvaluationNursing" })
+                    using (MainForm main = new MainForm())
+                    using (DialogCloser closer = new DialogCloser(main))
+                    {
+                        main.Show();
+                        Assert.NotNull(main.OpenScreen(chart, null, "9003"));
+                        Assert.Empty(WithoutPrinterFault(closer.Dialogs));
+                    }
+            }
+            finally
+            {
+                RemoveRows("65");
+            }
+        }
+
+        [Fact]
+        public void Job31PainScoreOutsideZeroToTenIsRefused()
+        {
+            try
+            {
+                using (var form = PainEntry())
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    form.Controls.Find("txt_tt_6500_6", true).Single().Text = "11";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("0-10"));
+                }
+                Assert.Equal(0, RowCount("65"));
+            }
+            finally
+            {
+                RemoveRows("65");
+            }
+        }
+
+        [Fact]
+        public void Job32PainScoreSheetIsSavedShownAndLoadedAgain()
+        {
+            try
+            {
+                using (FrmPainRecord form = new FrmPainRecord(Patient9003, 900, 600))
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    Control panel = Field<Control>(form, "pnlControl");
+                    List<CheckBox> scores = Inputs(panel, 2800).OfType<CheckBox>().ToList();
+                    scores[1].Checked = true;
+                    // the boxes of one item tick one at a time
+                    scores[2].Checked = true;
+                    Assert.False(scores[1].Checked);
+                    Inputs(panel, 2801).OfType<TextBox>().Single().Text = "右上腹";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                DataRow sheet = OpenReport("CtrlPainRecord", null, "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("0", sheet["CLM28001"]);
+                Assert.Equal("1", sheet["CLM28002"]);
+                Assert.Equal("右上腹", sheet["CLM28010"]);
+                using (FrmPainRecord form = new FrmPainRecord(Patient9003, 900, 600))
+                {
+                    form.Show();
+                    Control panel = Field<Control>(form, "pnlControl");
+                    Assert.True(Inputs(panel, 2800).OfType<CheckBox>().ElementAt(2).Checked);
+                    Assert.Equal("右上腹", Inputs(panel, 2801).OfType<TextBox>().Single().Text);
+                }
+            }
+            finally
+            {
+                RemoveRows("28");
+            }
+        }
+    }
+}

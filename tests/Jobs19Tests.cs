@@ -1,0 +1,361 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServerStandIn;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.NursingStation.NursingRecord;
+using FastReport.Preview;
+using Xunit;
+
+namespace NursingStation.Tests
+{
+    /// <summary>
+    /// Jobs 33-40: operation, delivery and handover first pages, dialysis, ICU day/night care, partogram and
+    /// consultation. Each section form is filled and saved the way its button opens it, and the screen opened from
+    /// the start window shows the saved record. Rows are written for patient 9003 (dialysis and ICU care for the
+    /// seeded session 1 of patient 9001) and removed again.
+    /// </summary>
+    public class Jobs19Tests
+    {
+        /// <summary>
+        /// Runs code that may raise message boxes: a timer closes every form other than the kept ones and keeps their
+        /// texts, so a fault fails the test instead of blocking it (a closed Yes/No question answers neither).
+        /// </summary>
+        private sealed class DialogCloser : IDisposable
+        {
+            public readonly List<string> Dialogs = new List<string>();
+            private readonly List<Form> kept;
+            private readonly Timer closer = new Timer { Interval = 200 };
+            /// <summary>Forms the test drives itself, left open.</summary>
+            public Func<Form, bool> KeepWhen = form => false;
+
+            public DialogCloser(params Form[] keep)
+            {
+                kept = keep.ToList();
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => !kept.Contains(form) && !KeepWhen(form)).ToList())
+                    {
+                        IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
+                        Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
+                        form.Close();
+                    }
+                };
+                closer.Start();
+            }
+
+            public void Dispose()
+            {
+                closer.Stop();
+                closer.Dispose();
+            }
+        }
+
+        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00)
+        {
+            using (MainForm main = new MainForm())
+                return Field<List<Vw_bq_zybrlb_ydhlDTO>>(main, "patients").Single(patient => patient.Zyid00 == zyid00);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        private static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(owner, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>The text box of an item (Tag "Tzlbid|..." or, on the IV rows, "order|Tzlbid|...").</summary>
+        private static TextBox Input(Control panel, int tzlbid)
+        {
+            return panel.Controls.OfType<TextBox>().First(box => Convert.ToString(box.Tag).StartsWith(tzlbid + "|"));
+        }
+
+        /// <summary>Shows an entry form, fills every text box (the given items with the given texts, others "-"), saves.</summary>
+        private static List<string> FillAndSave(Form form, string saveHandler, Dictionary<int, string> values, string filler = "-")
+        {
+            using (form)
+            using (DialogCloser closer = new DialogCloser(form))
+            {
+                form.Show();
+                Control panel = Field<Control>(form, "pnlControl");
+                foreach (TextBox box in panel.Controls.OfType<TextBox>())
+                    box.Text = filler;
+                foreach (KeyValuePair<int, string> value in values)
+                    Input(panel, value.Key).Text = value.Value;
+                Click(form, saveHandler);
+                return closer.Dialogs;
+            }
+        }
+
+        /// <summary>The table a screen's report preview shows under the data name.</summary>
+        private static DataTable Registered(Control screen, string name)
+        {
+            PreviewControl preview = Field<PreviewControl>(screen, "printfControl1");
+            TabPage page = preview.Controls.OfType<TabControl>().Single().TabPages[name];
+            return page == null ? null : (DataTable)((DataGridView)page.Controls[0]).DataSource;
+        }
+
+        /// <summary>Opens a screen from the start window and hands it to <paramref name="check"/> while it is open.</summary>
+        private static void OpenScreen(string name, string type, string zyid00, Action<Control> check)
+        {
+            using (MainForm main = new MainForm())
+            using (DialogCloser closer = new DialogCloser(main))
+            {
+                main.Show();
+                Control screen = main.OpenScreen(name, type, zyid00);
+                Assert.True(screen != null, name);
+                Application.DoEvents();
+                Assert.True(closer.Dialogs.Count == 0, string.Join("; ", closer.Dialogs));
+                check(screen);
+            }
+        }
+
+        private static void RemoveRows(long zyid00, string hldlb0, long afterId)
+        {
+            Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND ID0000 > @p1 AND TZLBID IN" +
+                " (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = @p2)", zyid00, afterId, hldlb0);
+        }
+
+        private static long LastRowId()
+        {
+            return Convert.ToInt64(Db.Select("SELECT NVL(MAX(ID0000), 0) FROM BQ_BRTZXX").Rows[0][0]);
+        }
+
+        [Fact]
+        public void Job33DeliveryRecordIsSavedAndShownOnTheFirstPage()
+        {
+            long before = LastRowId();
+            try
+            {
+                List<string> dialogs = FillAndSave(new FrmDaySurgeryEntry("分娩记录", "9003", 958, 700, "20261208", "", "58"),
+                    "btnSave_Click", new Dictionary<int, string> { { 5800, "2" }, { 5813, "300" } });
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                OpenScreen("CtrlDaySurgeryRecord", "58", "9003", screen =>
+                {
+                    DataRow page = Registered(screen, "dt1").Rows[0];
+                    Assert.Equal("2", page["CLM58001"]);
+                    Assert.Equal("300", page["CLM58131"]);
+                });
+            }
+            finally
+            {
+                RemoveRows(9003, "58", before);
+            }
+        }
+
+        [Fact]
+        public void Job34OperationPatientNursingIsSavedAndShown()
+        {
+            long before = LastRowId();
+            try
+            {
+                List<string> dialogs = FillAndSave(new FrmOperNurse("手术情况", "9003", 908, 150, "20261208", "手术情况", "63"),
+                    "btnSave_Click", new Dictionary<int, string> { { 6308, "阑尾切除术" } });
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                OpenScreen("CtrlOperNursing", "63", "9003", screen =>
+                    Assert.Equal("阑尾切除术", Registered(screen, "dt1").Rows[0]["CLM63081"]));
+            }
+            finally
+            {
+                RemoveRows(9003, "63", before);
+            }
+        }
+
+        [Fact]
+        public void Job35HandoverRecordIsAddedSavedAndListed()
+        {
+            long before = LastRowId();
+            try
+            {
+                Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+                using (Form host = new Form())
+                using (DialogCloser closer = new DialogCloser(host))
+                {
+                    CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(patient);
+                    host.Controls.Add(screen);
+                    host.Show();
+                    screen.ReBindData(patient);
+                    Click(screen, "btnAdd_Click");
+                    Input(Field<Control>(screen, "pnlControl"), 2501).Text = "阑尾切除术";
+                    Click(screen, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                using (Form host = new Form())
+                using (DialogCloser closer = new DialogCloser(host))
+                {
+                    CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(patient);
+                    host.Controls.Add(screen);
+                    host.Show();
+                    screen.ReBindData(patient);
+                    Assert.Empty(closer.Dialogs);
+                    Assert.Equal(1, Field<DataGridView>(screen, "dgvHistory").Rows.Count);
+                    Assert.Equal("阑尾切除术", Input(Field<Control>(screen, "pnlControl"), 2501).Text);
+                }
+            }
+            finally
+            {
+                RemoveRows(9003, "25", before);
+            }
+        }
+
+        [Fact]
+        public void Job36TransferOutHandoverIsEnteredAndShownOnTheTransferRecord()
+        {
+            long before = LastRowId();
+            try
+            {
+                // FrmZkRecord opens the transfer-out section from its constructor; it is filled and saved there
+                using (DialogCloser closer = new DialogCloser { KeepWhen = form => form is FrmOperNurse })
+                using (Timer entry = new Timer { Interval = 100 })
+                {
+                    bool saved = false;
+                    entry.Tick += (sender, e) =>
+                    {
+                        FrmOperNurse section = Application.OpenForms.OfType<FrmOperNurse>().FirstOrDefault(form => form.Visible);
+                        if (section == null || saved)
+                            return;
+                        saved = true;
+                        Control panel = Field<Control>(section, "pnlControl");
+                        foreach (TextBox box in panel.Controls.OfType<TextBox>())
+                            box.Text = "-";
+                        Input(panel, 8301).Text = "内科";
+                        Click(section, "btnSave_Click");
+                    };
+                    entry.Start();
+                    using (FrmZkRecord record = new FrmZkRecord(Patient(9003), "83"))
+                    {
+                        Assert.True(saved);
+                        Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                        Assert.Equal("内科", Registered(record, "tableChild").Rows[0]["CLM83011"]);
+                    }
+                }
+            }
+            finally
+            {
+                RemoveRows(9003, "83", before);
+            }
+        }
+
+        [Fact]
+        public void Job36OperationHandoverCheckListsTheSavedHandover()
+        {
+            long before = LastRowId();
+            try
+            {
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                    " VALUES (9003, 2501, '20991231', '08:00:00', @p0, '921', 1001, '20991231', '08:00:00')", "阑尾切除术");
+                // the site's (BQ_HLDSSYYMC) handover check: sheet 25, opened without a sheet type
+                OpenScreen("CtrlOperationPatientTransfer", null, "9003", screen =>
+                {
+                    Assert.Equal("20991231 08:00", Field<DataGridView>(screen, "dgvHistory").Rows[0].Cells[0].Value);
+                    Assert.Equal("阑尾切除术", Registered(screen, "tableChild").Rows[0]["CLM921"]);
+                });
+            }
+            finally
+            {
+                RemoveRows(9003, "25", before);
+            }
+        }
+
+        [Fact]
+        public void Job37PreDialysisStateIsSavedForTheSessionAndShown()
+        {
+            long before = LastRowId();
+            try
+            {
+                List<string> dialogs = FillAndSave(new FrmHemodialysisEntry("1", "透析前情况", "9001", 800, 420, "20261201", "51"),
+                    "buttonItem1_Click", new Dictionary<int, string> { { 5102, "61.5" } });
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                OpenScreen("CtrlHemodialysisNursing", "51", "9001", screen =>
+                    Assert.Equal("61.5", Registered(screen, "tableChild").Rows[0]["CLM51021"]));
+            }
+            finally
+            {
+                RemoveRows(9001, "51", before);
+            }
+        }
+
+        [Fact]
+        public void Job38DayVitalsAreSavedAndShownOnTheDayNightSheet()
+        {
+            long before = LastRowId();
+            try
+            {
+                List<string> dialogs = FillAndSave(new FrmDayNiCareEntry("1", "日间基本体征", "9001", 1280, 650, "20261201", "", "62", 68),
+                    "btnSave_Click", new Dictionary<int, string> { { 6200, "36.6" }, { 6234, "1200" } }, "1");
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                OpenScreen("CtrlIntenDayNiCareNursing", "62", "9001", screen =>
+                {
+                    Assert.Equal("36.6", Registered(screen, "tableChild").Rows[0]["CLM62001"]);
+                    Assert.Equal("1200", Registered(screen, "tableChild2").Rows[0]["CLMS6234"]);
+                });
+            }
+            finally
+            {
+                RemoveRows(9001, "62", before);
+            }
+        }
+
+        [Fact]
+        public void Job39PartogramGravidaAndParaAreSavedAndReadBack()
+        {
+            long before = LastRowId();
+            try
+            {
+                // ReBind as the start window calls it (the page setup of the Load event needs an installed printer)
+                CtrlPartogramReport screen = new CtrlPartogramReport(Patient(9002));
+                Dictionary<string, string> items;
+                using (DialogCloser closer = new DialogCloser())
+                {
+                    screen.ReBind(Patient(9002));
+                    Assert.Empty(closer.Dialogs);
+                    items = Field<Dictionary<string, string>>(screen, "dicTzlb");
+                }
+                using (FrmYccInput input = new FrmYccInput { Zyid00 = 9002, DicTzlb = items })
+                using (DialogCloser closer = new DialogCloser(input))
+                {
+                    input.Show();
+                    Field<TextBox>(input, "txtYc").Text = "2";
+                    Field<TextBox>(input, "txtCc").Text = "1";
+                    Click(input, "btnOk_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                using (FrmYccInput input = new FrmYccInput { Zyid00 = 9002, DicTzlb = items })
+                {
+                    input.Show();
+                    Assert.Equal("2", Field<TextBox>(input, "txtYc").Text);
+                    Assert.Equal("1", Field<TextBox>(input, "txtCc").Text);
+                }
+                screen.Dispose();
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND ID0000 > @p0", before);
+            }
+        }
+
+        [Fact]
+        public void Job40ConsultationRequestIsPreviewed()
+        {
+            OpenScreen("CtrlDocConsultationApply", null, "9001", screen =>
+            {
+                Assert.Equal("陈一", Registered(screen, "tableMain").Rows[0]["XM0000"]);
+                Assert.True(Registered(screen, "tableChild").Rows.Count > 0);
+            });
+        }
+    }
+}
