@@ -82,7 +82,10 @@ SELECT z.ZYID00, z.BRID00, b.XM0000, b.XB0000,
        -- "yyyy-MM-dd HH:mm:ss": the sheets compare it with Convert.ToDateTime and cut it at fixed places
        DATE_FORMAT(STR_TO_DATE(z.RKRQ00, '%Y%m%d'), '%Y-%m-%d') || ' ' || z.RKSJ00 AS RKRQSJ,
        ks.BMMC00 AS DQKSMC, z.DQBQ00, bq.BMMC00 AS DQBQMC,
-       zd.ZDM000 AS RYZD00, zd.ZDMC00, z.SJCYRQ, z.SJCYSJ, z.CYDJRQ, z.RYTSMS, ys.ZWXM00 AS SXYSXM, z.ZYZT00
+       zd.ZDM000 AS RYZD00, zd.ZDMC00, z.SJCYRQ, z.SJCYSJ, z.CYDJRQ,
+       -- days in hospital before today, "N天" (CtrlBloodBatchEntry's 入院天数 adds today)
+       CAST(TIMESTAMPDIFF(DAY, STR_TO_DATE(z.SJRYRQ, '%Y%m%d'), CURDATE()) || '天' AS VARCHAR(20)) AS RYTSMS,
+       ys.ZWXM00 AS SXYSXM, z.ZYZT00
   FROM ZY_BRXXB0 z
   JOIN BM_BRXXB0 b ON b.BRID00 = z.BRID00
   LEFT JOIN BM_BMBM00 ks ON ks.BMBH00 = z.DQKS00

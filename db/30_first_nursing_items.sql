@@ -1,5 +1,6 @@
 -- Options (BQ_XMZYB0) of the assessment-form items of sheets 37 (first nursing record), 7 (first nursing record
--- panel), 26/27 (admission/discharge assessment) and 17/21 (neonatal admission/discharge), issue 17.
+-- panel), 26 (admission assessment; those of 27, the discharge assessment, are in db/30_jobs19.sql), 17/21 (neonatal
+-- admission/discharge) and of the text items of the health education record (sheet 6), issue 17.
 -- Their entry forms build one control per option row of VW_BQ_HLBLPZ and tag it "TZLBID|XMZYID|VALUE0"; saving
 -- writes the '#' list of those XMZYIDs with the values, and reading splits BQ_BRTZXX.XMZYID again, so an item
 -- without an option row is saved without ids and its record can't be read back. Each item here gets one text
@@ -13,7 +14,8 @@ UPDATE BQ_TZLB00 SET KJID00 = 7 WHERE HLDLB0 = '7' AND TZLBMC = '病人年龄';
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)
 SELECT t.TZLBID * 100 + 1, t.TZLBID, NULL, NULL, NULL, 1
   FROM BQ_TZLB00 t
- WHERE t.HLDLB0 IN ('37', '7', '26', '27', '17', '21')
+ WHERE (t.HLDLB0 IN ('37', '7', '26', '17', '21')
+        OR t.HLDLB0 = '6' AND t.TZLBMC IN ('宣教对象', '宣教方式', '效果评价'))
    AND NOT (t.HLDLB0 = '7' AND t.TZLBMC = '病人年龄')
    AND NOT EXISTS (SELECT 1 FROM BQ_XMZYB0 x WHERE x.TZLBID = t.TZLBID);
 

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using AppServerStandIn;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.NursingRecord;
+using Com.Obvivio.NursingStation.NursingRecord.MyCtrl;
 using Xunit;
 
 namespace NursingStation.Tests
@@ -32,6 +33,8 @@ namespace NursingStation.Tests
             public readonly List<string> Dialogs = new List<string>();
             /// <summary>The time FrmDateTimeInput (新增, 时间修改) is answered with; without one it is closed.</summary>
             public DateTime? AnswerTime;
+            /// <summary>Whether a question (删除: 是否确认...) is answered Yes; otherwise it is closed.</summary>
+            public bool AnswerYes;
             private readonly Timer closer = new Timer { Interval = 200 };
 
             public OpenedScreen(string name, string type, string zyid00)
@@ -58,7 +61,10 @@ namespace NursingStation.Tests
                     IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                         .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
                     Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
-                    form.Close();
+                    if (AnswerYes)
+                        form.DialogResult = DialogResult.Yes;
+                    else
+                        form.Close();
                 }
             }
 
@@ -74,16 +80,17 @@ namespace NursingStation.Tests
                 throw new MissingFieldException(owner.GetType().Name, name);
             }
 
-            public void Click(string handler)
+            public void Click(string handler, Control target = null)
             {
-                Screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Invoke(Screen, new object[] { Screen, EventArgs.Empty });
+                target = target ?? Screen;
+                target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Invoke(target, new object[] { target, EventArgs.Empty });
             }
 
             /// <summary>Every non-empty cell text of the screen's record grid.</summary>
-            public List<string> GridTexts(string grid = "dgvList")
+            public List<string> GridTexts(string grid = "dgvList", Control owner = null)
             {
-                return Field<DataGridView>(grid).Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>())
+                return Field<DataGridView>(grid, owner).Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>())
                     .Select(cell => Convert.ToString(cell.Value)).Where(text => text != "").ToList();
             }
 
@@ -97,7 +104,7 @@ namespace NursingStation.Tests
 
         private static void RemoveTestRows()
         {
-            Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 IN (9002, 9003, 9004) AND (JLRQ00 = @p0 OR TZNR00 = @p1)", TestDate, TestValue);
+            Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 IN (9001, 9002, 9003, 9004) AND (JLRQ00 = @p0 OR TZNR00 = @p1)", TestDate, TestValue);
         }
 
         /// <summary>What the tests type into a sheet; rows holding it are removed afterwards.</summary>
@@ -139,30 +146,79 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ClinicalSheetAddsARowAtAChosenTimeSavesItAndShowsItAfterReload()
+        public void Job1ClinicalSheetAddsEditsAndDeletesARowAtAChosenTime()
         {
             try
             {
                 using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
                 {
                     DataGridView grid = run.Field<DataGridView>("dgvList");
-                    // a time before the patient came to the ward (2026-12-08 10:50) is refused
+                    int temperature = grid.Columns.Cast<DataGridViewColumn>().First(column => Convert.ToString(column.Tag) == "4000").Index;
+                    Func<string[]> saved = () => Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID",
+                        TestDate).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]).ToArray();
+                    // 新增 at a time before the patient came to the ward (2026-12-08 10:50) is refused
                     run.AnswerTime = new DateTime(2026, 12, 8, 10, 0, 0);
                     run.Click("btnAdd_Click");
                     Assert.Contains("录入时间不能早于入科时间", Assert.Single(run.Dialogs));
                     run.Dialogs.Clear();
+                    // 新增 at 2099-01-01 08:00, 37.3 typed in, 保存
                     run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
                     run.Click("btnAdd_Click");
                     Assert.Empty(run.Dialogs);
-                    DataGridViewRow row = grid.Rows[0];
-                    Assert.Equal("2099-01-01 08:00", row.Cells["clmDateTime"].Value);
-                    row.Cells[grid.Columns.Cast<DataGridViewColumn>().First(column => Convert.ToString(column.Tag) == "4000").Index].Value = "37.3";
+                    Assert.Equal("2099-01-01 08:00", grid.Rows[0].Cells["clmDateTime"].Value);
+                    grid.Rows[0].Cells[temperature].Value = "37.3";
                     run.Click("btnSave_Click");
-
-                    var saved = Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID", TestDate);
-                    Assert.Equal(new[] { "4000:37.3", "4015:李护士" }, saved.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]));
-                    Assert.Contains(run.Dialogs, text => text.Contains("保存成功"));
+                    Assert.Equal(new[] { "4000:37.3", "4015:李护士" }, saved());
                     Assert.Contains("37.3", run.GridTexts());
+                    // 修改 the reloaded row to 37.6, 保存
+                    grid.CurrentCell = grid.Rows[0].Cells["clmDateTime"];
+                    run.Click("btnUpdate_Click");
+                    grid.Rows[0].Cells[temperature].Value = "37.6";
+                    run.Click("btnSave_Click");
+                    Assert.Equal(new[] { "4000:37.6", "4015:李护士" }, saved());
+                    Assert.Equal(new[] { "保存: 保存成功！", "保存: 保存成功！" }, run.Dialogs);
+                    run.Dialogs.Clear();
+                    // 删除, answered 是
+                    grid.CurrentCell = grid.Rows[0].Cells["clmDateTime"];
+                    run.AnswerYes = true;
+                    run.Click("btnDelete_Click");
+                    Assert.Empty(saved());
+                    Assert.Equal(new[] { "删除: 是否确认删除该条数据？", "删除: 删除成功！" }, run.Dialogs);
+                    Assert.DoesNotContain("37.6", run.GridTexts());
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
+        public void Job1ClinicalSheetPagesItsRows()
+        {
+            try
+            {
+                // 25 timed rows saved as the sheets save them; the sheet shows 20 rows a page (ClinicalNursingConfig.ini)
+                ArrayList rows = new ArrayList();
+                for (int minute = 0; minute < 25; minute++)
+                    rows.Add(new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 4000, Tznr00 = "36." + minute % 10, Jlrq00 = TestDate,
+                        Jlsj00 = "08:" + minute.ToString("00") + ":00", Lrr000 = 1001, Lrrq00 = TestDate, Lrsj00 = "09:00:00" });
+                new ClininalNursingHandler().InsertBrtzxx(rows);
+                using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
+                {
+                    // it opens on the last page, with the latest rows
+                    Label page = run.Field<Label>("lblPage");
+                    Assert.Equal("2/2", page.Text);
+                    Assert.Contains("2099-01-01 08:24", run.GridTexts());
+                    Assert.DoesNotContain("2099-01-01 08:19", run.GridTexts());
+                    run.Click("btnUpPage_Click");
+                    Assert.Equal("1/2", page.Text);
+                    Assert.Contains("2099-01-01 08:19", run.GridTexts());
+                    Assert.DoesNotContain("2099-01-01 08:24", run.GridTexts());
+                    run.Click("btnDownPage_Click");
+                    Assert.Equal("2/2", page.Text);
+                    run.Click("btnDownPage_Click");
+                    Assert.Equal(new[] { "下一页: 无更多页" }, run.Dialogs);
                 }
             }
             finally
@@ -194,6 +250,29 @@ namespace NursingStation.Tests
         public void Job3OperationSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlOperationNursing", "5", 9003));
+        }
+
+        [Fact]
+        public void Job3OperationSheetSavesItsOperationHeaderAndShowsItAfterReload()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlOperationNursing", "5", "9003"))
+                {
+                    TextBox anaesthesia = run.Field<TextBox>("txtMzfs");
+                    run.Click("btnSs1_Click");
+                    anaesthesia.Text = "腰硬联合麻醉";
+                    run.Click("btnSs1_Click");
+                    Assert.Equal(new[] { "保存: 保存成功！" }, run.Dialogs);
+                    Assert.Equal("腰硬联合麻醉", anaesthesia.Text);
+                    Assert.NotNull(anaesthesia.Tag);
+                    Assert.Equal("腰硬联合麻醉", Db.Select("SELECT BTNR00 FROM BQ_BRHLBT WHERE ZYID00 = 9003 AND TZLBID = 5030").Rows[0][0]);
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRHLBT WHERE ZYID00 = 9003 AND TZLBID IN (5029, 5030, 5031)");
+            }
         }
 
         [Fact]
@@ -256,14 +335,28 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job11RenalTherapyScreenShowsTheRecordOfThePatientPickedInItsTree()
+        public void Job11RenalTherapyRecordOfThePatientPickedInTheTreeSavesAnEntry()
         {
-            using (OpenedScreen run = new OpenedScreen("CtrlRenalTherapyRecordQx", null, "9001"))
+            try
             {
-                Assert.Empty(run.Dialogs);
-                CtrlRenalTherapyRecord record = run.Field<CtrlRenalTherapyRecord>("frm");
-                Assert.NotNull(record);
-                Assert.Equal(9001, run.Field<Vw_bq_zybrlb_ydhlDTO>("inpatientEntity").Zyid00);
+                using (OpenedScreen run = new OpenedScreen("CtrlRenalTherapyRecordQx", null, null))
+                {
+                    Assert.Empty(run.Dialogs);
+                    Assert.Equal(9001, run.Field<Vw_bq_zybrlb_ydhlDTO>("inpatientEntity").Zyid00);
+                    CtrlRenalTherapyRecord record = run.Field<CtrlRenalTherapyRecord>("frm");
+                    run.Click("btnAdd_Click", record);
+                    run.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>("uc_DateTime", record).Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    Control panel = run.Field<Control>("panelInput", record);
+                    panel.Controls.OfType<UcTextBox>().First(box => box.Visible && box.Name != "ucTxtDate").TextBoxText = TestValue;
+                    run.Click("btnSave_Click", record);
+                    Assert.Equal(new[] { ": 保存成功！" }, run.Dialogs);
+                    Assert.Equal(1, Db.Select("SELECT JLRQ00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND TZNR00 = @p0", TestValue).Rows.Count);
+                    Assert.Contains(TestValue, run.GridTexts("dgvList", record));
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
             }
         }
 

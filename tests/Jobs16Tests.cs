@@ -215,6 +215,7 @@ namespace NursingStation.Tests
                 CheckBox twice = panel.Controls.OfType<CheckBox>().Single(box => box.Text == "每日两次");
                 twice.Checked = true;
                 Assert.Equal(new[] { "bid" }, grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["dgv_PCMC00"].Value)));
+                Assert.Equal(true, grid.Rows[0].Cells["dgv_Select"].Value);  // ticked for printing, also under Mono
                 panel.Controls.OfType<CheckBox>().Single(box => box.Text == "全部").Checked = true;
                 Assert.Equal(3, grid.Rows.Count);
             }
@@ -257,6 +258,13 @@ namespace NursingStation.Tests
                     DataGridView templates = Get<DataGridView>(screen, "dgvList");
                     DataGridViewRow row = RowOf(templates, "MC0000", "测试模板");
                     Assert.Equal("测试内容", Convert.ToString(row.Cells["PDWB00"].Value));
+                    // the sheets' snippet dialog offers it
+                    using (FrmSegmentImport snippets = new FrmSegmentImport(1, ""))
+                    {
+                        snippets.Show();
+                        Application.DoEvents();
+                        Assert.Contains("测试模板", ((ArrayList)Get<DataGridView>(snippets, "dgvList").DataSource).Cast<NameValueEntity>().Select(item => item.Name));
+                    }
                     handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "3", Id0000 = Convert.ToInt64(row.Cells["ID0000"].Value) });
                     Call(screen, "BindDgvList");
                     Assert.DoesNotContain(templates.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["MC0000"].Value) == "测试模板");

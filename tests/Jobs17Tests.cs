@@ -139,6 +139,34 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job20SectionButtonsOfTheVariantsOpenTheirSectionsItems()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            using (DialogCloser closer = new DialogCloser())
+            {
+                // CtrlFirstNursingRecord 在院宣教: the education section narrowed to its stay category
+                using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("健康教育", "9003", 908, 200, patient.Ryrq00, "住院期间 安全指导"))
+                {
+                    Show(entry);
+                    Assert.Equal(new[] { "3730" }, Descendants(entry).OfType<TextBox>().Select(box => Convert.ToString(box.Tag))
+                        .Where(tag => tag != "").Select(tag => tag.Split('|')[0]).ToArray());
+                }
+                // CtrlNursingRecordSS 辩证施护 and 手术护理
+                using (FrmNursingEntry entry = new FrmNursingEntry("辩证施护", "9003", 908, 252, patient.Ryrq00, ""))
+                {
+                    Show(entry);
+                    Box(entry, 3740);
+                }
+                using (FrmNursingEntry entry = new FrmNursingEntry("专科治疗或手术护理", "9003", 808, 404, patient.Ryrq00, ""))
+                {
+                    Show(entry);
+                    Box(entry, 3733);
+                }
+                Assert.Empty(closer.Dialogs);
+            }
+        }
+
+        [Fact]
         public void Job21FirstNursingPanelSavesItsItemsAndShowsThemWhenOpenedAgain()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
@@ -233,7 +261,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job24EducationTickedInTheEntryFormIsInTheHealthEducationRecord()
+        public void Job24EducationTickedInTheEntryFormIsInTheHealthEducationRecordAndInTheFormOpenedToChangeIt()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try
@@ -246,7 +274,18 @@ namespace NursingStation.Tests
                     TreeNode topic = Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
                         .SelectMany(group => group.Nodes.Cast<TreeNode>()).First(node => node.Text == "饮食指导");
                     topic.Checked = true;
+                    Box(entry, 6029).Text = "家属";
                     Call(entry, "btnOk_Click");
+                }
+                // opened to change that record (修改), the form shows what was saved
+                using (FrmHealthEduEntry entry = new FrmHealthEduEntry(9003, "2", "20991225 10:00:00", patient.Ryrq00))
+                using (DialogCloser closer = new DialogCloser())
+                {
+                    Show(entry);
+                    Assert.True(Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
+                        .SelectMany(group => group.Nodes.Cast<TreeNode>()).Single(node => node.Text == "饮食指导").Checked);
+                    Assert.Equal("家属", Box(entry, 6029).Text);
+                    Assert.Empty(closer.Dialogs);
                 }
                 CtrlHealthEduNursing sheet = new CtrlHealthEduNursing(patient);
                 using (DialogCloser closer = new DialogCloser())
@@ -256,6 +295,38 @@ namespace NursingStation.Tests
                     DataGridViewRow row = Get<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>()
                         .First(r => r.Cells.Cast<DataGridViewCell>().Any(cell => Convert.ToString(cell.Value) == "饮食指导"));
                     Assert.Contains(row.Cells.Cast<DataGridViewCell>(), cell => Convert.ToString(cell.Value).StartsWith("20991225 10:00"));
+                    Assert.Empty(closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9003, "6");
+            }
+        }
+
+        [Fact]
+        public void Job24RehabilitationEducationSavedUnderItsTabIsInThatTabsReport()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                using (FrmKFHealthEduEntry entry = new FrmKFHealthEduEntry(9003, "1", "", patient.Ryrq00, "骨伤康复"))
+                using (new DialogCloser())
+                {
+                    Show(entry);
+                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 26, 9, 30, 0);
+                    Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
+                        .SelectMany(group => group.Nodes.Cast<TreeNode>()).First(node => node.Text == "康复训练").Checked = true;
+                    Call(entry, "btnOk_Click");
+                }
+                CtrlKFHealthEduNursing sheet = new CtrlKFHealthEduNursing(patient);
+                using (DialogCloser closer = new DialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    sheet.RebindDate(patient);
+                    DataRow row = Registered(Get<PreviewControl>(sheet, "printfControl2"), "tableChild").Rows[0];
+                    Assert.Equal("1", row["CLM6009"]);
+                    Assert.Equal("20991226", row["CLMDate_1"]);
                     Assert.Empty(closer.Dialogs);
                 }
             }

@@ -187,6 +187,8 @@ namespace NursingStation.Tests
                 Assert.Contains(dialogs, text => text.Contains("保存成功"));
                 Assert.Equal("5", OpenReport("CtrlFallingBedNursing", null, "9003", out dialogs).Rows[0]["Total_1"]);
 
+                // with "全部" (no record) picked, 修改 asks for a record and saves nothing
+                Assert.Contains(RunFallEntry("2", form => { }, "btnSave_Click"), text => text.Contains("请在列表选择"));
                 dialogs = RunFallEntry("2", form => Field<ComboBox>(form, "cmbList").SelectedIndex = 1, "btnDelete_Click");
                 Assert.Contains(dialogs, text => text.Contains("删除成功"));
                 Assert.Equal(0, RowCount("9"));
@@ -410,12 +412,6 @@ namespace NursingStation.Tests
             return new Com.Obvivio.NursingStation.Signs.FrmPainEvaluationNursingEntry(Patient9003, DateTime.Today.ToString("yyyyMMdd"), DateTime.Today.ToString("yyyyMMdd"));
         }
 
-        /// <summary>Message boxes other than the one Mono raises on reading page margins when no printer is installed.</summary>
-        private static List<string> WithoutPrinterFault(List<string> dialogs)
-        {
-            return dialogs.Where(text => !text.Contains("No printers")).ToList();
-        }
-
         [Fact]
         public void Job31PainScoreEnteredForTodayIsSavedAndShownAgainOnBothCharts()
         {
@@ -439,7 +435,7 @@ namespace NursingStation.Tests
                     {
                         main.Show();
                         Assert.NotNull(main.OpenScreen(chart, null, "9003"));
-                        Assert.Empty(WithoutPrinterFault(closer.Dialogs));
+                        Assert.Empty(closer.Dialogs);
                     }
             }
             finally

@@ -152,6 +152,8 @@ namespace DevComponents.Editors.DateTimeAdv
         private void CommitTypedText()
         {
             DateTime parsed;
+            // text left as shown was not edited: keep the value, also the parts the pattern does not show (the time)
+            if (textBox.Text == Text) return;
             if (textBox.Text.Trim().Length == 0) Value = DateTime.MinValue;
             else if (TryParse(textBox.Text, out parsed)) Value = parsed;
             else ShowValue();
