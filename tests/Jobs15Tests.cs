@@ -15,7 +15,8 @@ namespace NursingStation.Tests
     /// <summary>
     /// Jobs 1-12, the time-row nursing record sheets, opened from the start window the way a double-click in its job
     /// tree opens them (constructor with patient and sheet type, then the rebind method), against the seed.
-    /// Rows written here belong to patient 9003 on 2099-01-01 and are removed again.
+    /// Rows written here are dated 2099-01-01 or hold <see cref="TestValue"/> (or, for a past time, are of patient 9003)
+    /// and are removed again.
     /// </summary>
     public class Jobs15Tests
     {
@@ -35,6 +36,8 @@ namespace NursingStation.Tests
             public DateTime? AnswerTime;
             /// <summary>Whether a question (删除: 是否确认...) is answered Yes; otherwise it is closed.</summary>
             public bool AnswerYes;
+            /// <summary>Works a dialog the test drives itself; true when it did (and closed it).</summary>
+            public Func<Form, bool> WorkDialog;
             private readonly Timer closer = new Timer { Interval = 200 };
 
             public OpenedScreen(string name, string type, string zyid00)
@@ -51,6 +54,8 @@ namespace NursingStation.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != Main).ToList())
                 {
+                    if (WorkDialog != null && WorkDialog(form))
+                        continue;
                     if (form is FrmDateTimeInput && AnswerTime.HasValue)
                     {
                         object input = Field<object>("dttTime", form);
@@ -118,7 +123,6 @@ namespace NursingStation.Tests
         private static List<string> AddAndSave(string name, string type, long zyid00, DateTime? time = null, bool expectSaved = true,
             Action checkSaved = null)
         {
-            string value = TestValue;
             try
             {
                 using (OpenedScreen run = new OpenedScreen(name, type, zyid00.ToString()))
@@ -129,12 +133,12 @@ namespace NursingStation.Tests
                     DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly);
                     DataGridViewCell cell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly && c.OwningColumn.Tag != null
                         && Convert.ToString(c.OwningColumn.Tag) != "" && Convert.ToString(c.Value) == "");
-                    cell.Value = value;
+                    cell.Value = TestValue;
                     run.Click("btnSave_Click");
-                    int saved = Db.Select("SELECT JLRQ00 FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND TZNR00 = @p1", zyid00, value).Rows.Count;
+                    int saved = Db.Select("SELECT JLRQ00 FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND TZNR00 = @p1", zyid00, TestValue).Rows.Count;
                     Assert.True(saved == (expectSaved ? 1 : 0), saved + " rows saved; " + string.Join("; ", run.Dialogs));
                     if (expectSaved)
-                        Assert.Contains(value, run.GridTexts());
+                        Assert.Contains(TestValue, run.GridTexts());
                     checkSaved?.Invoke();
                     return run.Dialogs;
                 }
@@ -228,6 +232,64 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job1ClinicalSheetTotalsIntakeAndOutputOfTheDayFromSevenOClock()
+        {
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9001"))
+            {
+                string totals = null;
+                run.WorkDialog = form =>
+                {
+                    if (!(form is FrmDaysOutVolume))
+                        return false;
+                    // 出入量 from 2026-12-01 07:01 to 2026-12-02 07:00: the 14:30 infusions 500 + 250 and urine 400
+                    run.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>("dttDate1", form).Value = new DateTime(2026, 12, 1);
+                    run.Click("btnQuery_Click", form);
+                    totals = run.Field<Control>("txtIn", form).Text + "/" + run.Field<Control>("txtOut", form).Text;
+                    form.Close();
+                    return true;
+                };
+                run.Click("btnDaysOutVolume_Click");
+                Assert.Empty(run.Dialogs);
+                Assert.Equal("750/400", totals);
+            }
+        }
+
+        [Fact]
+        public void Job1ClinicalSheetArchiveStartsANewRecordPeriodTheSheetThenOffers()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
+                using (FrmRecordExchange archive = new FrmRecordExchange("20261208", "4", 9003))
+                {
+                    // the archive dialog as 归档 (btnBlgd_Click) opens it: 归档 at 2026-12-09 08:00, answered 是
+                    run.WorkDialog = form => form == archive;
+                    archive.Show();
+                    run.Field<DateTimePicker>("dttTime", archive).Value = new DateTime(2026, 12, 9, 8, 0, 0);
+                    run.AnswerYes = true;
+                    run.Click("btnGd_Click", archive);
+                    Assert.Equal(new[] { "归档: 是否在【2026-12-09 08:00:00】归档当前记录单？", "归档: 归档成功！" }, run.Dialogs);
+                    var periods = Db.Select("SELECT QSRQ00, QSSJ00, JSRQ00, JSSJ00 FROM BQ_BRHLLZ WHERE ZYID00 = 9003 AND HLDLB0 = '4' ORDER BY ID0000");
+                    Assert.Equal(new[] { "20261208 00:00:00-20261209 08:00:00", "20261209 08:00:00- " },
+                        periods.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1] + "-" + r[2] + " " + r[3]));
+                }
+                // the sheet then offers the record periods, the open one chosen
+                using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
+                {
+                    ComboBox flow = run.Field<ComboBox>("cmbLzxx");
+                    Assert.Empty(run.Dialogs);
+                    Assert.True(flow.Visible);
+                    Assert.Equal("2026-12-09 08:00至今", flow.Text);
+                    Assert.Equal(2, flow.Items.Count);
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRHLLZ WHERE ZYID00 = 9003");
+            }
+        }
+
+        [Fact]
         public void Job1LegacyClinicalSheetOpensOnRowsWithRecordedColumnTitles()
         {
             // the 24-hour totals carry a title in BZ0000 ("clm4006" ...), which renames the grid column "CLM4006"
@@ -280,7 +342,15 @@ namespace NursingStation.Tests
         {
             Assert.Equal(new[] { "保存: 您录入的数据日期超前，请修改！" }, AddAndSave("CtrlClinicalNursingRecord", "26", 9003, expectSaved: false));
             DateTime now = DateTime.Now;
-            Assert.Equal(Saved, AddAndSave("CtrlClinicalNursingRecord", "26", 9003, new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0).AddMinutes(-5)));
+            try
+            {
+                Assert.Equal(Saved, AddAndSave("CtrlClinicalNursingRecord", "26", 9003, new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0).AddMinutes(-5)));
+            }
+            finally
+            {
+                // the signature saved with it
+                Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = '26')");
+            }
         }
 
         [Fact]
