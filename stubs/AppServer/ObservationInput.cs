@@ -118,6 +118,13 @@ namespace AppServerStandIn
                 parts.Add(string.Format(CultureInfo.InvariantCulture, condition, names));
             }
 
+            /// <summary>Adds the condition when <paramref name="value"/> is given (Filter and Number give null for none).</summary>
+            public void AddGiven(string condition, object value)
+            {
+                if (value != null)
+                    Add(condition, value);
+            }
+
             /// <summary>"column IN (...)" over <paramref name="numbers"/>; matches nothing when the list is empty.</summary>
             public void AddIn(string column, IList<long> numbers, bool negate = false)
             {

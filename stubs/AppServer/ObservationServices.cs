@@ -84,15 +84,11 @@ namespace AppServerStandIn
             string from = Filter(InputValue(input, "QSRQSJ"));
             if (from != null)
                 where.Add("a.JLRQ00 || ' ' || a.JLSJ00 >= {0}", from);
-            string to = Filter(InputValue(input, "JZRQSJ"));
-            if (to != null)
-                where.Add("a.JLRQ00 || ' ' || a.JLSJ00 <= {0}", to);
+            where.AddGiven("a.JLRQ00 || ' ' || a.JLSJ00 <= {0}", Filter(InputValue(input, "JZRQSJ")));
             string minute = Filter(InputValue(input, "JLRQSJ"));
             if (minute != null)
                 where.Add("a.JLRQ00 || ' ' || SUBSTR(a.JLSJ00, 1, 5) = {0}", minute.Length > 14 ? minute.Substring(0, 14) : minute);
-            long? blsjid = Number(InputValue(input, "BLSJID"), true);
-            if (blsjid.HasValue)
-                where.Add("a.BLSJID = {0}", blsjid);
+            where.AddGiven("a.BLSJID = {0}", Number(InputValue(input, "BLSJID"), true));
 
             DataTable flat = FlatRows(where, TimeOrder);
             return byPosition ? PivotByPosition(flat, items) : PivotByItemId(flat, items);
@@ -124,9 +120,7 @@ namespace AppServerStandIn
         {
             Conditions where = new Conditions();
             where.Add("a.ZYID00 = {0}", Number(dto["Zyid00"]));
-            string hldlb0 = Filter(dto["Hldlb0"]);
-            if (hldlb0 != null)
-                where.Add("a.TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = {0})", hldlb0);
+            where.AddGiven("a.TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = {0})", Filter(dto["Hldlb0"]));
             return where;
         }
 
@@ -138,15 +132,11 @@ namespace AppServerStandIn
         {
             Hashtable dto = InputDto(input, FlatRowKey);
             Conditions where = PatientSheet(dto);
-            string jlrq00 = Filter(dto["Jlrq00"]);
-            if (jlrq00 != null)
-                where.Add("a.JLRQ00 = {0}", jlrq00);
+            where.AddGiven("a.JLRQ00 = {0}", Filter(dto["Jlrq00"]));
             string jlsj00 = Filter(dto["Jlsj00"]);
             if (jlsj00 != null)
                 where.AddTime("a.JLSJ00", jlsj00);
-            string sfjbxm = Filter(dto["Sfjbxm"]);
-            if (sfjbxm != null)
-                where.Add("t.SFJBXM = {0}", sfjbxm);
+            where.AddGiven("t.SFJBXM = {0}", Filter(dto["Sfjbxm"]));
             return Output(FlatRowKey, FlatRows(where, TimeOrder));
         }
 
@@ -170,15 +160,9 @@ namespace AppServerStandIn
             Hashtable dto = InputDto(input, "Vw_bq_hlblpzDTO");
             Conditions where = new Conditions();
             where.Add("HLDLB0 = {0}", Filter(dto["Hldlb0"]));
-            string sfmrtz = Filter(dto["Sfmrtz"]);
-            if (sfmrtz != null)
-                where.Add("SFMRTZ = {0}", sfmrtz);
-            long? xmlbid = Number(dto["Xmlbid"]);
-            if (xmlbid.HasValue)
-                where.Add("XMLBID = {0}", xmlbid);
-            string sfjbxm = Filter(dto["Sfjbxm"]);
-            if (sfjbxm != null)
-                where.Add("SFJBXM = {0}", sfjbxm);
+            where.AddGiven("SFMRTZ = {0}", Filter(dto["Sfmrtz"]));
+            where.AddGiven("XMLBID = {0}", Number(dto["Xmlbid"]));
+            where.AddGiven("SFJBXM = {0}", Filter(dto["Sfjbxm"]));
             DataTable layout = Db.Select("SELECT HLDLB0, TZLBID, TZLBMC, SFMRTZ, SFJBXM, XMLBID, XMLBMC, XMZYID, NAME00," +
                 " VALUE0, KJBM00 FROM VW_BQ_HLBLPZ WHERE " + where.Sql +
                 " ORDER BY XMLBPX, XMLBID, TZLBPX, TZLBID, XMZYPX, XMZYID", where.Parameters);
@@ -200,27 +184,17 @@ namespace AppServerStandIn
                 where.AddIn("a.TZLBID", NumberList(tzlbids));
             else if (hldlb0 != null)
                 where.Add("a.TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = {0})", hldlb0);
-            string lrrq00 = Filter(dto["Lrrq00"]);
-            if (lrrq00 != null)
-                where.Add("a.LRRQ00 = {0}", lrrq00);
+            where.AddGiven("a.LRRQ00 = {0}", Filter(dto["Lrrq00"]));
             string lrsj00 = Filter(dto["Lrsj00"]);
             if (lrsj00 != null)
                 where.AddTime("a.LRSJ00", lrsj00);
-            string jlrq00 = Filter(dto["Jlrq00"]);
-            if (jlrq00 != null)
-                where.Add("a.JLRQ00 = {0}", jlrq00);
+            where.AddGiven("a.JLRQ00 = {0}", Filter(dto["Jlrq00"]));
             string jlsj00 = Filter(dto["Jlsj00"]);
             if (jlsj00 != null)
                 where.AddTime("a.JLSJ00", jlsj00);
-            string bz0000 = Filter(dto["Bz0000"]);
-            if (bz0000 != null)
-                where.Add("a.BZ0000 = {0}", bz0000);
-            long? blsjid = Number(dto["Blsjid"], true);
-            if (blsjid.HasValue)
-                where.Add("a.BLSJID = {0}", blsjid);
-            string yexm00 = Filter(dto["Yexm00"]);
-            if (yexm00 != null)
-                where.Add("a.YEXM00 = {0}", yexm00);
+            where.AddGiven("a.BZ0000 = {0}", Filter(dto["Bz0000"]));
+            where.AddGiven("a.BLSJID = {0}", Number(dto["Blsjid"], true));
+            where.AddGiven("a.YEXM00 = {0}", Filter(dto["Yexm00"]));
             return Output(FlatRowKey, FlatRows(where, TimeOrder));
         }
 
@@ -232,9 +206,7 @@ namespace AppServerStandIn
         {
             Hashtable dto = InputDto(input, FlatRowKey);
             Conditions where = PatientSheet(dto);
-            string jlrq00 = Filter(dto["Jlrq00"]);
-            if (jlrq00 != null)
-                where.Add("a.JLRQ00 = {0}", jlrq00);
+            where.AddGiven("a.JLRQ00 = {0}", Filter(dto["Jlrq00"]));
             string jlsj00 = Filter(dto["Jlsj00"]);
             if (jlsj00 != null)
                 where.AddTime("a.JLSJ00", jlsj00);
@@ -368,27 +340,17 @@ namespace AppServerStandIn
         {
             Hashtable dto = InputDto(input, FlatRowKey);
             Conditions where = new Conditions();
-            long? zyid00 = Number(dto["Zyid00"]);
-            if (zyid00.HasValue)
-                where.Add("ZYID00 = {0}", zyid00);
-            string hldlb0 = Filter(dto["Hldlb0"]);
-            if (hldlb0 != null)
-                where.Add("TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = {0})", hldlb0);
-            string jlrq00 = Filter(dto["Jlrq00"]);
-            if (jlrq00 != null)
-                where.Add("JLRQ00 = {0}", jlrq00);
+            where.AddGiven("ZYID00 = {0}", Number(dto["Zyid00"]));
+            where.AddGiven("TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = {0})", Filter(dto["Hldlb0"]));
+            where.AddGiven("JLRQ00 = {0}", Filter(dto["Jlrq00"]));
             string jlsj00 = Filter(dto["Jlsj00"]);
             if (jlsj00 != null)
                 where.AddTime("JLSJ00", jlsj00);
-            string lrrq00 = Filter(dto["Lrrq00"]);
-            if (lrrq00 != null)
-                where.Add("LRRQ00 = {0}", lrrq00);
+            where.AddGiven("LRRQ00 = {0}", Filter(dto["Lrrq00"]));
             string lrsj00 = Filter(dto["Lrsj00"]);
             if (lrsj00 != null)
                 where.AddTime("LRSJ00", lrsj00);
-            string bz0000 = Filter(dto["Bz0000"]);
-            if (bz0000 != null)
-                where.Add("BZ0000 = {0}", bz0000);
+            where.AddGiven("BZ0000 = {0}", Filter(dto["Bz0000"]));
             string id0000s = Filter(dto["Id0000s"]);
             if (id0000s != null)
                 where.AddIn("ID0000", NumberList(id0000s));

@@ -308,9 +308,7 @@ namespace AppServerStandIn
         {
             Hashtable dto = InputDto(input, "Bq_hlxgpzExtDTO");
             Conditions where = new Conditions();
-            string hldlb0 = Filter(dto["Hldlb0"]);
-            if (hldlb0 != null)
-                where.Add("p.HLDLB0 = {0}", hldlb0);
+            where.AddGiven("p.HLDLB0 = {0}", Filter(dto["Hldlb0"]));
             DataTable rules = Db.Select("SELECT p.ID0000, p.HLDLB0, w.LBMC00, p.SFYXSQ, p.SFYXXG FROM BQ_HLXGPZ p" +
                 " LEFT JOIN BQ_WSLBB0 w ON w.LBBM00 = p.HLDLB0 WHERE " + where.Sql + " ORDER BY p.ID0000", where.Parameters);
             return Output("Bq_hlxgpzExtDTO", rules);
@@ -392,9 +390,7 @@ namespace AppServerStandIn
             string zxrq00 = Filter(dto["Zxrq00"]);
             if (zxrq00 != null)
                 AddOrderInForce(where, zxrq00);
-            long? pcid00 = Number(dto["Pcid00"]);
-            if (pcid00.HasValue)
-                where.Add("y.PCID00 = {0}", pcid00);
+            where.AddGiven("y.PCID00 = {0}", Number(dto["Pcid00"]));
             string usages = Filter(dto["Ypyfmc"]);
             if (usages != null)
                 where.AddIn("y.YFID00", NumberList(usages));
@@ -439,12 +435,8 @@ namespace AppServerStandIn
         {
             Hashtable dto = InputDto(input, "Vw_bq_cxybrlbDTO");
             Conditions where = new Conditions();
-            long? bqh000 = Number(dto["Bqh000"], true);
-            if (bqh000.HasValue)
-                where.Add("BQH000 = {0}", bqh000);
-            string date = Filter(dto["Sjqsrq"]);
-            if (date != null)
-                where.Add("SJQSRQ <= {0} AND (TZRQ00 IS NULL OR TZRQ00 >= {0})", date);
+            where.AddGiven("BQH000 = {0}", Number(dto["Bqh000"], true));
+            where.AddGiven("SJQSRQ <= {0} AND (TZRQ00 IS NULL OR TZRQ00 >= {0})", Filter(dto["Sjqsrq"]));
             DataTable patients = Db.Select("SELECT ZYID00, BQH000, RYCWH0, XM0000, ZYH000, ZLXMJC, PCMC00, YZZTMC, SJQSRQ" +
                 " FROM VW_BQ_CXYBRLB WHERE " + where.Sql + " ORDER BY RYCWH0, ZYID00, ZLXMJC", where.Parameters);
             return Output("Vw_bq_cxybrlbDTO", patients);
@@ -456,9 +448,7 @@ namespace AppServerStandIn
             Hashtable dto = InputDto(input, "Vw_zs_hzsq00_zydzblExtDTO");
             Conditions where = new Conditions();
             where.Add("ID0000 = {0}", Number(dto["Id0000"]));
-            string hzksmc = Filter(dto["Hzksmc"]);
-            if (hzksmc != null)
-                where.Add("HZKSMC = {0}", hzksmc);
+            where.AddGiven("HZKSMC = {0}", Filter(dto["Hzksmc"]));
             DataTable detail = Db.Select("SELECT ID0000, HZLX00, SFJJHZ, BRHZZY, HZMD00, KJHZMD, HZYYMC, HZKSMC, HZYSXM, SQYSXM," +
                 " HZSQRQ, HZSQSJ, QYHZYJ, KJHZYJ, DZRQSJ, ZT0000, SYYGMC, JSRQSJ, SSKSMC FROM VW_ZS_HZSQ00_ZYDZBL" +
                 " WHERE " + where.Sql, where.Parameters);
@@ -471,9 +461,7 @@ namespace AppServerStandIn
             Hashtable dto = InputDto(input, "Bq_tzlb00DTO");
             Conditions where = new Conditions();
             where.Add("HLDLB0 = {0}", Filter(dto["Hldlb0"]));
-            string sfjbxm = Filter(dto["Sfjbxm"]);
-            if (sfjbxm != null)
-                where.Add("SFJBXM = {0}", sfjbxm);
+            where.AddGiven("SFJBXM = {0}", Filter(dto["Sfjbxm"]));
             DataTable items = Db.Select("SELECT TZLBID, TZLBMC, HLDLB0, XMLBID, SFJBXM, LS0000, DW0000, DYBZ00 FROM BQ_TZLB00" +
                 " WHERE " + where.Sql + " ORDER BY PLXH00, TZLBID", where.Parameters);
             return Output("Bq_tzlb00DTO", items);
@@ -569,18 +557,10 @@ namespace AppServerStandIn
         {
             Hashtable dto = InputDto(input, "Vw_bq_hszxx0ExtDTO");
             Conditions where = new Conditions();
-            string hszmc0 = Filter(dto["Hszmc0"]);
-            if (hszmc0 != null)
-                where.Add("HSZMC0 = {0}", hszmc0);
-            long? ssbq00 = Number(dto["Ssbq00"], true);
-            if (ssbq00.HasValue)
-                where.Add("SSBQ00 = {0}", ssbq00);
-            long? hsbh00 = Number(dto["Hsbh00"], true);
-            if (hsbh00.HasValue)
-                where.Add("HSBH00 = {0}", hsbh00);
-            string zfbz00 = Filter(dto["Zfbz00"]);
-            if (zfbz00 != null)
-                where.Add("ZFBZ00 = {0}", zfbz00);
+            where.AddGiven("HSZMC0 = {0}", Filter(dto["Hszmc0"]));
+            where.AddGiven("SSBQ00 = {0}", Number(dto["Ssbq00"], true));
+            where.AddGiven("HSBH00 = {0}", Number(dto["Hsbh00"], true));
+            where.AddGiven("ZFBZ00 = {0}", Filter(dto["Zfbz00"]));
             DataTable members = Db.Select("SELECT ZMXID0, HSZMC0, HSBH00, HSXM00, SSBQ00, BQMC00, ZFBZ00, KSRQ00 FROM VW_BQ_HSZXX0" +
                 " WHERE " + where.Sql + " ORDER BY SSBQ00, ZFBZ00 DESC, HSBH00", where.Parameters);
             return Output("Vw_bq_hszxx0ExtDTO", members);
