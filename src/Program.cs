@@ -14,6 +14,7 @@ using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
+using Com.Obvivio.PubSystem.ResidentControl;
 
 namespace Com.Obvivio.NursingStation.NursingRecord
 {
@@ -97,7 +98,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
         /// <summary>The screen shown in the panel, and the sheet type it was opened with.</summary>
         public Control Screen { get; private set; }
-        private string screenType;
+        private string sheetType;
 
         public MainForm()
         {
@@ -182,13 +183,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 form.Dispose();
                 return form;
             }
-            var close = screenType.GetField("CloseForm") ?? screenType.BaseType?.GetField("CloseForm");
-            if (close != null)
-                close.SetValue(screen, (Action)CloseScreen);
+            if (screen is ResidentControl resident)
+                resident.CloseForm = CloseScreen;
             screen.Dock = DockStyle.Fill;
             ScreenPanel.Controls.Add(screen);
             Screen = screen;
-            this.screenType = type;
+            sheetType = type;
             RebindScreen();
             return screen;
         }
@@ -228,7 +228,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             var patient = SelectedPatient;
             if (Screen == null || patient == null)
                 return;
-            foreach (var method in Screen.GetType().GetMethods().OrderBy(m => (m.GetParameters().Length == 2) == (screenType == null)))
+            foreach (var method in Screen.GetType().GetMethods().OrderBy(m => (m.GetParameters().Length == 2) == (sheetType == null)))
             {
                 if (!new[] { "ReBindData", "RebindData", "RebindDate", "ReBind" }.Contains(method.Name))
                     continue;
@@ -237,7 +237,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 if (parameters.Length == 1 && parameters[0].ParameterType == typeof(Vw_bq_zybrlb_ydhlDTO))
                     args = new object[] { patient };
                 else if (parameters.Length == 2 && parameters[0].ParameterType == typeof(Vw_bq_zybrlb_ydhlDTO))
-                    args = new object[] { patient, screenType };
+                    args = new object[] { patient, sheetType };
                 else if (parameters.Length == 2 && parameters[1].ParameterType == typeof(Vw_bq_zybrlb_ydhlDTO)
                          && RecordQueries.ContainsKey(Screen.GetType().Name))
                     args = new object[] { Convert.ToString(AppServerStandIn.Db.Select(RecordQueries[Screen.GetType().Name], patient.Zyid00).Rows[0][0]), patient };
