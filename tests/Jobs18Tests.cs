@@ -10,6 +10,7 @@ using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.NursingRecord;
 using FastReport.Preview;
 using Xunit;
+using static NursingStation.Tests.ScreenAccess;
 
 namespace NursingStation.Tests
 {
@@ -20,70 +21,7 @@ namespace NursingStation.Tests
     /// </summary>
     public class Jobs18Tests
     {
-        /// <summary>
-        /// Runs code that may raise message boxes: a timer closes every form other than the ones open before (a modal
-        /// box pumps the window messages) and keeps the texts, so a fault fails the test instead of blocking it.
-        /// </summary>
-        private sealed class DialogCloser : IDisposable
-        {
-            public readonly List<string> Dialogs = new List<string>();
-            private readonly List<Form> kept;
-            private readonly Timer closer = new Timer { Interval = 200 };
-
-            public DialogCloser(params Form[] keep)
-            {
-                kept = keep.ToList();
-                closer.Tick += (sender, e) => CloseDialogs();
-                closer.Start();
-            }
-
-            public void Keep(Form form)
-            {
-                kept.Add(form);
-            }
-
-            private void CloseDialogs()
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => !kept.Contains(form)).ToList())
-                {
-                    IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
-                    Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
-                    form.Close();
-                }
-            }
-
-            public void Dispose()
-            {
-                closer.Stop();
-                closer.Dispose();
-            }
-        }
-
         private static readonly Vw_bq_zybrlb_ydhlDTO Patient9003 = Patient(9003);
-
-        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00)
-        {
-            using (MainForm main = new MainForm())
-                return Field<List<Vw_bq_zybrlb_ydhlDTO>>(main, "patients").Single(patient => patient.Zyid00 == zyid00);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null)
-                    return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        private static void Click(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>The input controls an entry form laid out on its panel, found by the item id their Tag starts with.</summary>
         private static List<Control> Inputs(Control panel, int tzlbid)
@@ -91,14 +29,6 @@ namespace NursingStation.Tests
             return panel.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(control.Controls.Cast<Control>()))
                 .Where(control => (control is CheckBox || control is TextBox) && Convert.ToString(control.Tag).StartsWith(tzlbid + "|"))
                 .ToList();
-        }
-
-        /// <summary>The table a sheet's report preview shows under the data name.</summary>
-        private static DataTable Registered(Control screen, string name)
-        {
-            PreviewControl preview = Field<PreviewControl>(screen, "printfControl1");
-            TabPage page = preview.Controls.OfType<TabControl>().Single().TabPages[name];
-            return (DataTable)((DataGridView)page.Controls[0]).DataSource;
         }
 
         /// <summary>Opens the screen for the patient in the start window and returns the table its report shows.</summary>

@@ -9,6 +9,7 @@ using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.NursingRecord;
 using FastReport.Preview;
 using Xunit;
+using static NursingStation.Tests.ScreenAccess;
 
 namespace NursingStation.Tests
 {
@@ -20,64 +21,6 @@ namespace NursingStation.Tests
     /// </summary>
     public class Jobs19Tests
     {
-        /// <summary>
-        /// Runs code that may raise message boxes: a timer closes every form other than the kept ones and keeps their
-        /// texts, so a fault fails the test instead of blocking it (a closed Yes/No question answers neither).
-        /// </summary>
-        private sealed class DialogCloser : IDisposable
-        {
-            public readonly List<string> Dialogs = new List<string>();
-            private readonly List<Form> kept;
-            private readonly Timer closer = new Timer { Interval = 200 };
-            /// <summary>Forms the test drives itself, left open.</summary>
-            public Func<Form, bool> KeepWhen = form => false;
-
-            public DialogCloser(params Form[] keep)
-            {
-                kept = keep.ToList();
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => !kept.Contains(form) && !KeepWhen(form)).ToList())
-                    {
-                        IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
-                        Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
-                        form.Close();
-                    }
-                };
-                closer.Start();
-            }
-
-            public void Dispose()
-            {
-                closer.Stop();
-                closer.Dispose();
-            }
-        }
-
-        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00)
-        {
-            using (MainForm main = new MainForm())
-                return Field<List<Vw_bq_zybrlb_ydhlDTO>>(main, "patients").Single(patient => patient.Zyid00 == zyid00);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null)
-                    return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        private static void Click(object owner, string handler)
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>The text box of an item (Tag "Tzlbid|..." or, on the IV rows, "order|Tzlbid|...").</summary>
         private static TextBox Input(Control panel, int tzlbid)
         {
@@ -99,14 +42,6 @@ namespace NursingStation.Tests
                 Click(form, saveHandler);
                 return closer.Dialogs;
             }
-        }
-
-        /// <summary>The table a screen's report preview shows under the data name.</summary>
-        private static DataTable Registered(Control screen, string name)
-        {
-            PreviewControl preview = Field<PreviewControl>(screen, "printfControl1");
-            TabPage page = preview.Controls.OfType<TabControl>().Single().TabPages[name];
-            return page == null ? null : (DataTable)((DataGridView)page.Controls[0]).DataSource;
         }
 
         /// <summary>Opens a screen from the start window and hands it to <paramref name="check"/> while it is open.</summary>
