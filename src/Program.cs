@@ -197,10 +197,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private static object[] Arguments(Type screenType, Vw_bq_zybrlb_ydhlDTO patient, string type, out ConstructorInfo ctor)
         {
             var candidates = new List<object[]>();
-            string query;
-            if (patient != null && RecordQueries.TryGetValue(screenType.Name, out query))
+            if (patient != null && RecordQueries.ContainsKey(screenType.Name))
             {
-                var id = Convert.ToString(AppServerStandIn.Db.Select(query, patient.Zyid00).Rows[0][0]);
+                var id = RecordId(screenType.Name, patient);
                 candidates.Add(new object[] { id, patient, type });
                 candidates.Add(new object[] { id, patient });
             }
@@ -222,6 +221,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             return null;
         }
 
+        /// <summary>The patient's latest record for the screen <paramref name="screenName"/> (RecordQueries).</summary>
+        private static string RecordId(string screenName, Vw_bq_zybrlb_ydhlDTO patient) =>
+            Convert.ToString(AppServerStandIn.Db.Select(RecordQueries[screenName], patient.Zyid00).Rows[0][0]);
+
         /// <summary>Hands the selected patient to the open screen through its rebind method.</summary>
         private void RebindScreen()
         {
@@ -240,7 +243,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     args = new object[] { patient, sheetType };
                 else if (parameters.Length == 2 && parameters[1].ParameterType == typeof(Vw_bq_zybrlb_ydhlDTO)
                          && RecordQueries.ContainsKey(Screen.GetType().Name))
-                    args = new object[] { Convert.ToString(AppServerStandIn.Db.Select(RecordQueries[Screen.GetType().Name], patient.Zyid00).Rows[0][0]), patient };
+                    args = new object[] { RecordId(Screen.GetType().Name, patient), patient };
                 if (args != null)
                 {
                     method.Invoke(Screen, args);
