@@ -11,6 +11,13 @@
 -- that item is a caption in the panel, without options.
 UPDATE BQ_TZLB00 SET KJID00 = 7 WHERE HLDLB0 = '7' AND TZLBMC = '病人年龄';
 
+-- 入院方式 is picked from boxes: the deep-vein thrombosis form (CtrlZHXYYRiskOfDeepVeinThrombosis) lays out every item
+-- of sheet 26 and scores the box lists ('#') of the items up to 2606, a point a ticked box.
+INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
+  (260001, 2600, '步行', '1', 1, 1),
+  (260002, 2600, '轮椅', '1', 1, 2),
+  (260003, 2600, '平车', '1', 1, 3);
+
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)
 SELECT t.TZLBID * 100 + 1, t.TZLBID, NULL, NULL, NULL, 1
   FROM BQ_TZLB00 t

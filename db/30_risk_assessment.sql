@@ -52,6 +52,13 @@ UPDATE BQ_TZLB00 SET XMLBID = 9100 WHERE TZLBID BETWEEN 91000 AND 91008;
 UPDATE BQ_TZLB00 SET XMLBID = 9200 WHERE TZLBID BETWEEN 92000 AND 92005;
 UPDATE BQ_TZLB00 SET XMLBID = 9300 WHERE TZLBID BETWEEN 93002 AND 93008;
 UPDATE BQ_TZLB00 SET XMLBID = 9400 WHERE TZLBID BETWEEN 94000 AND 94006;
+-- Sheet 9 is the fall-risk sheet (CtrlFallingBedNursing); CtrlKfgnpgNursing(9) scores its first six items, so they
+-- form the group "项目" and the rest follow in a group of their own (the layout is read in group order).
+INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
+  (900, '项目', 9, 0),
+  (901, '跌倒风险', 9, 1);
+UPDATE BQ_TZLB00 SET XMLBID = 900 WHERE TZLBID BETWEEN 9000 AND 9005;
+UPDATE BQ_TZLB00 SET XMLBID = 901 WHERE TZLBID BETWEEN 9006 AND 9020;
 
 -- 12 critical-patient admission risk: CtrlInRiskEvaluaNursing saves one row per option box with its option id, and
 -- the evaluation report CtrlZyhlpjPatient (12) shows them as CLM<option id> columns. One box per item.

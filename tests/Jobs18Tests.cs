@@ -251,7 +251,7 @@ namespace NursingStation.Tests
                 using (DialogCloser closer = new DialogCloser(form))
                 {
                     form.Show();
-                    Inputs(Field<Control>(form, "pnlControl"), 2600).OfType<TextBox>().Single().Text = "步行";
+                    ((CheckBox)Inputs(Field<Control>(form, "pnlControl"), 2600)[1]).Checked = true;
                     Click(form, "btnSave_Click");
                     Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
                 }
@@ -259,8 +259,9 @@ namespace NursingStation.Tests
                 Assert.Empty(dialogs);
                 Assert.NotEqual("", Convert.ToString(sheet["DateTime_0"]));
                 Assert.Equal("李护士", sheet["Author_0"]);
-                // only the '#' lists of the factor items up to 2606 are scored; a typed text scores nothing
-                Assert.Equal("0", Convert.ToString(sheet["Total_0"]));
+                // the ticked box of 入院方式 (2600) scores a point; the typed items score nothing
+                Assert.Equal("1", Convert.ToString(sheet["CLM260002_0"]));
+                Assert.Equal("1", Convert.ToString(sheet["Total_0"]));
             }
             finally
             {
