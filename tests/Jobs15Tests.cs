@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AppServerStandIn;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.NursingStation.NursingRecord;
 using Com.Obvivio.NursingStation.NursingRecord.MyCtrl;
 using Xunit;
+using static NursingStation.Tests.ScreenAccess;
 
 namespace NursingStation.Tests
 {
@@ -23,85 +23,54 @@ namespace NursingStation.Tests
         private const string TestDate = "20990101";
 
         /// <summary>
-        /// A screen opened in the start window. Message boxes the screen raises are closed by a timer (a modal box
-        /// pumps the window messages) and their texts kept in <see cref="Dialogs"/>, so a fault fails the test
-        /// instead of blocking it.
+        /// A screen opened in the start window. Message boxes the screen raises are closed by a <see cref="DialogCloser"/>
+        /// (a modal box pumps the window messages) and their texts kept in <see cref="Dialogs"/>, so a fault fails the
+        /// test instead of blocking it.
         /// </summary>
         private sealed class OpenedScreen : IDisposable
         {
             public readonly MainForm Main = new MainForm();
             public readonly Control Screen;
-            public readonly List<string> Dialogs = new List<string>();
             /// <summary>The time FrmDateTimeInput (新增, 时间修改) is answered with; without one it is closed.</summary>
             public DateTime? AnswerTime;
-            /// <summary>Whether a question (删除: 是否确认...) is answered Yes; otherwise it is closed.</summary>
-            public bool AnswerYes;
             /// <summary>Works a dialog the test drives itself; true when it did (and closed it).</summary>
             public Func<Form, bool> WorkDialog;
-            private readonly Timer closer = new Timer { Interval = 200 };
+            private readonly DialogCloser closer;
 
             public OpenedScreen(string name, string type, string zyid00)
             {
-                closer.Tick += (sender, e) => CloseDialogs();
-                closer.Start();
+                closer = new DialogCloser(Main) { KeepWhen = form => WorkDialog != null && WorkDialog(form) || AnswerTimeInput(form) };
                 // the patient list keeps its selection only once it has a window
                 Main.Show();
                 Screen = Main.OpenScreen(name, type, zyid00);
                 Assert.True(Screen != null, string.Join("; ", Dialogs));
             }
 
-            private void CloseDialogs()
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form != Main).ToList())
-                {
-                    if (WorkDialog != null && WorkDialog(form))
-                        continue;
-                    if (form is FrmDateTimeInput && AnswerTime.HasValue)
-                    {
-                        object input = Field<object>("dttTime", form);
-                        input.GetType().GetProperty("Value").SetValue(input, AnswerTime.Value);
-                        form.GetType().GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-                        continue;
-                    }
-                    IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
-                    Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
-                    if (AnswerYes)
-                        form.DialogResult = DialogResult.Yes;
-                    else
-                        form.Close();
-                }
-            }
+            public List<string> Dialogs => closer.Dialogs;
 
-            public T Field<T>(string name, object owner = null)
-            {
-                owner = owner ?? Screen;
-                for (Type type = owner.GetType(); type != null; type = type.BaseType)
-                {
-                    FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                    if (field != null)
-                        return (T)field.GetValue(owner);
-                }
-                throw new MissingFieldException(owner.GetType().Name, name);
-            }
+            /// <summary>Whether a question (删除: 是否确认...) is answered Yes; otherwise it is closed.</summary>
+            public bool AnswerYes { get => closer.AnswerYes; set => closer.AnswerYes = value; }
 
-            public void Click(string handler, Control target = null)
+            /// <summary>Answers FrmDateTimeInput with <see cref="AnswerTime"/>; true when it did.</summary>
+            private bool AnswerTimeInput(Form form)
             {
-                target = target ?? Screen;
-                target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Invoke(target, new object[] { target, EventArgs.Empty });
+                if (!(form is FrmDateTimeInput) || !AnswerTime.HasValue)
+                    return false;
+                object input = Field<object>(form, "dttTime");
+                input.GetType().GetProperty("Value").SetValue(input, AnswerTime.Value);
+                ClickWithSender(form, "btnOk_Click");
+                return true;
             }
 
             /// <summary>Every non-empty cell text of the screen's record grid.</summary>
             public List<string> GridTexts(string grid = "dgvList", Control owner = null)
             {
-                return Field<DataGridView>(grid, owner).Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>())
+                return Field<DataGridView>(owner ?? Screen, grid).Rows.Cast<DataGridViewRow>().SelectMany(row => row.Cells.Cast<DataGridViewCell>())
                     .Select(cell => Convert.ToString(cell.Value)).Where(text => text != "").ToList();
             }
 
             public void Dispose()
             {
-                closer.Stop();
                 closer.Dispose();
                 Main.Dispose();
             }
@@ -127,14 +96,14 @@ namespace NursingStation.Tests
             {
                 using (OpenedScreen run = new OpenedScreen(name, type, zyid00.ToString()))
                 {
-                    DataGridView grid = run.Field<DataGridView>("dgvList");
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
                     run.AnswerTime = time ?? new DateTime(2099, 1, 1, 8, 0, 0);
-                    run.Click("btnAdd_Click");
+                    ClickWithSender(run.Screen, "btnAdd_Click");
                     DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly);
                     DataGridViewCell cell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly && c.OwningColumn.Tag != null
                         && Convert.ToString(c.OwningColumn.Tag) != "" && Convert.ToString(c.Value) == "");
                     cell.Value = TestValue;
-                    run.Click("btnSave_Click");
+                    ClickWithSender(run.Screen, "btnSave_Click");
                     int saved = Db.Select("SELECT JLRQ00 FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND TZNR00 = @p1", zyid00, TestValue).Rows.Count;
                     Assert.True(saved == (expectSaved ? 1 : 0), saved + " rows saved; " + string.Join("; ", run.Dialogs));
                     if (expectSaved)
@@ -156,36 +125,36 @@ namespace NursingStation.Tests
             {
                 using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
                 {
-                    DataGridView grid = run.Field<DataGridView>("dgvList");
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
                     int temperature = grid.Columns.Cast<DataGridViewColumn>().First(column => Convert.ToString(column.Tag) == "4000").Index;
                     Func<string[]> saved = () => Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID",
                         TestDate).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]).ToArray();
                     // 新增 at a time before the patient came to the ward (2026-12-08 10:50) is refused
                     run.AnswerTime = new DateTime(2026, 12, 8, 10, 0, 0);
-                    run.Click("btnAdd_Click");
+                    ClickWithSender(run.Screen, "btnAdd_Click");
                     Assert.Contains("录入时间不能早于入科时间", Assert.Single(run.Dialogs));
                     run.Dialogs.Clear();
                     // 新增 at 2099-01-01 08:00, 37.3 typed in, 保存
                     run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
-                    run.Click("btnAdd_Click");
+                    ClickWithSender(run.Screen, "btnAdd_Click");
                     Assert.Empty(run.Dialogs);
                     Assert.Equal("2099-01-01 08:00", grid.Rows[0].Cells["clmDateTime"].Value);
                     grid.Rows[0].Cells[temperature].Value = "37.3";
-                    run.Click("btnSave_Click");
+                    ClickWithSender(run.Screen, "btnSave_Click");
                     Assert.Equal(new[] { "4000:37.3", "4015:李护士" }, saved());
                     Assert.Contains("37.3", run.GridTexts());
                     // 修改 the reloaded row to 37.6, 保存
                     grid.CurrentCell = grid.Rows[0].Cells["clmDateTime"];
-                    run.Click("btnUpdate_Click");
+                    ClickWithSender(run.Screen, "btnUpdate_Click");
                     grid.Rows[0].Cells[temperature].Value = "37.6";
-                    run.Click("btnSave_Click");
+                    ClickWithSender(run.Screen, "btnSave_Click");
                     Assert.Equal(new[] { "4000:37.6", "4015:李护士" }, saved());
                     Assert.Equal(new[] { "保存: 保存成功！", "保存: 保存成功！" }, run.Dialogs);
                     run.Dialogs.Clear();
                     // 删除, answered 是
                     grid.CurrentCell = grid.Rows[0].Cells["clmDateTime"];
                     run.AnswerYes = true;
-                    run.Click("btnDelete_Click");
+                    ClickWithSender(run.Screen, "btnDelete_Click");
                     Assert.Empty(saved());
                     Assert.Equal(new[] { "删除: 是否确认删除该条数据？", "删除: 删除成功！" }, run.Dialogs);
                     Assert.DoesNotContain("37.6", run.GridTexts());
@@ -211,17 +180,17 @@ namespace NursingStation.Tests
                 using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
                 {
                     // it opens on the last page, with the latest rows
-                    Label page = run.Field<Label>("lblPage");
+                    Label page = Field<Label>(run.Screen, "lblPage");
                     Assert.Equal("2/2", page.Text);
                     Assert.Contains("2099-01-01 08:24", run.GridTexts());
                     Assert.DoesNotContain("2099-01-01 08:19", run.GridTexts());
-                    run.Click("btnUpPage_Click");
+                    ClickWithSender(run.Screen, "btnUpPage_Click");
                     Assert.Equal("1/2", page.Text);
                     Assert.Contains("2099-01-01 08:19", run.GridTexts());
                     Assert.DoesNotContain("2099-01-01 08:24", run.GridTexts());
-                    run.Click("btnDownPage_Click");
+                    ClickWithSender(run.Screen, "btnDownPage_Click");
                     Assert.Equal("2/2", page.Text);
-                    run.Click("btnDownPage_Click");
+                    ClickWithSender(run.Screen, "btnDownPage_Click");
                     Assert.Equal(new[] { "下一页: 无更多页" }, run.Dialogs);
                 }
             }
@@ -242,13 +211,13 @@ namespace NursingStation.Tests
                     if (!(form is FrmDaysOutVolume))
                         return false;
                     // 出入量 from 2026-12-01 07:01 to 2026-12-02 07:00: the 14:30 infusions 500 + 250 and urine 400
-                    run.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>("dttDate1", form).Value = new DateTime(2026, 12, 1);
-                    run.Click("btnQuery_Click", form);
-                    totals = run.Field<Control>("txtIn", form).Text + "/" + run.Field<Control>("txtOut", form).Text;
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dttDate1").Value = new DateTime(2026, 12, 1);
+                    ClickWithSender(form, "btnQuery_Click");
+                    totals = Field<Control>(form, "txtIn").Text + "/" + Field<Control>(form, "txtOut").Text;
                     form.Close();
                     return true;
                 };
-                run.Click("btnDaysOutVolume_Click");
+                ClickWithSender(run.Screen, "btnDaysOutVolume_Click");
                 Assert.Empty(run.Dialogs);
                 Assert.Equal("750/400", totals);
             }
@@ -265,9 +234,9 @@ namespace NursingStation.Tests
                     // the archive dialog as 归档 (btnBlgd_Click) opens it: 归档 at 2026-12-09 08:00, answered 是
                     run.WorkDialog = form => form == archive;
                     archive.Show();
-                    run.Field<DateTimePicker>("dttTime", archive).Value = new DateTime(2026, 12, 9, 8, 0, 0);
+                    Field<DateTimePicker>(archive, "dttTime").Value = new DateTime(2026, 12, 9, 8, 0, 0);
                     run.AnswerYes = true;
-                    run.Click("btnGd_Click", archive);
+                    ClickWithSender(archive, "btnGd_Click");
                     Assert.Equal(new[] { "归档: 是否在【2026-12-09 08:00:00】归档当前记录单？", "归档: 归档成功！" }, run.Dialogs);
                     var periods = Db.Select("SELECT QSRQ00, QSSJ00, JSRQ00, JSSJ00 FROM BQ_BRHLLZ WHERE ZYID00 = 9003 AND HLDLB0 = '4' ORDER BY ID0000");
                     Assert.Equal(new[] { "20261208 00:00:00-20261209 08:00:00", "20261209 08:00:00- " },
@@ -276,7 +245,7 @@ namespace NursingStation.Tests
                 // the sheet then offers the record periods, the open one chosen
                 using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
                 {
-                    ComboBox flow = run.Field<ComboBox>("cmbLzxx");
+                    ComboBox flow = Field<ComboBox>(run.Screen, "cmbLzxx");
                     Assert.Empty(run.Dialogs);
                     Assert.True(flow.Visible);
                     Assert.Equal("2026-12-09 08:00至今", flow.Text);
@@ -321,10 +290,10 @@ namespace NursingStation.Tests
             {
                 using (OpenedScreen run = new OpenedScreen("CtrlOperationNursing", "5", "9003"))
                 {
-                    TextBox anaesthesia = run.Field<TextBox>("txtMzfs");
-                    run.Click("btnSs1_Click");
+                    TextBox anaesthesia = Field<TextBox>(run.Screen, "txtMzfs");
+                    ClickWithSender(run.Screen, "btnSs1_Click");
                     anaesthesia.Text = "腰硬联合麻醉";
-                    run.Click("btnSs1_Click");
+                    ClickWithSender(run.Screen, "btnSs1_Click");
                     Assert.Equal(new[] { "保存: 保存成功！" }, run.Dialogs);
                     Assert.Equal("腰硬联合麻醉", anaesthesia.Text);
                     Assert.NotNull(anaesthesia.Tag);
@@ -412,13 +381,13 @@ namespace NursingStation.Tests
                 using (OpenedScreen run = new OpenedScreen("CtrlRenalTherapyRecordQx", null, null))
                 {
                     Assert.Empty(run.Dialogs);
-                    Assert.Equal(9001, run.Field<Vw_bq_zybrlb_ydhlDTO>("inpatientEntity").Zyid00);
-                    CtrlRenalTherapyRecord record = run.Field<CtrlRenalTherapyRecord>("frm");
-                    run.Click("btnAdd_Click", record);
-                    run.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>("uc_DateTime", record).Value = new DateTime(2099, 1, 1, 8, 0, 0);
-                    Control panel = run.Field<Control>("panelInput", record);
+                    Assert.Equal(9001, Field<Vw_bq_zybrlb_ydhlDTO>(run.Screen, "inpatientEntity").Zyid00);
+                    CtrlRenalTherapyRecord record = Field<CtrlRenalTherapyRecord>(run.Screen, "frm");
+                    ClickWithSender(record, "btnAdd_Click");
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(record, "uc_DateTime").Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    Control panel = Field<Control>(record, "panelInput");
                     panel.Controls.OfType<UcTextBox>().First(box => box.Visible && box.Name != "ucTxtDate").TextBoxText = TestValue;
-                    run.Click("btnSave_Click", record);
+                    ClickWithSender(record, "btnSave_Click");
                     Assert.Equal(new[] { ": 保存成功！" }, run.Dialogs);
                     Assert.Equal(1, Db.Select("SELECT JLRQ00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND TZNR00 = @p0", TestValue).Rows.Count);
                     Assert.Contains(TestValue, run.GridTexts("dgvList", record));
@@ -436,25 +405,25 @@ namespace NursingStation.Tests
             using (OpenedScreen run = new OpenedScreen("CtrlTurnOutPatientNursingEntry", null, null))
             {
                 Assert.Empty(run.Dialogs);
-                var tabs = run.Field<DevComponents.DotNetBar.SuperTabControl>("superTabControl1");
+                var tabs = Field<DevComponents.DotNetBar.SuperTabControl>(run.Screen, "superTabControl1");
                 // the nurse picks the transferred patient in the screen's tree, which runs the edit-lock check
-                TreeView tree = run.Field<TreeView>("zkPatientTree");
+                TreeView tree = Field<TreeView>(run.Screen, "zkPatientTree");
                 TreeNode patient = tree.SelectedNode;
                 tree.SelectedNode = null;
                 tree.SelectedNode = patient;
                 var sheets = new List<string>();
                 for (int tab = 2; tab <= 10; tab++)
                 {
-                    tabs.SelectedTab = run.Field<DevComponents.DotNetBar.SuperTabItem>("superTabItem" + tab);
-                    sheets.Add(run.Field<Control>("panelEx" + tab).Controls.Cast<Control>().Single().GetType().Name);
+                    tabs.SelectedTab = Field<DevComponents.DotNetBar.SuperTabItem>(run.Screen, "superTabItem" + tab);
+                    sheets.Add(Field<Control>(run.Screen, "panelEx" + tab).Controls.Cast<Control>().Single().GetType().Name);
                 }
                 Assert.Empty(run.Dialogs);
                 Assert.Equal(new[] { "CtrlClinicalNursing", "CtrlIntensiveNursing", "CtrlOperationNursing", "CtrlHealthEduNursing",
                     "CtrlBloodGlucoseMonitor", "CtrlRealTimeBloodGlucose", "CtrlClinicalNursingRecord", "CtrlNeonatalClinicalObservation",
                     "CtrlObstetricsNursing" }, sheets);
                 // the edit lock: the signed-in nurse holds HS_FRONT_RCGL00_0027, so the sheets stay editable
-                Control clinical = run.Field<Control>("panelEx2").Controls[0];
-                Assert.True(run.Field<ToolStrip>("tsMain", clinical).Enabled);
+                Control clinical = Field<Control>(run.Screen, "panelEx2").Controls[0];
+                Assert.True(Field<ToolStrip>(clinical, "tsMain").Enabled);
             }
         }
     }

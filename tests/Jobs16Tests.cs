@@ -2,15 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AppServerStandIn;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.extdto;
-using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.NursingRecord;
 using Xunit;
+using static NursingStation.Tests.ScreenAccess;
 
 namespace NursingStation.Tests
 {
@@ -21,27 +20,7 @@ namespace NursingStation.Tests
     /// </summary>
     public class Jobs16Tests
     {
-        private const BindingFlags Member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly ClininalNursingHandler handler = new ClininalNursingHandler();
-
-        private static object Call(object target, string method, params object[] args) =>
-            target.GetType().GetMethod(method, Member).Invoke(target, args);
-
-        private static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Member).GetValue(target);
-
-        /// <summary>Shows the screen in a form, so that its Load runs as in the program.</summary>
-        private static Form Host(Control screen)
-        {
-            Form form = new Form { Width = 1400, Height = 900 };
-            screen.Dock = DockStyle.Fill;
-            form.Controls.Add(screen);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00) =>
-            new NurseHandler().GetZybrlbList(new Vw_bq_zybrlb_ydhlDTO { Dqbq00 = 101 }).Cast<Vw_bq_zybrlb_ydhlDTO>().Single(p => p.Zyid00 == zyid00);
 
         private static Bq_brtzxxDTO Reading(long zyid00, int tzlbid, string jlrq00, string jlsj00, string value) =>
             new Bq_brtzxxDTO { Zyid00 = zyid00, Tzlbid = tzlbid, Jlrq00 = jlrq00, Jlsj00 = jlsj00, Tznr00 = value, Lrr000 = 1001, Lrrq00 = jlrq00, Lrsj00 = "09:00:00" };
@@ -65,7 +44,7 @@ namespace NursingStation.Tests
             {
                 using (CtrlBloodGlucoseMonitor sheet = new CtrlBloodGlucoseMonitor(patient))
                 {
-                    DataGridViewRow day = RowOf(Get<DataGridView>(sheet, "dgvList"), "clmDate", "2099-12-20");
+                    DataGridViewRow day = RowOf(Field<DataGridView>(sheet, "dgvList"), "clmDate", "2099-12-20");
                     Assert.Equal("6.5", Convert.ToString(day.Cells["clmDefind01"].Value));
                     Assert.Equal("8.1", Convert.ToString(day.Cells["clmDefind02"].Value));
                 }
@@ -73,13 +52,13 @@ namespace NursingStation.Tests
                 using (FrmBloodGlucoseInput input = new FrmBloodGlucoseInput(patient, titles))
                 {
                     input.Show();
-                    Get<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcDateTimeInput>(input, "ddtDate").uc_DateTime.Value = new DateTime(2099, 12, 20);
-                    Assert.Equal("6.5", Get<TextBox>(input, "txtTznr00").Text);
-                    Assert.Equal("UPDATE", Get<string>(input, "opflag"));
+                    Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcDateTimeInput>(input, "ddtDate").uc_DateTime.Value = new DateTime(2099, 12, 20);
+                    Assert.Equal("6.5", Field<TextBox>(input, "txtTznr00").Text);
+                    Assert.Equal("UPDATE", Field<string>(input, "opflag"));
                 }
                 handler.DeleteBrtzxxByHldlb0(new Bq_brtzxxExtDTO { Zyid00 = 9003, Jlrq00 = "20991220", Hldlb0 = "3" });
                 using (CtrlBloodGlucoseMonitor sheet = new CtrlBloodGlucoseMonitor(patient))
-                    Assert.DoesNotContain(Get<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>(), row => Convert.ToString(row.Cells["clmDate"].Value) == "2099-12-20");
+                    Assert.DoesNotContain(Field<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>(), row => Convert.ToString(row.Cells["clmDate"].Value) == "2099-12-20");
             }
             finally
             {
@@ -98,7 +77,7 @@ namespace NursingStation.Tests
                 using (Form form = Host(sheet))
                 {
                     sheet.RebindData(patient);
-                    DataGridView grid = Get<DataGridView>(sheet, "dgvList");
+                    DataGridView grid = Field<DataGridView>(sheet, "dgvList");
                     DataGridViewRow row = RowOf(grid, "JLRQ00", "20991221");
                     Assert.Equal("10:20", Convert.ToString(row.Cells["clmDateTime"].Value));
                     Assert.Equal("7.2", Convert.ToString(row.Cells["clmText1"].Value));
@@ -124,7 +103,7 @@ namespace NursingStation.Tests
             {
                 using (CtrlBloodKetoneMonitor sheet = new CtrlBloodKetoneMonitor(Patient(9003)))
                 {
-                    DataGridViewRow day = RowOf(Get<DataGridView>(sheet, "dgvList"), "clmDate", "2099-12-22");
+                    DataGridViewRow day = RowOf(Field<DataGridView>(sheet, "dgvList"), "clmDate", "2099-12-22");
                     Assert.Equal("0.6", Convert.ToString(day.Cells["clmBloodKetone01"].Value));
                     Assert.Contains("复测", day.Cells.Cast<DataGridViewCell>().Select(cell => Convert.ToString(cell.Value)));
                 }
@@ -144,24 +123,24 @@ namespace NursingStation.Tests
             {
                 using (Form form = Host(screen))
                 {
-                    DataGridView grid = Get<DataGridView>(screen, "dgvList");
-                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 23);
+                    DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 23);
                     int fasting = ItemColumn(grid, "3000"), breakfast = ItemColumn(grid, "3001");
                     // only the patients with a glucose order (BQ_XTPLLRSFGLYZ is not "N")
                     Assert.Equal(new[] { "9001", "9002" }, grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["ZYID00"].Value)));
                     grid.Rows[0].Cells[fasting].Value = "5.6";
                     grid.Rows[0].Cells[breakfast].Value = "8.1";
                     grid.Rows[1].Cells[fasting].Value = "6.3";
-                    Call(screen, "btnSave_Click", null, null);
-                    Call(screen, "btnReflash_Click", null, null);
+                    Click(screen, "btnSave_Click");
+                    Click(screen, "btnReflash_Click");
                     Assert.Equal("8.1", grid.Rows[0].Cells[breakfast].Value);
                     Assert.Equal("6.3", grid.Rows[1].Cells[fasting].Value);
                     Assert.NotNull(grid.Rows[1].Cells[fasting].Tag);
 
                     grid.Rows[0].Cells[fasting].Value = "5.9";
                     grid.Rows[1].Cells[fasting].Value = "";
-                    Call(screen, "btnSave_Click", null, null);
-                    Call(screen, "btnReflash_Click", null, null);
+                    Click(screen, "btnSave_Click");
+                    Click(screen, "btnReflash_Click");
                     Assert.Equal("5.9", grid.Rows[0].Cells[fasting].Value);
                     Assert.Null(grid.Rows[1].Cells[fasting].Value);
                     Assert.Equal(2, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE JLRQ00 = @p0", "20991223").Rows[0][0]));
@@ -181,19 +160,19 @@ namespace NursingStation.Tests
             {
                 using (Form form = Host(screen))
                 {
-                    DataGridView grid = Get<DataGridView>(screen, "dgvList");
-                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 24);
+                    DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 24);
                     Assert.Equal("2时", grid.Columns["S1"].HeaderText);
                     grid.Rows[0].Cells["S1"].Value = "120/80";
                     grid.Rows[0].Cells["S4"].Value = "130/85";
-                    Call(screen, "btnSave_Click", null, null);
-                    Call(screen, "btnReflash_Click", null, null);
+                    Click(screen, "btnSave_Click");
+                    Click(screen, "btnReflash_Click");
                     Assert.Equal("120/80", grid.Rows[0].Cells["S1"].Value);
                     Assert.Equal("130/85", grid.Rows[0].Cells["S4"].Value);
 
                     grid.Rows[0].Cells["S1"].Value = "";
-                    Call(screen, "btnSave_Click", null, null);
-                    Call(screen, "btnReflash_Click", null, null);
+                    Click(screen, "btnSave_Click");
+                    Click(screen, "btnReflash_Click");
                     Assert.Null(grid.Rows[0].Cells["S1"].Value);
                     Assert.Equal("14", Convert.ToString(Db.Select("SELECT JLSJ00 FROM BQ_BRTZXX WHERE JLRQ00 = @p0 AND TZLBID = 4", "20991224").Rows[0][0]).Trim());
                 }
@@ -210,8 +189,8 @@ namespace NursingStation.Tests
             CtrlBloodPressureManage screen = new CtrlBloodPressureManage();
             using (Form form = Host(screen))
             {
-                DataGridView grid = Get<DataGridView>(screen, "dgvList");
-                Control panel = Get<Control>(screen, "panelEx1");
+                DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                Control panel = Field<Control>(screen, "panelEx1");
                 CheckBox twice = panel.Controls.OfType<CheckBox>().Single(box => box.Text == "每日两次");
                 twice.Checked = true;
                 Assert.Equal(new[] { "bid" }, grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["dgv_PCMC00"].Value)));
@@ -230,13 +209,13 @@ namespace NursingStation.Tests
             {
                 using (Form form = Host(screen))
                 {
-                    DataGridView grid = Get<DataGridView>(screen, "dgvList");
-                    ComboBox times = Get<ComboBox>(screen, "cmbJLRQSJ");
+                    DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                    ComboBox times = Field<ComboBox>(screen, "cmbJLRQSJ");
                     times.SelectedValue = "20991225 08:00:00";
                     DataGridViewRow chen = RowOf(grid, "clmZYID00", 9001);
                     Assert.Equal("36.8", chen.Cells["clm7401"].Value);
                     RowOf(grid, "clmZYID00", 9002).Cells["clm7402"].Value = "88";
-                    Call(screen, "btnSave_Click", null, null);
+                    Click(screen, "btnSave_Click");
                     Assert.Equal("88", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND TZLBID = 7402 AND JLRQ00 = @p0 AND JLSJ00 = @p1", "20991225", "08:00:00").Rows[0][0]));
                 }
             }
@@ -255,15 +234,14 @@ namespace NursingStation.Tests
             {
                 using (Form form = Host(screen))
                 {
-                    DataGridView templates = Get<DataGridView>(screen, "dgvList");
+                    DataGridView templates = Field<DataGridView>(screen, "dgvList");
                     DataGridViewRow row = RowOf(templates, "MC0000", "测试模板");
                     Assert.Equal("测试内容", Convert.ToString(row.Cells["PDWB00"].Value));
                     // the sheets' snippet dialog offers it
                     using (FrmSegmentImport snippets = new FrmSegmentImport(1, ""))
                     {
-                        snippets.Show();
-                        Application.DoEvents();
-                        Assert.Contains("测试模板", ((ArrayList)Get<DataGridView>(snippets, "dgvList").DataSource).Cast<NameValueEntity>().Select(item => item.Name));
+                        Show(snippets);
+                        Assert.Contains("测试模板", ((ArrayList)Field<DataGridView>(snippets, "dgvList").DataSource).Cast<NameValueEntity>().Select(item => item.Name));
                     }
                     handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "3", Id0000 = Convert.ToInt64(row.Cells["ID0000"].Value) });
                     Call(screen, "BindDgvList");
@@ -281,14 +259,14 @@ namespace NursingStation.Tests
         {
             using (CtrlNursingDictionaryMaintain screen = new CtrlNursingDictionaryMaintain())
             {
-                TreeView tree = Get<TreeView>(screen, "trvDocment");
+                TreeView tree = Field<TreeView>(screen, "trvDocment");
                 TreeNode clinical = tree.Nodes.Cast<TreeNode>().Single(node => node.Text == "临床护理记录单");
                 TreeNode column = clinical.Nodes.Cast<TreeNode>().First();
                 Assert.True(Convert.ToInt32(column.Tag) > 999);
                 handler.updateXmzyb0(new ArrayList { new com.obvivio.his.model.mobilepc.ext.Bq_xmzyb0ExtDTO { Opflag = "0", Tzlbid = Convert.ToInt32(column.Tag), Name00 = "测试值", Value0 = "测试值", Kjid00 = 1, Plxh00 = 99 } });
                 try
                 {
-                    DataGridView values = Get<DataGridView>(screen, "dgvList");
+                    DataGridView values = Field<DataGridView>(screen, "dgvList");
                     values.Tag = column.Tag;
                     Call(screen, "BindData");
                     Assert.Contains("测试值", values.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["clmName00"].Value)));
@@ -306,17 +284,17 @@ namespace NursingStation.Tests
             CtrlHldxgpz screen = new CtrlHldxgpz();
             using (Form form = Host(screen))
             {
-                DataGridView grid = Get<DataGridView>(screen, "dgv");
+                DataGridView grid = Field<DataGridView>(screen, "dgv");
                 Assert.Equal(true, RowOf(grid, "HLDLB0", "4").Cells["SFYXXG"].Value);
                 Assert.Equal(false, RowOf(grid, "HLDLB0", "2").Cells["SFYXSQ"].Value);
                 handler.SaveHlxgpz(new ArrayList { new Bq_hlxgpzDTO { Hldlb0 = "77", Sfyxsq = "1", Sfyxxg = "0" } });
                 try
                 {
-                    Call(screen, "btnFre_Click", null, null);
+                    Click(screen, "btnFre_Click");
                     DataGridViewRow added = RowOf(grid, "HLDLB0", "77");
                     Assert.Equal(true, added.Cells["SFYXSQ"].Value);
                     handler.delHlxgpz(new Bq_hlxgpzDTO { Id0000 = Convert.ToInt64(added.Cells["ID0000"].Value) });
-                    Call(screen, "btnFre_Click", null, null);
+                    Click(screen, "btnFre_Click");
                     Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), row => Convert.ToString(row.Cells["HLDLB0"].Value) == "77");
                 }
                 finally
@@ -331,9 +309,8 @@ namespace NursingStation.Tests
         {
             using (FrmNursezfwh editor = new FrmNursezfwh())
             {
-                editor.Show();
-                Application.DoEvents();
-                DataGridView rows = Get<DataGridView>(editor, "dgvlist");
+                Show(editor);
+                DataGridView rows = Field<DataGridView>(editor, "dgvlist");
                 Assert.Equal(true, RowOf(rows, "HSXM00", "李护士").Cells["ZFBZ00"].Value);
                 Assert.Equal(false, RowOf(rows, "HSXM00", "王护士").Cells["ZFBZ00"].Value);
             }
@@ -343,7 +320,7 @@ namespace NursingStation.Tests
             {
                 using (Form form = Host(screen))
                 {
-                    DataGridView grid = Get<DataGridView>(screen, "dgvlist");
+                    DataGridView grid = Field<DataGridView>(screen, "dgvlist");
                     Assert.Contains("张医生", grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["HSXM00"].Value)));
                 }
             }

@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AppServerStandIn;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.NursingStation.NursingRecord;
 using FastReport.Preview;
 using Xunit;
+using static NursingStation.Tests.ScreenAccess;
 
 namespace NursingStation.Tests
 {
@@ -21,44 +20,8 @@ namespace NursingStation.Tests
     /// </summary>
     public class Jobs17Tests
     {
-        private const BindingFlags Member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        /// <summary>
-        /// Runs code that raises message boxes: a timer closes every modal form (a modal box pumps the window messages)
-        /// and keeps its caption, so a question is not answered "No" and a fault can't block the test.
-        /// </summary>
-        private sealed class DialogCloser : IDisposable
-        {
-            public readonly List<string> Dialogs = new List<string>();
-            private readonly Timer closer = new Timer { Interval = 200 };
-
-            public DialogCloser()
-            {
-                closer.Tick += (sender, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList())
-                    {
-                        Dialogs.Add(form.Text);
-                        form.Close();
-                    }
-                };
-                closer.Start();
-            }
-
-            public void Dispose()
-            {
-                closer.Stop();
-                closer.Dispose();
-            }
-        }
-
-        private static Vw_bq_zybrlb_ydhlDTO Patient(long zyid00) =>
-            new NurseHandler().GetZybrlbList(new Vw_bq_zybrlb_ydhlDTO { Dqbq00 = 101 }).Cast<Vw_bq_zybrlb_ydhlDTO>().Single(p => p.Zyid00 == zyid00);
-
-        private static void Call(object target, string method) =>
-            target.GetType().GetMethod(method, Member).Invoke(target, new object[] { null, EventArgs.Empty });
-
-        private static T Get<T>(object target, string field) => (T)target.GetType().GetField(field, Member).GetValue(target);
+        /// <summary>Closes the modal forms (message boxes) only: the entry forms and screen hosts the tests show stay open.</summary>
+        private static DialogCloser ModalDialogCloser() => new DialogCloser { KeepWhen = form => !form.Modal };
 
         private static IEnumerable<Control> Descendants(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
@@ -67,34 +30,10 @@ namespace NursingStation.Tests
         private static TextBox Box(Control parent, int tzlbid) =>
             Descendants(parent).OfType<TextBox>().First(box => Convert.ToString(box.Tag).StartsWith(tzlbid + "|"));
 
-        /// <summary>Shows the screen in a form, so that its Load runs as in the program.</summary>
-        private static Form Host(Control screen)
-        {
-            Form form = new Form { Width = 1400, Height = 900 };
-            screen.Dock = DockStyle.Fill;
-            form.Controls.Add(screen);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Show(Form form)
-        {
-            form.Show();
-            Application.DoEvents();
-        }
-
         private static void RemoveRecords(long zyid00, params string[] hldlb0s)
         {
             foreach (string hldlb0 in hldlb0s)
                 Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = @p0 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = @p1)", zyid00, hldlb0);
-        }
-
-        /// <summary>The table the report preview shows under the data name.</summary>
-        private static DataTable Registered(PreviewControl preview, string name)
-        {
-            TabPage page = Descendants(preview).OfType<TabPage>().Single(tab => tab.Name == name);
-            return (DataTable)((DataGridView)page.Controls[0]).DataSource;
         }
 
         [Fact]
@@ -106,15 +45,15 @@ namespace NursingStation.Tests
             try
             {
                 using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
-                using (new DialogCloser())
+                using (ModalDialogCloser())
                 {
                     Show(entry);
                     Box(entry, 3709).Text = "66kg";
                     Box(entry, 3705).Text = "36.9";
-                    Call(entry, "buttonItem1_Click");
+                    Click(entry, "buttonItem1_Click");
                 }
                 using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 {
                     Show(entry);
                     Assert.Equal("66kg", Box(entry, 3709).Text);
@@ -122,10 +61,10 @@ namespace NursingStation.Tests
                     Assert.Empty(closer.Dialogs);
                 }
                 CtrlFirstNursingRecord sheet = new CtrlFirstNursingRecord(patient);
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
-                    DataRow row = Registered(Get<PreviewControl>(sheet, "printfControl1"), "tableChild").Rows[0];
+                    DataRow row = Registered(sheet, "tableChild").Rows[0];
                     Assert.Equal("66kg", row["CLM370901"]);
                     Assert.Equal("36.9", row["CLM370501"]);
                     Assert.Equal("李护士", row["CLMUser7"]);
@@ -142,7 +81,7 @@ namespace NursingStation.Tests
         public void Job20SectionButtonsOfTheVariantsOpenTheirSectionsItems()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
-            using (DialogCloser closer = new DialogCloser())
+            using (DialogCloser closer = ModalDialogCloser())
             {
                 // CtrlFirstNursingRecord 在院宣教: the education section narrowed to its stay category
                 using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("健康教育", "9003", 908, 200, patient.Ryrq00, "住院期间 安全指导"))
@@ -173,15 +112,15 @@ namespace NursingStation.Tests
             try
             {
                 CtrlFirstNursing panel = new CtrlFirstNursing(patient, "0");
-                using (new DialogCloser())
+                using (ModalDialogCloser())
                 using (Form form = Host(panel))
                 {
                     Box(panel, 7003).Text = "清醒";
                     Box(panel, 7004).Text = "36.4";
-                    Call(panel, "btnSave_Click");
+                    Click(panel, "btnSave_Click");
                 }
                 panel = new CtrlFirstNursing(patient, "0");
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(panel))
                 {
                     Assert.Equal("清醒", Box(panel, 7003).Text);
@@ -202,25 +141,25 @@ namespace NursingStation.Tests
             try
             {
                 CtrlPatientAdmissionNursingRecord sheet = new CtrlPatientAdmissionNursingRecord(patient, "26");
-                using (new DialogCloser())
+                using (ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
                     sheet.ReBindData(patient, "26");
                     Box(sheet, 2602).Text = "嗜睡";
-                    Call(sheet, "btnSave_Click");
+                    Click(sheet, "btnSave_Click");
                 }
                 // the record now belongs to nurse 1002, and sheet 26 is configured as not editable by others
                 Db.Execute("UPDATE BQ_BRTZXX SET LRR000 = 1002 WHERE ZYID00 = 9003 AND TZLBID IN (SELECT TZLBID FROM BQ_TZLB00 WHERE HLDLB0 = '26')");
                 Db.Execute("INSERT INTO BQ_HLXGPZ (ID0000, HLDLB0, SFYXSQ, SFYXXG) VALUES (9917, '26', '0', '0')");
                 sheet = new CtrlPatientAdmissionNursingRecord(patient, "26");
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
                     sheet.ReBindData(patient, "26");
                     Assert.Equal("嗜睡", Box(sheet, 2602).Text);
                     Box(sheet, 2602).Text = "清醒";
-                    Call(sheet, "btnSave_Click");
-                    Assert.Contains("修改", closer.Dialogs);
+                    Click(sheet, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.StartsWith("修改: "));
                 }
                 Assert.Equal("嗜睡", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 2602").Rows[0][0]));
             }
@@ -238,15 +177,15 @@ namespace NursingStation.Tests
             try
             {
                 CtrlNeonatalNursing sheet = new CtrlNeonatalNursing(newborn);
-                using (new DialogCloser())
+                using (ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
                     Box(sheet, 1703).Text = "36.7";
                     Box(sheet, 1706).Text = "3.2kg";
-                    Call(sheet, "btnInHos_Click");
+                    Click(sheet, "btnInHos_Click");
                 }
                 sheet = new CtrlNeonatalNursing(newborn);
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
                     Assert.Equal("36.7", Box(sheet, 1703).Text);
@@ -267,32 +206,32 @@ namespace NursingStation.Tests
             try
             {
                 using (FrmHealthEduEntry entry = new FrmHealthEduEntry(9003, "1", "", patient.Ryrq00))
-                using (new DialogCloser())
+                using (ModalDialogCloser())
                 {
                     Show(entry);
-                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 25, 10, 0, 0);
-                    TreeNode topic = Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 25, 10, 0, 0);
+                    TreeNode topic = Field<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
                         .SelectMany(group => group.Nodes.Cast<TreeNode>()).First(node => node.Text == "饮食指导");
                     topic.Checked = true;
                     Box(entry, 6029).Text = "家属";
-                    Call(entry, "btnOk_Click");
+                    Click(entry, "btnOk_Click");
                 }
                 // opened to change that record (修改), the form shows what was saved
                 using (FrmHealthEduEntry entry = new FrmHealthEduEntry(9003, "2", "20991225 10:00:00", patient.Ryrq00))
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 {
                     Show(entry);
-                    Assert.True(Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
+                    Assert.True(Field<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
                         .SelectMany(group => group.Nodes.Cast<TreeNode>()).Single(node => node.Text == "饮食指导").Checked);
                     Assert.Equal("家属", Box(entry, 6029).Text);
                     Assert.Empty(closer.Dialogs);
                 }
                 CtrlHealthEduNursing sheet = new CtrlHealthEduNursing(patient);
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
                     sheet.RebindDate(patient);
-                    DataGridViewRow row = Get<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>()
+                    DataGridViewRow row = Field<DataGridView>(sheet, "dgvList").Rows.Cast<DataGridViewRow>()
                         .First(r => r.Cells.Cast<DataGridViewCell>().Any(cell => Convert.ToString(cell.Value) == "饮食指导"));
                     Assert.Contains(row.Cells.Cast<DataGridViewCell>(), cell => Convert.ToString(cell.Value).StartsWith("20991225 10:00"));
                     Assert.Empty(closer.Dialogs);
@@ -311,20 +250,20 @@ namespace NursingStation.Tests
             try
             {
                 using (FrmKFHealthEduEntry entry = new FrmKFHealthEduEntry(9003, "1", "", patient.Ryrq00, "骨伤康复"))
-                using (new DialogCloser())
+                using (ModalDialogCloser())
                 {
                     Show(entry);
-                    Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 26, 9, 30, 0);
-                    Get<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 26, 9, 30, 0);
+                    Field<TreeView>(entry, "tvHealthNursing").Nodes.Cast<TreeNode>()
                         .SelectMany(group => group.Nodes.Cast<TreeNode>()).First(node => node.Text == "康复训练").Checked = true;
-                    Call(entry, "btnOk_Click");
+                    Click(entry, "btnOk_Click");
                 }
                 CtrlKFHealthEduNursing sheet = new CtrlKFHealthEduNursing(patient);
-                using (DialogCloser closer = new DialogCloser())
+                using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
                     sheet.RebindDate(patient);
-                    DataRow row = Registered(Get<PreviewControl>(sheet, "printfControl2"), "tableChild").Rows[0];
+                    DataRow row = Registered(Field<PreviewControl>(sheet, "printfControl2"), "tableChild").Rows[0];
                     Assert.Equal("1", row["CLM6009"]);
                     Assert.Equal("20991226", row["CLMDate_1"]);
                     Assert.Empty(closer.Dialogs);

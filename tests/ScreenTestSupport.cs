@@ -21,18 +21,23 @@ namespace NursingStation.Tests
         private readonly Timer closer = new Timer { Interval = 200 };
         /// <summary>Forms the test drives itself, left open.</summary>
         public Func<Form, bool> KeepWhen = form => false;
+        /// <summary>Whether a question is answered Yes instead of closed.</summary>
+        public bool AnswerYes;
 
         public DialogCloser(params Form[] keep)
         {
             kept = keep.ToList();
             closer.Tick += (sender, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => !kept.Contains(form) && !KeepWhen(form)).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList().Where(form => !kept.Contains(form) && !KeepWhen(form)).ToList())
                 {
                     IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                         .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
                     Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
-                    form.Close();
+                    if (AnswerYes)
+                        form.DialogResult = DialogResult.Yes;
+                    else
+                        form.Close();
                 }
             };
             closer.Start();
@@ -71,10 +76,45 @@ namespace NursingStation.Tests
                 .Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>Runs the handler as its button does, with the owner as sender: some handlers only then report.</summary>
+        public static void ClickWithSender(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
+        /// <summary>Runs a method of the owner that takes no arguments.</summary>
+        public static void Call(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, null);
+        }
+
+        /// <summary>Shows the form and lets its Load run.</summary>
+        public static void Show(Form form)
+        {
+            form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>Shows the screen in a form, so that its Load runs as in the program.</summary>
+        public static Form Host(Control screen)
+        {
+            Form form = new Form { Width = 1400, Height = 900 };
+            screen.Dock = DockStyle.Fill;
+            form.Controls.Add(screen);
+            Show(form);
+            return form;
+        }
+
         /// <summary>The table a screen's report preview shows under the data name.</summary>
         public static DataTable Registered(Control screen, string name)
         {
-            PreviewControl preview = Field<PreviewControl>(screen, "printfControl1");
+            return Registered(Field<PreviewControl>(screen, "printfControl1"), name);
+        }
+
+        /// <summary>The table the report preview shows under the data name.</summary>
+        public static DataTable Registered(PreviewControl preview, string name)
+        {
             TabPage page = preview.Controls.OfType<TabControl>().Single().TabPages[name];
             return page == null ? null : (DataTable)((DataGridView)page.Controls[0]).DataSource;
         }
