@@ -58,6 +58,30 @@ UPDATE BQ_TZLB00 SET XMLBID = CASE
   END
  WHERE HLDLB0 IN ('27', '55', '58', '61', '63', '78', '83', '88', '89') AND XMLBID IS NULL;
 
+-- CtrlOperNursing opens sheets 55/58/61 as well as 63 with its 护理情况/器械使用情况/手术情况 buttons (FrmOperNurse
+-- by section name). Every item above of those sheets sits in a section CtrlDaySurgeryRecord opens, so each sheet
+-- gets one item of its own in each of the three sections.
+INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
+  (5505, '护理情况', 55, 95),
+  (5506, '器械使用情况', 55, 96),
+  (5507, '手术情况', 55, 97),
+  (5802, '护理情况', 58, 98),
+  (5803, '器械使用情况', 58, 99),
+  (5804, '手术情况', 58, 100),
+  (6104, '护理情况', 61, 101),
+  (6105, '器械使用情况', 61, 102),
+  (6106, '手术情况', 61, 103);
+INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
+  (5536, '护理情况', '55', 5505, 36, 36, NULL, 'N', NULL, 3),
+  (5537, '器械使用情况', '55', 5506, 37, 37, NULL, 'N', NULL, 3),
+  (5538, '手术情况', '55', 5507, 38, 38, NULL, 'N', NULL, 3),
+  (5847, '护理情况', '58', 5802, 47, 47, NULL, 'N', NULL, 3),
+  (5848, '器械使用情况', '58', 5803, 48, 48, NULL, 'N', NULL, 3),
+  (5849, '手术情况', '58', 5804, 49, 49, NULL, 'N', NULL, 3),
+  (6143, '护理情况', '61', 6104, 43, 43, NULL, 'N', NULL, 3),
+  (6144, '器械使用情况', '61', 6105, 44, 44, NULL, 'N', NULL, 3),
+  (6145, '手术情况', '61', 6106, 45, 45, NULL, 'N', NULL, 3);
+
 -- one text option per item (date-time for the labour times of sheet 58), also for the handover sheet 25, the
 -- dialysis sheets 51/53/54 and the ICU day/night sheet 62, whose forms and reports carry them the same way
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)

@@ -207,6 +207,28 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job36SafetyCheckOfSheet27IsEnteredAndShownUnderTheGeneralSiteCode()
+        {
+            long before = LastRowId();
+            // sheets 27/78/83 are the screen's own entry only where the site code is "N"; elsewhere it is the sheet-25 form
+            Db.Execute("UPDATE XT_XTCS00 SET CSZ000 = 'N' WHERE CSMC00 = 'BQ_HLDSSYYMC'");
+            try
+            {
+                Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+                List<string> dialogs = FillAndSave(new FrmOperNurse(patient, "27", 900, 600), "btnSave_Click",
+                    new Dictionary<int, string> { { 2700, "步行" } });
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                OpenScreen("CtrlOperationPatientTransfer", "27", "9003", screen =>
+                    Assert.Equal("步行", Registered(screen, "tableChild").Rows[0]["CLM27001"]));
+            }
+            finally
+            {
+                Db.Execute("UPDATE XT_XTCS00 SET CSZ000 = 'FJSRMYY' WHERE CSMC00 = 'BQ_HLDSSYYMC'");
+                RemoveRows(9003, "27", before);
+            }
+        }
+
+        [Fact]
         public void Job37PreDialysisStateIsSavedForTheSessionAndShown()
         {
             long before = LastRowId();
