@@ -186,7 +186,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // The page is the on-screen chart captured as a bitmap at control size, drawn from the
             // margin origin set in Load. Its resolution is screen pixels, not printer resolution.
             Bitmap bmp = new Bitmap(this.ucPainEvaluationNursing1.Width, ucPainEvaluationNursing1.Height);
-            this.ucPainEvaluationNursing1.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            ControlBitmap.DrawToBitmap(this.ucPainEvaluationNursing1, bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
             e.Graphics.DrawImage(bmp, 0, 0, bmp.Width, bmp.Height);
         }
         #endregion

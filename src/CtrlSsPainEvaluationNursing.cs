@@ -1005,7 +1005,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
             // Prints a bitmap of the grid control at its screen size from the margin origin, with
             // no scaling to the page.
             Bitmap image = new Bitmap(this.ucPainEvaluationNursing1.Width, this.ucPainEvaluationNursing1.Height);
-            this.ucPainEvaluationNursing1.DrawToBitmap(image, new Rectangle(0, 0, image.Width, image.Height));
+            ControlBitmap.DrawToBitmap(this.ucPainEvaluationNursing1, image, new Rectangle(0, 0, image.Width, image.Height));
             e.Graphics.DrawImage(image, 0, 0, image.Width, image.Height);
         }
 

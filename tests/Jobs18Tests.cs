@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -373,6 +375,34 @@ namespace NursingStation.Tests
             {
                 RemoveRows("65");
             }
+        }
+
+        [Fact]
+        public void Job31PainChartPrintPageShowsTheChart()
+        {
+            foreach (string chart in new[] { "CtrlPainEvaluationNursing", "CtrlSsPainEvaluationNursing" })
+                using (MainForm main = new MainForm())
+                using (DialogCloser closer = new DialogCloser(main))
+                {
+                    main.Show();
+                    Control screen = main.OpenScreen(chart, null, "9001");
+                    Assert.True(screen != null, string.Join("; ", closer.Dialogs));
+                    // the page the print preview shows, made by the screen's own PrintPage handler
+                    PrintDocument document = Field<PrintDocument>(screen, "printDocument1");
+                    PreviewPrintController preview = new PreviewPrintController();
+                    document.PrintController = preview;
+                    document.Print();
+                    using (Bitmap page = new Bitmap(preview.GetPreviewPageInfo()[0].Image))
+                    {
+                        int dark = 0;
+                        for (int x = 0; x < page.Width; x += 3)
+                            for (int y = 0; y < page.Height; y += 3)
+                                if (page.GetPixel(x, y).GetBrightness() < 0.5f)
+                                    dark++;
+                        // the chart's grid lines and labels, not a blank page
+                        Assert.True(dark > 1000, chart + ": " + dark + " dark points");
+                    }
+                }
         }
 
         [Fact]
