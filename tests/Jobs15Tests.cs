@@ -278,6 +278,36 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job2IntensiveSheetKeepsOneSignatureWhenARowIsEdited()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlIntensiveNursing", "2", "9003"))
+                {
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                    int temperature = grid.Columns.Cast<DataGridViewColumn>().First(column => Convert.ToString(column.Tag) == "2001").Index;
+                    Func<string[]> saved = () => Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID",
+                        TestDate).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]).ToArray();
+                    run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                    ClickWithSender(run.Screen, "btnAdd_Click");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly).Cells[temperature].Value = "37.3";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal(new[] { "2001:37.3", "2022:李护士" }, saved());
+                    // 修改 the reloaded row, 保存: the signature shown in its own column is not stored a second time
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "2099-01-01 08:00").Cells["clmDateTime"];
+                    ClickWithSender(run.Screen, "btnUpdate_Click");
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal(new[] { "2001:37.3", "2022:李护士" }, saved());
+                    Assert.Equal(new[] { "保存: 保存成功！", "保存: 保存成功！" }, run.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job3OperationSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlOperationNursing", "5", 9003));
