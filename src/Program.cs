@@ -221,9 +221,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             return null;
         }
 
-        /// <summary>The patient's latest record for the screen <paramref name="screenName"/> (RecordQueries).</summary>
-        private static string RecordId(string screenName, Vw_bq_zybrlb_ydhlDTO patient) =>
-            Convert.ToString(AppServerStandIn.Db.Select(RecordQueries[screenName], patient.Zyid00).Rows[0][0]);
+        /// <summary>The patient's latest record for the screen <paramref name="screenName"/> (RecordQueries), null
+        /// when the patient has none.</summary>
+        private static string RecordId(string screenName, Vw_bq_zybrlb_ydhlDTO patient)
+        {
+            object id = AppServerStandIn.Db.Select(RecordQueries[screenName], patient.Zyid00).Rows[0][0];
+            return id == DBNull.Value ? null : Convert.ToString(id);
+        }
 
         /// <summary>Hands the selected patient to the open screen through its rebind method.</summary>
         private void RebindScreen()
