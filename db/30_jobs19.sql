@@ -93,6 +93,11 @@ SELECT CASE WHEN t.TZLBID = 5803 THEN 58005 WHEN t.TZLBID = 5804 THEN 58016 WHEN
  WHERE t.HLDLB0 IN ('25', '27', '51', '53', '54', '55', '58', '61', '62', '63', '78', '83', '88', '89')
    AND NOT EXISTS (SELECT 1 FROM BQ_XMZYB0 x WHERE x.TZLBID = t.TZLBID);
 
+-- The seeded records of these sheets carry the id of their item's option.
+UPDATE BQ_BRTZXX SET XMZYID = CAST(TZLBID * 10 + 1 AS VARCHAR(20))
+ WHERE XMZYID IS NULL
+   AND TZLBID IN (SELECT TZLBID FROM BQ_XMZYB0 WHERE XMZYID = TZLBID * 10 + 1);
+
 -- ICU day/night sheet 62 as CtrlIntenDayNiCareNursing/FrmDayNiCareEntry group it: basic vitals in sections 68 (day)
 -- and 69 (night) with the day/night totals 6234-6238/6274-6278, the per-order IV medication fields in 83 (day) and
 -- 84 (night); the control lists only the 83/84 items as the medication sheet's columns.

@@ -78,6 +78,35 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job20AdmissionDiagnosisSyncWritesThePatientsDiagnosesIntoTheAssessment()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            const string record = "INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                " VALUES (9003, @p0, '20261208', '11:00:00', '-', @p1, 1001, '20261208', '11:00:00')";
+            Db.Execute(record, 3703, "370301");
+            Db.Execute(record, 3704, "370401");
+            Db.Execute("INSERT INTO BQ_BRZDXX VALUES (90, 9003, 'h', 'K35.9', @p0, 1), (91, 9003, 'i', 'BNP070', @p1, 1)", "急性阑尾炎", "肠痈");
+            try
+            {
+                CtrlFirstNursingRecord sheet = new CtrlFirstNursingRecord(patient);
+                using (DialogCloser closer = ModalDialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    typeof(CtrlFirstNursingRecord).GetMethod("btnzdtb_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(sheet, new object[] { Field<DevComponents.DotNetBar.ButtonItem>(sheet, "btnRyzdtb"), EventArgs.Empty });
+                    Assert.Contains(closer.Dialogs, text => text.Contains("同步成功"));
+                }
+                DataTable rows = Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (3703, 3704) ORDER BY TZLBID");
+                Assert.Equal(new[] { "急性阑尾炎", "肠痈" }, rows.Rows.Cast<DataRow>().Select(row => Convert.ToString(row[0])));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRZDXX WHERE ID0000 IN (90, 91)");
+                RemoveRecords(9003, "37");
+            }
+        }
+
+        [Fact]
         public void Job20SectionButtonsOfTheVariantsOpenTheirSectionsItems()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
