@@ -92,8 +92,7 @@ namespace NursingStation.Tests
                 using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
                 {
-                    typeof(CtrlFirstNursingRecord).GetMethod("btnzdtb_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(sheet, new object[] { Field<DevComponents.DotNetBar.ButtonItem>(sheet, "btnRyzdtb"), EventArgs.Empty });
+                    Click(sheet, "btnzdtb_Click", Field<DevComponents.DotNetBar.ButtonItem>(sheet, "btnRyzdtb"));
                     Assert.Contains(closer.Dialogs, text => text.Contains("同步成功"));
                 }
                 DataTable rows = Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (3703, 3704) ORDER BY TZLBID");

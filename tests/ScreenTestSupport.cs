@@ -70,17 +70,17 @@ namespace NursingStation.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        public static void Click(object owner, string handler)
+        /// <summary>Runs the owner's event handler with the given sender (none by default).</summary>
+        public static void Click(object owner, string handler, object sender = null)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(owner, new object[] { null, EventArgs.Empty });
+                .Invoke(owner, new object[] { sender, EventArgs.Empty });
         }
 
         /// <summary>Runs the handler as its button does, with the owner as sender: some handlers only then report.</summary>
         public static void ClickWithSender(object owner, string handler)
         {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(owner, new object[] { owner, EventArgs.Empty });
+            Click(owner, handler, owner);
         }
 
         /// <summary>Runs a method of the owner that takes no arguments.</summary>
