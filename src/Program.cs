@@ -102,6 +102,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
         public MainForm()
         {
+            // the program runs in its own folder, as the Windows shell starts it: the screens read animalheatConfig.xml
+            // from the current folder
+            Environment.CurrentDirectory = Application.StartupPath;
             var user = CommonUIUtil.GetCurUserContext();
             Text = "护理记录 - " + user.getLoginBmmc00() + " - " + user.getBm_ygbm00_zwxm00();
             Size = new Size(1280, 860);

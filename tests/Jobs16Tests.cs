@@ -155,14 +155,22 @@ namespace NursingStation.Tests
         [Fact]
         public void Job17WardBloodPressureEntrySavesAValuePerTimeColumn()
         {
-            CtrlPluseEntry screen = new CtrlPluseEntry();
+            // started from another folder (build.sh run starts it from the checkout root): the start finds the settings
+            string started = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = System.IO.Path.GetTempPath();
             try
             {
-                using (Form form = Host(screen))
+                using (MainForm main = new MainForm())
+                using (new DialogCloser(main))
                 {
+                    main.Show();
+                    Control screen = main.OpenScreen("CtrlPluseEntry", null, null);
                     DataGridView grid = Field<DataGridView>(screen, "dgvList");
-                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq").Value = new DateTime(2099, 12, 24);
+                    DevComponents.Editors.DateTimeAdv.DateTimeInput date = Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttJlrq");
                     Assert.Equal("2时", grid.Columns["S1"].HeaderText);
+                    date.Value = new DateTime(2026, 12, 1);
+                    Assert.Equal("120/80", RowOf(grid, "ZYID00", 9001).Cells["S3"].Value);  // the seeded reading under 10时
+                    date.Value = new DateTime(2099, 12, 24);
                     grid.Rows[0].Cells["S1"].Value = "120/80";
                     grid.Rows[0].Cells["S4"].Value = "130/85";
                     Click(screen, "btnSave_Click");
@@ -179,6 +187,7 @@ namespace NursingStation.Tests
             }
             finally
             {
+                Environment.CurrentDirectory = started;
                 Db.Execute("DELETE FROM BQ_BRTZXX WHERE JLRQ00 = @p0 AND TZLBID = 4", "20991224");
             }
         }
