@@ -273,9 +273,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     this.cmbList.ValueMember = "Value";
                     this.cmbList.Visible = true;
                     this.cmbList.SelectedIndexChanged += new System.EventHandler(this.cmbList_SelectedIndexChanged);
-                    // SelectedText is the highlighted part of the edit text, not the chosen item.
-                    // The change handler reads Text instead.
-                    this.yexm00 = this.cmbList.SelectedText;
+                    this.yexm00 = this.cmbList.Text;
                 }
                 else
                 {

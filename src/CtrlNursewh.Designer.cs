@@ -476,7 +476,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // 
             // ZFBZ00
             // 
-            this.ZFBZ00.DataPropertyName = "ZFBZ00";
             this.ZFBZ00.FalseValue = "0";
             this.ZFBZ00.HeaderText = "主护士长";
             this.ZFBZ00.Name = "ZFBZ00";

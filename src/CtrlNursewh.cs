@@ -65,6 +65,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     dto.Zfbz00 = "1";
                 System.Collections.ArrayList list = handler.getHszmxQuery(dto);
                 dgvlist.DataSource = list;
+                // A boolean, as Mono's checkbox cell ignores TrueValue "1" and FalseValue "0".
+                foreach (DataGridViewRow row in dgvlist.Rows)
+                    row.Cells["ZFBZ00"].Value = ((Vw_bq_hszxx0ExtDTO)row.DataBoundItem).Zfbz00 == "1";
             }
             catch (Exception ex)
             {

@@ -269,6 +269,30 @@ namespace NursingStation.Tests
             }
         }
 
+        [Fact]
+        public void Job1LegacyClinicalSheetSavesOnlyTheFieldsFilledIn()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlClininalNursing", "4", "9001"))
+                {
+                    // 新增 blanks the boxes; the nurse fills in temperature and pulse only
+                    Click(run.Screen, "btnAdd_Click", Field<ToolStripButton>(run.Screen, "btnAdd"));
+                    Field<UcDateTimeInput>(run.Screen, "Udti_Time").uc_DateTime.Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    Field<UcNumericUpDown>(run.Screen, "Unud_Temperature").Uc_NumericUpDown.Text = "36.6";
+                    Field<UcNumericUpDown>(run.Screen, "Unud_Pulse").Uc_NumericUpDown.Text = "88";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    // no 呼吸 "0", 血氧饱和度 "0" or 血压 "0/0" beside them (the measures line 4014 always carries the signature)
+                    Assert.Equal(new[] { "36.6", "88" }, Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND JLRQ00 = @p0 AND TZLBID <> 4014 ORDER BY TZNR00",
+                        TestDate).Rows.Cast<System.Data.DataRow>().Select(row => (string)row[0]));
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
         private static readonly string[] Saved = { "保存: 保存成功！" };
 
         [Fact]
@@ -436,11 +460,9 @@ namespace NursingStation.Tests
             {
                 Assert.Empty(run.Dialogs);
                 var tabs = Field<DevComponents.DotNetBar.SuperTabControl>(run.Screen, "superTabControl1");
-                // the nurse picks the transferred patient in the screen's tree, which runs the edit-lock check
+                // the nurse picks the first transferred patient in the screen's tree, which runs the edit-lock check
                 TreeView tree = Field<TreeView>(run.Screen, "zkPatientTree");
-                TreeNode patient = tree.SelectedNode;
-                tree.SelectedNode = null;
-                tree.SelectedNode = patient;
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 var sheets = new List<string>();
                 for (int tab = 2; tab <= 10; tab++)
                 {

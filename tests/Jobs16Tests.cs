@@ -305,7 +305,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job44HeadNurseEditorTicksTheHeadNurseAndTheListFindsANewEntry()
+        public void Job44HeadNurseEditorAndListTickTheHeadNurseAndTheListFindsANewEntry()
         {
             using (FrmNursezfwh editor = new FrmNursezfwh())
             {
@@ -321,7 +321,9 @@ namespace NursingStation.Tests
                 using (Form form = Host(screen))
                 {
                     DataGridView grid = Field<DataGridView>(screen, "dgvlist");
-                    Assert.Contains("张医生", grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells["HSXM00"].Value)));
+                    Assert.Equal(true, RowOf(grid, "HSXM00", "张医生").Cells["ZFBZ00"].Value);
+                    Assert.Equal(true, RowOf(grid, "HSXM00", "李护士").Cells["ZFBZ00"].Value);
+                    Assert.Equal(false, RowOf(grid, "HSXM00", "王护士").Cells["ZFBZ00"].Value);
                 }
             }
             finally

@@ -51,7 +51,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord.MyCtrl
         /// </summary>
         private void InitializeComponent()
         {
-            this.Uc_NumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.Uc_NumericUpDown = new BlankNumericUpDown();
             this.uc_Label = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.Uc_NumericUpDown)).BeginInit();
             this.SuspendLayout();

@@ -28,7 +28,7 @@ namespace Com.Obvivio.NursingStation.Common.Controls
         }
 
         /// <summary>
-        /// 列出病人，并选中第一个病人
+        /// 列出病人
         /// </summary>
         /// <param name="patientType">1：从登录病区转出过（病人流动 BQ_BRLDXX 在本病区的结束状态为"转出"）的在院病人</param>
         public void Init(int patientType)
@@ -45,7 +45,6 @@ namespace Com.Obvivio.NursingStation.Common.Controls
             BeginUpdate();
             Nodes.Clear();
             Dictionary<string, TreeNode> departmentNodes = new Dictionary<string, TreeNode>();
-            TreeNode first = null;
             foreach (Zs_brhz00ExtDTO patient in patients)
             {
                 string department = patient.Dqksmc ?? "";
@@ -57,13 +56,9 @@ namespace Com.Obvivio.NursingStation.Common.Controls
                 }
                 TreeNode node = departmentNode.Nodes.Add(patient.Rycwh0 + " " + patient.Xm0000);
                 node.Tag = patient;
-                if (first == null)
-                    first = node;
             }
             ExpandAll();
             EndUpdate();
-            if (first != null)
-                SelectedNode = first;
         }
     }
 }
