@@ -253,6 +253,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             this.txtInHospitalId.Text = inpatientEntity.Zyh000.Trim();//住院号
             this.txtInHospitalDay.Text = inpatientEntity.Ryrq00;//入院时间
 
+            InitCmbList();
             GetPubList();
             BindDate(4);
             //重绘自定义列

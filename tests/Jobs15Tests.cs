@@ -418,7 +418,9 @@ namespace NursingStation.Tests
         [Fact]
         public void Job9NeonatalRecordSavesAnAddedRowOfTheNewborn()
         {
-            Assert.Equal(Saved, AddAndSave("CtrlNeonatalNursingRecord", "41", 9004));
+            // on the mother's stay the row is kept under the baby picked in the screen's mother/baby list
+            Assert.Equal(Saved, AddAndSave("CtrlNeonatalNursingRecord", "41", 9002, checkSaved: () =>
+                Assert.Equal("赵二之女", Db.Select("SELECT YEXM00 FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND TZNR00 = @p0", TestValue).Rows[0][0])));
         }
 
         [Fact]
