@@ -572,33 +572,33 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (2313, '出量', '23', NULL, 13, 13, NULL, 'N', NULL, 3),
   (2314, '病情及护理措施', '23', NULL, 14, 14, NULL, 'N', NULL, 3),
   (2315, '签名', '23', NULL, 15, 15, NULL, 'N', NULL, 3);
--- 25 手术患者交接记录单: TZLBID 2500-2543
+-- 25 手术患者交接记录单: TZLBID 2500-2546 (2544-2546 follow 2522 and 2525 in the sheet)
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (2500, '科室', '25', NULL, 0, 0, NULL, 'N', NULL, 3),
-  (2501, '手术名称', '25', NULL, 1, 1, NULL, 'N', NULL, 3),
-  (2502, '意识', '25', NULL, 2, 2, NULL, 'N', NULL, 3),
-  (2503, '体温', '25', NULL, 3, 3, NULL, 'N', NULL, 3),
-  (2504, '脉搏', '25', NULL, 4, 4, NULL, 'N', NULL, 3),
-  (2505, '呼吸', '25', NULL, 5, 5, NULL, 'N', NULL, 3),
-  (2506, '血压', '25', NULL, 6, 6, NULL, 'N', NULL, 3),
-  (2507, '皮肤', '25', NULL, 7, 7, NULL, 'N', NULL, 3),
-  (2508, '管道', '25', NULL, 8, 8, NULL, 'N', NULL, 3),
-  (2509, '术前用药', '25', NULL, 9, 9, NULL, 'N', NULL, 3),
-  (2510, '禁食', '25', NULL, 10, 10, NULL, 'N', NULL, 3),
-  (2511, '假牙', '25', NULL, 11, 11, NULL, 'N', NULL, 3),
-  (2512, '饰品', '25', NULL, 12, 12, NULL, 'N', NULL, 3),
-  (2513, '病历', '25', NULL, 13, 13, NULL, 'N', NULL, 3),
-  (2514, '影像资料', '25', NULL, 14, 14, NULL, 'N', NULL, 3),
-  (2515, '药品', '25', NULL, 15, 15, NULL, 'N', NULL, 3),
-  (2516, '输液', '25', NULL, 16, 16, NULL, 'N', NULL, 3),
-  (2517, '引流管', '25', NULL, 17, 17, NULL, 'N', NULL, 3),
-  (2518, '尿管', '25', NULL, 18, 18, NULL, 'N', NULL, 3),
-  (2519, '交班者', '25', NULL, 19, 19, NULL, 'N', NULL, 3),
-  (2520, '接班者', '25', NULL, 20, 20, NULL, 'N', NULL, 3),
-  (2521, '交接时间', '25', NULL, 21, 21, NULL, 'N', NULL, 3),
-  (2522, '体位', '25', NULL, 22, 22, NULL, 'N', NULL, 3),
-  (2523, '出室时间', '25', NULL, 23, 23, NULL, 'N', NULL, 3),
-  (2524, '术后意识', '25', NULL, 24, 24, NULL, 'N', NULL, 3),
+  (2501, '术前诊断', '25', NULL, 1, 1, NULL, 'N', NULL, 3),
+  (2502, '手术名称', '25', NULL, 2, 2, NULL, 'N', NULL, 3),
+  (2503, '交接时间', '25', NULL, 3, 3, NULL, 'N', NULL, 3),
+  (2504, '身高体重', '25', NULL, 4, 4, NULL, 'N', NULL, 3),
+  (2505, '血型', '25', NULL, 5, 5, NULL, 'N', NULL, 3),
+  (2506, '意识', '25', NULL, 6, 6, NULL, 'N', NULL, 3),
+  (2507, '体温', '25', NULL, 7, 7, NULL, 'N', NULL, 3),
+  (2508, '脉搏', '25', NULL, 8, 8, NULL, 'N', NULL, 3),
+  (2509, '呼吸', '25', NULL, 9, 9, NULL, 'N', NULL, 3),
+  (2510, '血压', '25', NULL, 10, 10, NULL, 'N', NULL, 3),
+  (2511, '皮肤', '25', NULL, 11, 11, NULL, 'N', NULL, 3),
+  (2512, '管道', '25', NULL, 12, 12, NULL, 'N', NULL, 3),
+  (2513, '禁食', '25', NULL, 13, 13, NULL, 'N', NULL, 3),
+  (2514, '假牙', '25', NULL, 14, 14, NULL, 'N', NULL, 3),
+  (2515, '饰品', '25', NULL, 15, 15, NULL, 'N', NULL, 3),
+  (2516, '引流管', '25', NULL, 16, 16, NULL, 'N', NULL, 3),
+  (2517, '尿管', '25', NULL, 17, 17, NULL, 'N', NULL, 3),
+  (2518, '病历', '25', NULL, 18, 18, NULL, 'N', NULL, 3),
+  (2519, '影像资料', '25', NULL, 19, 19, NULL, 'N', NULL, 3),
+  (2520, '术前用药', '25', NULL, 20, 20, NULL, 'N', NULL, 3),
+  (2521, '药品', '25', NULL, 21, 21, NULL, 'N', NULL, 3),
+  (2522, '输液', '25', NULL, 22, 22, NULL, 'N', NULL, 3),
+  (2523, '交班者', '25', NULL, 23, 23, NULL, 'N', NULL, 3),
+  (2524, '接班者', '25', NULL, 24, 24, NULL, 'N', NULL, 3),
   (2525, '术后皮肤', '25', NULL, 25, 25, NULL, 'N', NULL, 3),
   (2526, '术后管道', '25', NULL, 26, 26, NULL, 'N', NULL, 3),
   (2527, '术后血压', '25', NULL, 27, 27, NULL, 'N', NULL, 3),
@@ -617,7 +617,10 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (2540, '病区护士', '25', NULL, 40, 40, NULL, 'N', NULL, 3),
   (2541, '医生', '25', NULL, 41, 41, NULL, 'N', NULL, 3),
   (2542, '核对时间', '25', NULL, 42, 42, NULL, 'N', NULL, 3),
-  (2543, '评价', '25', NULL, 43, 43, NULL, 'N', NULL, 3);
+  (2543, '评价', '25', NULL, 43, 43, NULL, 'N', NULL, 3),
+  (2544, '体位', '25', NULL, 22, 22, NULL, 'N', NULL, 3),
+  (2545, '出室时间', '25', NULL, 22, 22, NULL, 'N', NULL, 3),
+  (2546, '术后意识', '25', NULL, 25, 25, NULL, 'N', NULL, 3);
 -- 26 入院护理评估单: TZLBID 2600-2635
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (2600, '入院方式', '26', NULL, 0, 0, NULL, 'N', NULL, 3),
@@ -927,11 +930,11 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5408, '执行者', '54', NULL, 8, 8, NULL, 'N', NULL, 3),
   (5409, '病情及护理措施', '54', NULL, 9, 9, NULL, 'N', NULL, 3),
   (5410, '签名', '54', NULL, 10, 10, NULL, 'N', NULL, 3);
--- 55 日间手术护理记录: TZLBID 5500-5535
+-- 55 日间手术护理记录: TZLBID 5500-5535, 5539
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
-  (5500, '入院时间', '55', NULL, 0, 0, NULL, 'N', NULL, 3),
-  (5501, '入院方式', '55', NULL, 1, 1, NULL, 'N', NULL, 3),
-  (5502, '意识', '55', NULL, 2, 2, NULL, 'N', NULL, 3),
+  (5500, '入院方式', '55', NULL, 0, 0, NULL, 'N', NULL, 3),
+  (5501, '入院时间', '55', NULL, 1, 1, NULL, 'N', NULL, 3),
+  (5502, '入院诊断', '55', NULL, 2, 2, NULL, 'N', NULL, 3),
   (5503, '体温', '55', NULL, 3, 3, NULL, 'N', NULL, 3),
   (5504, '脉搏', '55', NULL, 4, 4, NULL, 'N', NULL, 3),
   (5505, '呼吸', '55', NULL, 5, 5, NULL, 'N', NULL, 3),
@@ -944,8 +947,8 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5512, '禁食', '55', NULL, 12, 12, NULL, 'N', NULL, 3),
   (5513, '皮肤', '55', NULL, 13, 13, NULL, 'N', NULL, 3),
   (5514, '出院指导', '55', NULL, 14, 14, NULL, 'N', NULL, 3),
-  (5515, '评估者', '55', NULL, 15, 15, NULL, 'N', NULL, 3),
-  (5516, '术前宣教', '55', NULL, 16, 16, NULL, 'N', NULL, 3),
+  (5515, '出院时间', '55', NULL, 15, 15, NULL, 'N', NULL, 3),
+  (5516, '出院诊断', '55', NULL, 16, 16, NULL, 'N', NULL, 3),
   (5517, '术后宣教', '55', NULL, 17, 17, NULL, 'N', NULL, 3),
   (5518, '返回病房时间', '55', NULL, 18, 18, NULL, 'N', NULL, 3),
   (5519, '术后意识', '55', NULL, 19, 19, NULL, 'N', NULL, 3),
@@ -955,7 +958,7 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5523, '排尿', '55', NULL, 23, 23, NULL, 'N', NULL, 3),
   (5524, '进食', '55', NULL, 24, 24, NULL, 'N', NULL, 3),
   (5525, '活动', '55', NULL, 25, 25, NULL, 'N', NULL, 3),
-  (5526, '出院时间', '55', NULL, 26, 26, NULL, 'N', NULL, 3),
+  (5526, '评估者', '55', NULL, 26, 26, NULL, 'N', NULL, 3),
   (5527, '出院评估', '55', NULL, 27, 27, NULL, 'N', NULL, 3),
   (5528, '随访', '55', NULL, 28, 28, NULL, 'N', NULL, 3),
   (5529, '评价', '55', NULL, 29, 29, NULL, 'N', NULL, 3),
@@ -963,8 +966,9 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5531, '签名', '55', NULL, 31, 31, NULL, 'N', NULL, 3),
   (5532, '护士签名', '55', NULL, 32, 32, NULL, 'N', NULL, 3),
   (5533, '术后宣教内容', '55', NULL, 33, 33, NULL, 'N', NULL, 3),
-  (5534, '出院诊断', '55', NULL, 34, 34, NULL, 'N', NULL, 3),
-  (5535, '签名日期', '55', NULL, 35, 35, NULL, 'N', NULL, 3);
+  (5534, '术前宣教', '55', NULL, 34, 34, NULL, 'N', NULL, 3),
+  (5535, '签名日期', '55', NULL, 35, 35, NULL, 'N', NULL, 3),
+  (5539, '意识', '55', NULL, 39, 39, NULL, 'N', NULL, 3);
 -- 56 心肺复苏记录单: TZLBID 5600-5611
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (5600, '时间', '56', NULL, 0, 0, NULL, 'N', NULL, 3),
@@ -992,17 +996,18 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5708, '病情及护理措施', '57', NULL, 8, 8, NULL, 'N', NULL, 3),
   (5709, '签名', '57', NULL, 9, 9, NULL, 'N', NULL, 3),
   (5710, '缩宫素静滴观察', '57', NULL, 10, 10, NULL, 'N', NULL, 3);
--- 58 分娩记录: TZLBID 5800-5846
+-- 58 分娩记录: TZLBID 5800-5846 (the labour times and stages at the ids FrmDaySurgeryEntry computes with, in the
+-- sheet's order by PLXH00)
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (5800, '孕次', '58', NULL, 0, 0, NULL, 'N', NULL, 3),
-  (5801, '产次', '58', NULL, 1, 1, NULL, 'N', NULL, 3),
+  (5801, '临产时间', '58', NULL, 3, 3, NULL, 'N', NULL, 3),
   (5802, '孕周', '58', NULL, 2, 2, NULL, 'N', NULL, 3),
-  (5803, '临产时间', '58', NULL, 3, 3, NULL, 'N', NULL, 3),
-  (5804, '宫口开全时间', '58', NULL, 4, 4, NULL, 'N', NULL, 3),
-  (5805, '胎儿娩出时间', '58', NULL, 5, 5, NULL, 'N', NULL, 3),
-  (5806, '胎盘娩出时间', '58', NULL, 6, 6, NULL, 'N', NULL, 3),
-  (5807, '第一产程', '58', NULL, 7, 7, NULL, 'N', NULL, 3),
-  (5808, '第二产程', '58', NULL, 8, 8, NULL, 'N', NULL, 3),
+  (5803, '产次', '58', NULL, 1, 1, NULL, 'N', NULL, 3),
+  (5804, '第一产程', '58', NULL, 7, 7, NULL, 'N', NULL, 3),
+  (5805, '宫口开全时间', '58', NULL, 4, 4, NULL, 'N', NULL, 3),
+  (5806, '胎儿娩出时间', '58', NULL, 5, 5, NULL, 'N', NULL, 3),
+  (5807, '第二产程', '58', NULL, 8, 8, NULL, 'N', NULL, 3),
+  (5808, '胎盘娩出时间', '58', NULL, 6, 6, NULL, 'N', NULL, 3),
   (5809, '第三产程', '58', NULL, 9, 9, NULL, 'N', NULL, 3),
   (5810, '总产程', '58', NULL, 10, 10, NULL, 'N', NULL, 3),
   (5811, '会阴', '58', NULL, 11, 11, NULL, 'N', NULL, 3),
@@ -1015,7 +1020,7 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5818, '新生儿性别', '58', NULL, 18, 18, NULL, 'N', NULL, 3),
   (5819, '体重', '58', NULL, 19, 19, NULL, 'N', NULL, 3),
   (5820, '身长', '58', NULL, 20, 20, NULL, 'N', NULL, 3),
-  (5821, 'Apgar评分1分钟', '58', NULL, 21, 21, NULL, 'N', NULL, 3),
+  (5821, 'Apgar评分', '58', NULL, 21, 21, NULL, 'N', NULL, 3),
   (5822, 'Apgar评分5分钟', '58', NULL, 22, 22, NULL, 'N', NULL, 3),
   (5823, '新生儿情况', '58', NULL, 23, 23, NULL, 'N', NULL, 3),
   (5824, '身长(2)：', '58', NULL, 24, 24, NULL, 'N', NULL, 3),
@@ -1248,24 +1253,25 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (7705, '晚餐后2h', '77', NULL, 5, 5, NULL, 'N', NULL, 3),
   (7706, '睡前', '77', NULL, 6, 6, NULL, 'N', NULL, 3),
   (7707, '备注', '77', NULL, 7, 7, NULL, 'N', NULL, 3);
--- 78 转入交接记录: TZLBID 7800-7815
+-- 78 转入交接记录: TZLBID 7800-7816
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (7800, '转出科室', '78', NULL, 0, 0, NULL, 'N', NULL, 3),
   (7801, '转入科室', '78', NULL, 1, 1, NULL, 'N', NULL, 3),
-  (7802, '意识', '78', NULL, 2, 2, NULL, 'N', NULL, 3),
-  (7803, '体温', '78', NULL, 3, 3, NULL, 'N', NULL, 3),
-  (7804, '脉搏', '78', NULL, 4, 4, NULL, 'N', NULL, 3),
-  (7805, '呼吸', '78', NULL, 5, 5, NULL, 'N', NULL, 3),
-  (7806, '血压', '78', NULL, 6, 6, NULL, 'N', NULL, 3),
+  (7802, '体温', '78', NULL, 2, 2, NULL, 'N', NULL, 3),
+  (7803, '心率', '78', NULL, 3, 3, NULL, 'N', NULL, 3),
+  (7804, '呼吸', '78', NULL, 4, 4, NULL, 'N', NULL, 3),
+  (7805, '血压', '78', NULL, 5, 5, NULL, 'N', NULL, 3),
+  (7806, '意识', '78', NULL, 6, 6, NULL, 'N', NULL, 3),
   (7807, '皮肤', '78', NULL, 7, 7, NULL, 'N', NULL, 3),
   (7808, '管道', '78', NULL, 8, 8, NULL, 'N', NULL, 3),
   (7809, '输液', '78', NULL, 9, 9, NULL, 'N', NULL, 3),
   (7810, '用药', '78', NULL, 10, 10, NULL, 'N', NULL, 3),
   (7811, '病历', '78', NULL, 11, 11, NULL, 'N', NULL, 3),
   (7812, '交班者', '78', NULL, 12, 12, NULL, 'N', NULL, 3),
-  (7813, '接班者', '78', NULL, 13, 13, NULL, 'N', NULL, 3),
+  (7813, '床号', '78', NULL, 13, 13, NULL, 'N', NULL, 3),
   (7814, '交接时间', '78', NULL, 14, 14, NULL, 'N', NULL, 3),
-  (7815, '签名', '78', NULL, 15, 15, NULL, 'N', NULL, 3);
+  (7815, '签名', '78', NULL, 15, 15, NULL, 'N', NULL, 3),
+  (7816, '接班者', '78', NULL, 13, 13, NULL, 'N', NULL, 3);
 -- 79 运动康复记录单: TZLBID 7900-7906
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (7900, '运动项目', '79', NULL, 0, 0, NULL, 'N', NULL, 3),
@@ -1275,24 +1281,25 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (7904, '血压', '79', NULL, 4, 4, NULL, 'N', NULL, 3),
   (7905, '反应', '79', NULL, 5, 5, NULL, 'N', NULL, 3),
   (7906, '签名', '79', NULL, 6, 6, NULL, 'N', NULL, 3);
--- 83 转出交接记录: TZLBID 8300-8315
+-- 83 转出交接记录: TZLBID 8300-8316
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (8300, '转出科室', '83', NULL, 0, 0, NULL, 'N', NULL, 3),
   (8301, '转入科室', '83', NULL, 1, 1, NULL, 'N', NULL, 3),
-  (8302, '意识', '83', NULL, 2, 2, NULL, 'N', NULL, 3),
-  (8303, '体温', '83', NULL, 3, 3, NULL, 'N', NULL, 3),
-  (8304, '脉搏', '83', NULL, 4, 4, NULL, 'N', NULL, 3),
-  (8305, '呼吸', '83', NULL, 5, 5, NULL, 'N', NULL, 3),
-  (8306, '血压', '83', NULL, 6, 6, NULL, 'N', NULL, 3),
+  (8302, '体温', '83', NULL, 2, 2, NULL, 'N', NULL, 3),
+  (8303, '心率', '83', NULL, 3, 3, NULL, 'N', NULL, 3),
+  (8304, '呼吸', '83', NULL, 4, 4, NULL, 'N', NULL, 3),
+  (8305, '血压', '83', NULL, 5, 5, NULL, 'N', NULL, 3),
+  (8306, '意识', '83', NULL, 6, 6, NULL, 'N', NULL, 3),
   (8307, '皮肤', '83', NULL, 7, 7, NULL, 'N', NULL, 3),
   (8308, '管道', '83', NULL, 8, 8, NULL, 'N', NULL, 3),
   (8309, '输液', '83', NULL, 9, 9, NULL, 'N', NULL, 3),
   (8310, '用药', '83', NULL, 10, 10, NULL, 'N', NULL, 3),
   (8311, '病历', '83', NULL, 11, 11, NULL, 'N', NULL, 3),
   (8312, '交班者', '83', NULL, 12, 12, NULL, 'N', NULL, 3),
-  (8313, '接班者', '83', NULL, 13, 13, NULL, 'N', NULL, 3),
+  (8313, '床号', '83', NULL, 13, 13, NULL, 'N', NULL, 3),
   (8314, '交接时间', '83', NULL, 14, 14, NULL, 'N', NULL, 3),
-  (8315, '签名', '83', NULL, 15, 15, NULL, 'N', NULL, 3);
+  (8315, '签名', '83', NULL, 15, 15, NULL, 'N', NULL, 3),
+  (8316, '接班者', '83', NULL, 13, 13, NULL, 'N', NULL, 3);
 -- 85 护理常规措施执行记录单(新): TZLBID 8500-8511
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (8500, '基础护理', '85', NULL, 0, 0, NULL, 'N', NULL, 3),

@@ -1,10 +1,9 @@
 -- Entry-form layout of the first-page and handover sheets (jobs 33-36): the sections (BQ_WSXMLB) the section
 -- buttons open by name, the sheets' items (BQ_TZLB00 of db/10) put into them, and one option (BQ_XMZYB0) per item,
 -- which the forms' controls carry and the reports' "CLM" + XMZYID columns read.
--- Option ids are TZLBID * 10 + 1, except the four labour times of sheet 58, which CtrlDaySurgeryRecord reads by the
--- ids 58005/58016/58020/58033 as "yyyy-MM-dd HH:mm" values (date-time options), and those of the handover sheet 25,
--- which are 920-963 in item order: the handover screens of the site (BQ_HLDSSYYMC) read CLM931/932, 944, 957/958 and
--- 960/961 among them.
+-- Option ids are TZLBID * 10 + 1, except those of sheet 58 that FrmDaySurgeryEntry fills (below), and those of the
+-- handover sheet 25, which are 920 + TZLBID - 2500: the handover screens of the site (BQ_HLDSSYYMC) read CLM931/932,
+-- 944, 957/958 and 960/961 among them.
 
 -- sections: 55 day surgery, 58 delivery, 61 inpatient risk, 63 operation patient, 78/83 transfer-in/-out,
 -- 88 infant, 89 paediatric first page, 27 discharge assessment
@@ -33,9 +32,9 @@ INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
   (2701, '出院评估', 27, 51);
 
 UPDATE BQ_TZLB00 SET XMLBID = CASE
-    WHEN TZLBID BETWEEN 5500 AND 5513 THEN 5501
+    WHEN TZLBID BETWEEN 5500 AND 5513 OR TZLBID = 5539 THEN 5501
     WHEN TZLBID BETWEEN 5518 AND 5525 THEN 5502
-    WHEN TZLBID IN (5516, 5517, 5533) THEN 5503
+    WHEN TZLBID IN (5514, 5517, 5533, 5534) THEN 5503
     WHEN TZLBID BETWEEN 5500 AND 5535 THEN 5504
     WHEN TZLBID BETWEEN 5800 AND 5846 THEN 5801
     WHEN TZLBID BETWEEN 6100 AND 6139 THEN 6101
@@ -45,9 +44,9 @@ UPDATE BQ_TZLB00 SET XMLBID = CASE
     WHEN TZLBID BETWEEN 6304 AND 6306 THEN 6302
     WHEN TZLBID BETWEEN 6307 AND 6314 THEN 6303
     WHEN TZLBID BETWEEN 7800 AND 7811 THEN 7801
-    WHEN TZLBID BETWEEN 7812 AND 7815 THEN 7802
+    WHEN TZLBID BETWEEN 7812 AND 7816 THEN 7802
     WHEN TZLBID BETWEEN 8300 AND 8311 THEN 8301
-    WHEN TZLBID BETWEEN 8312 AND 8315 THEN 8302
+    WHEN TZLBID BETWEEN 8312 AND 8316 THEN 8302
     WHEN TZLBID BETWEEN 8800 AND 8811 THEN 8801
     WHEN TZLBID BETWEEN 8812 AND 8820 THEN 8802
     WHEN TZLBID BETWEEN 8821 AND 8854 THEN 8803
@@ -82,13 +81,34 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (6144, '器械使用情况', '61', 6105, 44, 44, NULL, 'N', NULL, 3),
   (6145, '手术情况', '61', 6106, 45, 45, NULL, 'N', NULL, 3);
 
--- one text option per item (date-time for the labour times of sheet 58), also for the handover sheet 25, the
--- dialysis sheets 51/53/54 and the ICU day/night sheet 62, whose forms and reports carry them the same way
+-- Sheet 58, the ids FrmDaySurgeryEntry fills: the labour times (date-time; CtrlDaySurgeryRecord reads 58005/58016/
+-- 58020/58033 as "yyyy-MM-dd HH:mm", and the baby's birth goes into 5806), the stages it computes from them in hours
+-- and minutes, and the baby's gestational age, delivery, weight, length and Apgar score (BQ_JSXX00).
+INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
+  (58005, 5801, NULL, NULL, 6, 0),
+  (58016, 5805, NULL, NULL, 6, 0),
+  (58020, 5806, NULL, NULL, 6, 0),
+  (58033, 5808, NULL, NULL, 6, 0),
+  (58093, 5804, '小时', NULL, 3, 0),
+  (58095, 5804, '分钟', NULL, 3, 1),
+  (58097, 5807, '小时', NULL, 3, 0),
+  (58099, 5807, '分钟', NULL, 3, 1),
+  (58101, 5809, '小时', NULL, 3, 0),
+  (58103, 5809, '分钟', NULL, 3, 1),
+  (58089, 5810, '小时', NULL, 3, 0),
+  (58091, 5810, '分钟', NULL, 3, 1),
+  (58111, 5802, NULL, NULL, 3, 0),
+  (58052, 5827, NULL, NULL, 3, 0),
+  (58123, 5819, NULL, NULL, 3, 0),
+  (58121, 5820, NULL, NULL, 3, 0),
+  (58115, 5821, NULL, NULL, 3, 0);
+
+-- one text option per item (date-time for the handover time 2503), also for the handover sheet 25, the dialysis
+-- sheets 51/53/54 and the ICU day/night sheet 62, whose forms and reports carry them the same way
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)
-SELECT CASE WHEN t.TZLBID = 5803 THEN 58005 WHEN t.TZLBID = 5804 THEN 58016 WHEN t.TZLBID = 5805 THEN 58020
-            WHEN t.TZLBID = 5806 THEN 58033 WHEN t.HLDLB0 = '25' THEN 920 + t.TZLBID - 2500
+SELECT CASE WHEN t.HLDLB0 = '25' THEN 920 + t.TZLBID - 2500 WHEN t.TZLBID IN (5811, 5812) THEN t.TZLBID * 10 + 2
             ELSE t.TZLBID * 10 + 1 END,
-       t.TZLBID, NULL, NULL, CASE WHEN t.TZLBID BETWEEN 5803 AND 5806 THEN 6 ELSE 3 END, 0
+       t.TZLBID, NULL, NULL, CASE WHEN t.TZLBID = 2503 THEN 6 ELSE 3 END, 0
   FROM BQ_TZLB00 t
  WHERE t.HLDLB0 IN ('25', '27', '51', '53', '54', '55', '58', '61', '62', '63', '78', '83', '88', '89')
    AND NOT EXISTS (SELECT 1 FROM BQ_XMZYB0 x WHERE x.TZLBID = t.TZLBID);

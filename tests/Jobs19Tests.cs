@@ -70,6 +70,62 @@ namespace NursingStation.Tests
             return Convert.ToInt64(Db.Select("SELECT NVL(MAX(ID0000), 0) FROM BQ_BRTZXX").Rows[0][0]);
         }
 
+        /// <summary>The filled inputs of an entry panel by the caption of their item (the untagged label before them).</summary>
+        private static Dictionary<string, string> Prefilled(Control panel)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            string caption = null;
+            foreach (Control control in panel.Controls)
+            {
+                if (control is Label && control.Tag == null)
+                    caption = control.Text;
+                else if ((control is TextBox || control is DevComponents.Editors.DateTimeAdv.DateTimeInput) && control.Text != "" && caption != null)
+                    values[caption] = control.Text;
+            }
+            return values;
+        }
+
+        /// <summary>Shows a section entry form and returns what it filled in by itself.</summary>
+        private static Dictionary<string, string> PrefilledBy(Form form)
+        {
+            using (form)
+            using (new DialogCloser(form))
+            {
+                form.Show();
+                return Prefilled(Field<Control>(form, "pnlControl"));
+            }
+        }
+
+        [Fact]
+        public void Job33To36NewEntriesShowWhatTheFormsFillInUnderTheItemsTheyFillItInto()
+        {
+            // the day surgery's admission time and diagnosis, the delivery record's baby (BQ_JSXX00 of 9002)
+            Dictionary<string, string> values = PrefilledBy(new FrmDaySurgeryEntry("入院评估", "9001", 850, 380, "20261201", "", "55"));
+            Assert.Equal("胆囊结石伴胆囊炎", values["入院诊断"]);
+            Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), values["入院时间"]);
+            values = PrefilledBy(new FrmDaySurgeryEntry("分娩记录", "9002", 958, 700, "20261205", "", "58"));
+            Assert.Equal(new[] { "39+2", "2026-12-10 09:30", "3200", "50", "9-10-10", "顺产" },
+                new[] { "孕周", "胎儿娩出时间", "体重", "身长", "Apgar评分", "分娩方式" }.Select(item => values[item]));
+            // the operation handover's diagnosis, operation, height/weight, blood type, time and nurses
+            using (Form host = new Form())
+            using (new DialogCloser(host))
+            {
+                CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
+                host.Controls.Add(screen);
+                host.Show();
+                Click(screen, "btnAdd_Click");
+                values = Prefilled(Field<Control>(screen, "pnlControl"));
+                Assert.Equal(new[] { "胆囊结石伴胆囊炎 腹腔镜胆囊切除术后", "腹腔镜胆囊切除术", "kg", "A型 Rh(D)+", "李护士", "王护士" },
+                    new[] { "术前诊断", "手术名称", "身高体重", "血型", "交班者", "接班者" }.Select(item => values[item]));
+                Assert.Equal(new DateTime(2026, 12, 3, 8, 20, 0), Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime2").Value);
+            }
+            // the transfer records' vital signs from the temperature chart and the bed
+            values = PrefilledBy(new FrmOperNurse("转科信息", "9001", 908, 650, "20261201", "转科信息", "83"));
+            Assert.Equal("37.4", values["体温"]);
+            Assert.Equal("19", values["呼吸"]);
+            Assert.Equal("03", PrefilledBy(new FrmOperNurse("入科信息", "9003", 908, 650, "20261208", "入科信息", "78"))["床号"]);
+        }
+
         [Fact]
         public void Job33DeliveryRecordIsSavedAndShownOnTheFirstPage()
         {
@@ -125,7 +181,7 @@ namespace NursingStation.Tests
                     host.Show();
                     screen.ReBindData(patient);
                     Click(screen, "btnAdd_Click");
-                    Input(Field<Control>(screen, "pnlControl"), 2501).Text = "阑尾切除术";
+                    Input(Field<Control>(screen, "pnlControl"), 2501).Text = "急性阑尾炎";
                     Click(screen, "btnSave_Click");
                     Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
                 }
@@ -138,7 +194,7 @@ namespace NursingStation.Tests
                     screen.ReBindData(patient);
                     Assert.Empty(closer.Dialogs);
                     Assert.Equal(1, Field<DataGridView>(screen, "dgvHistory").Rows.Count);
-                    Assert.Equal("阑尾切除术", Input(Field<Control>(screen, "pnlControl"), 2501).Text);
+                    Assert.Equal("急性阑尾炎", Input(Field<Control>(screen, "pnlControl"), 2501).Text);
                 }
             }
             finally
@@ -192,12 +248,12 @@ namespace NursingStation.Tests
             try
             {
                 Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
-                    " VALUES (9003, 2501, '20991231', '08:00:00', @p0, '921', 1001, '20991231', '08:00:00')", "阑尾切除术");
+                    " VALUES (9003, 2501, '20991231', '08:00:00', @p0, '921', 1001, '20991231', '08:00:00')", "急性阑尾炎");
                 // the site's (BQ_HLDSSYYMC) handover check: sheet 25, opened without a sheet type
                 OpenScreen("CtrlOperationPatientTransfer", null, "9003", screen =>
                 {
                     Assert.Equal("20991231 08:00", Field<DataGridView>(screen, "dgvHistory").Rows[0].Cells[0].Value);
-                    Assert.Equal("阑尾切除术", Registered(screen, "tableChild").Rows[0]["CLM921"]);
+                    Assert.Equal("急性阑尾炎", Registered(screen, "tableChild").Rows[0]["CLM921"]);
                 });
             }
             finally
