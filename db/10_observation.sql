@@ -507,24 +507,24 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (1802, '备注', '18', NULL, 2, 2, NULL, 'N', NULL, 3);
 -- 19 连续性肾脏替代治疗记录单: TZLBID 1900-1917
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
-  (1900, '模式', '19', NULL, 0, 0, NULL, 'N', NULL, 3),
-  (1901, '血流速', '19', NULL, 1, 1, NULL, 'N', NULL, 3),
-  (1902, '置换液速', '19', NULL, 2, 2, NULL, 'N', NULL, 3),
-  (1903, '透析液速', '19', NULL, 3, 3, NULL, 'N', NULL, 3),
-  (1904, '超滤量', '19', NULL, 4, 4, NULL, 'N', NULL, 3),
-  (1905, '动脉压', '19', NULL, 5, 5, NULL, 'N', NULL, 3),
-  (1906, '静脉压', '19', NULL, 6, 6, NULL, 'N', NULL, 3),
-  (1907, '跨膜压', '19', NULL, 7, 7, NULL, 'N', NULL, 3),
-  (1908, '滤器前压', '19', NULL, 8, 8, NULL, 'N', NULL, 3),
-  (1909, '肝素量', '19', NULL, 9, 9, NULL, 'N', NULL, 3),
-  (1910, '体温', '19', NULL, 10, 10, NULL, 'N', NULL, 3),
-  (1911, '心率', '19', NULL, 11, 11, NULL, 'N', NULL, 3),
-  (1912, '血压', '19', NULL, 12, 12, NULL, 'N', NULL, 3),
-  (1913, '血氧饱和度', '19', NULL, 13, 13, NULL, 'N', NULL, 3),
-  (1914, '入量', '19', NULL, 14, 14, NULL, 'N', NULL, 3),
-  (1915, '出量', '19', NULL, 15, 15, NULL, 'N', NULL, 3),
-  (1916, '病情及护理措施', '19', NULL, 16, 16, NULL, 'N', NULL, 3),
-  (1917, '签名', '19', NULL, 17, 17, NULL, 'N', NULL, 3);
+  (1900, '血流速度', '19', NULL, 0, 0, NULL, 'N', NULL, 3),
+  (1901, '前置换液', '19', NULL, 1, 1, NULL, 'N', NULL, 3),
+  (1902, '后置换液', '19', NULL, 2, 2, NULL, 'N', NULL, 3),
+  (1903, '透析液', '19', NULL, 3, 3, NULL, 'N', NULL, 3),
+  (1904, '脱水速度', '19', NULL, 4, 4, NULL, 'N', NULL, 3),
+  (1905, '抗凝剂量', '19', NULL, 5, 5, NULL, 'N', NULL, 3),
+  (1906, '葡萄糖', '19', NULL, 6, 6, NULL, 'N', NULL, 3),
+  (1907, '动脉压', '19', NULL, 7, 7, NULL, 'N', NULL, 3),
+  (1908, '滤器压', '19', NULL, 8, 8, NULL, 'N', NULL, 3),
+  (1909, '静脉压', '19', NULL, 9, 9, NULL, 'N', NULL, 3),
+  (1910, '跨膜压', '19', NULL, 10, 10, NULL, 'N', NULL, 3),
+  (1911, '压力下降', '19', NULL, 11, 11, NULL, 'N', NULL, 3),
+  (1912, '前置换液量', '19', NULL, 12, 12, NULL, 'N', NULL, 3),
+  (1913, '后置换液量', '19', NULL, 13, 13, NULL, 'N', NULL, 3),
+  (1914, '透析液量', '19', NULL, 14, 14, NULL, 'N', NULL, 3),
+  (1915, '脱水量', '19', NULL, 15, 15, NULL, 'N', NULL, 3),
+  (1916, 'NS冲管量', '19', NULL, 16, 16, NULL, 'N', NULL, 3),
+  (1917, '护理记录', '19', NULL, 17, 17, NULL, 'N', NULL, 3);
 -- 21 新生儿出院护理评估: TZLBID 2100-2107
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (2100, '出院日期', '21', NULL, 0, 0, NULL, 'N', NULL, 3),

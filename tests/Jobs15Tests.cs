@@ -430,6 +430,34 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job11RenalTherapyValuesAreStoredUnderTheNamesOfTheirFields()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlRenalTherapyRecordQx", null, null))
+                {
+                    CtrlRenalTherapyRecord record = Field<CtrlRenalTherapyRecord>(run.Screen, "frm");
+                    ClickWithSender(record, "btnAdd_Click");
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(record, "uc_DateTime").Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    List<UcTextBox> boxes = Field<Control>(record, "panelInput").Controls.OfType<UcTextBox>()
+                        .Where(box => box.Visible && box.Name != "ucTxtDate").ToList();
+                    Assert.Equal(18, boxes.Count);
+                    foreach (UcTextBox box in boxes)
+                        box.TextBoxText = box.Name;
+                    ClickWithSender(record, "btnSave_Click");
+                    // each value under the item named as its field (血流速度(ml/min) as 血流速度, ..., 护理记录)
+                    foreach (UcTextBox box in boxes)
+                        Assert.StartsWith(Convert.ToString(Db.Select("SELECT t.TZLBMC FROM BQ_BRTZXX b JOIN BQ_TZLB00 t ON t.TZLBID = b.TZLBID" +
+                            " WHERE b.ZYID00 = 9001 AND b.JLRQ00 = @p0 AND b.TZNR00 = @p1", TestDate, box.Name).Rows[0][0]), box.LabelText);
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job12TurnOutEntryBuildsTheSheetOfEachTabForTheTransferredPatient()
         {
             using (OpenedScreen run = new OpenedScreen("CtrlTurnOutPatientNursingEntry", null, null))
