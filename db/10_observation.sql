@@ -454,13 +454,14 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (9018, '头晕', '9', NULL, 18, 18, NULL, 'N', NULL, 3),
   (9019, '体位性低血压', '9', NULL, 19, 19, NULL, 'N', NULL, 3),
   (9020, '防范措施', '9', NULL, 20, 20, NULL, 'N', NULL, 3);
--- 12 危重患者入科风险评估及防范措施表: TZLBID 1200-1215
+-- 12 危重患者入科风险评估及防范措施表: TZLBID 1200-1215 (CtrlInRiskEvaluaNursing sizes a group's box by its first
+-- column, so each group's first sub-group holds the most items)
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (1200, '昏迷', '12', 1201, 0, 0, NULL, 'N', NULL, 2),
   (1201, '躁动', '12', 1201, 1, 1, NULL, 'N', NULL, 2),
   (1202, '偏瘫', '12', 1201, 2, 2, NULL, 'N', NULL, 2),
   (1203, '年老体弱', '12', 1201, 3, 3, NULL, 'N', NULL, 2),
-  (1204, '卧床', '12', 1202, 4, 4, NULL, 'N', NULL, 2),
+  (1204, '卧床', '12', 1201, 4, 4, NULL, 'N', NULL, 2),
   (1205, '营养不良', '12', 1202, 5, 5, NULL, 'N', NULL, 2),
   (1206, '压疮', '12', 1202, 6, 6, NULL, 'N', NULL, 2),
   (1207, '跌倒', '12', 1202, 7, 7, NULL, 'N', NULL, 2),
@@ -1612,10 +1613,10 @@ INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, L
   (9001, 9002, '20261201', '10:40:00', '0', '90020', 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
   (9001, 9003, '20261201', '10:40:00', '1', '90030', 1001, '20261201', '10:40:00', NULL, NULL, NULL, NULL),
   -- 65 pain assessment: base items (hour slot "2") and the day's pain scores by hour slot
-  (9001, 6521, '20261202', '2', '术后', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
-  (9001, 6522, '20261202', '2', '间断', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
-  (9001, 6523, '20261202', '2', 'NRS', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
-  (9001, 6524, '20261202', '2', '右上腹', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
+  (9001, 6521, '20261202', '2', '1#0#0#0', '65210#65211#65212#65213', 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
+  (9001, 6522, '20261202', '2', '0#1#0', '65220#65221#65222', 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
+  (9001, 6523, '20261202', '2', '1#0#0', '65230#65231#65232', 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
+  (9001, 6524, '20261202', '2', '右上腹', '65240', 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
   (9001, 6500, '20261202', '2', '3', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
   (9001, 6500, '20261202', '8', '2', NULL, 1001, '20261202', '09:00:00', NULL, NULL, NULL, NULL),
   -- 51 hemodialysis and 62 day/night care of session 1

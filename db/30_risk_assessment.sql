@@ -42,7 +42,8 @@ INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
   (8041, 8041, '护士已签名', NULL, 2, 0);
 
 -- 91/92/93/94 rehabilitation scales: CtrlKfgnpgNursing opens the entry form on the item group "项目"; each scored
--- item holds the score typed in its box (the totals 91009/92006/93009/94007 are computed, so they are not entered).
+-- item of 91/92/94 holds the score typed in its box, those of 93 are picked from scored options (below) (the totals
+-- 91009/92006/93009/94007 are computed, so they are not entered).
 INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
   (9100, '项目', 91, 91),
   (9200, '项目', 92, 92),
@@ -59,6 +60,28 @@ INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
   (901, '跌倒风险', 9, 1);
 UPDATE BQ_TZLB00 SET XMLBID = 900 WHERE TZLBID BETWEEN 9000 AND 9005;
 UPDATE BQ_TZLB00 SET XMLBID = 901 WHERE TZLBID BETWEEN 9006 AND 9020;
+-- 93 Hopkins fall scale: the sheet shows each item as its saved options' names (looked up by id) with their scores.
+-- Option ids TZLBID * 10 + n, VALUE0 the score; mobility and cognition add up, the others are one choice.
+INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
+  (930020, 93002, '60-69岁', '1', 1, 0),
+  (930021, 93002, '70-79岁', '2', 1, 1),
+  (930022, 93002, '≥80岁', '3', 1, 2),
+  (930030, 93003, '入院前6个月内有1次不明原因跌倒', '5', 1, 0),
+  (930040, 93004, '失禁', '2', 1, 0),
+  (930041, 93004, '紧急和频繁的排泄', '2', 1, 1),
+  (930042, 93004, '紧急和频繁的失禁', '4', 1, 2),
+  (930050, 93005, '使用1种高危药物', '3', 1, 0),
+  (930051, 93005, '使用2种及以上高危药物', '5', 1, 1),
+  (930052, 93005, '24小时内有镇静史', '7', 1, 2),
+  (930060, 93006, '1根', '1', 1, 0),
+  (930061, 93006, '2根', '2', 1, 1),
+  (930062, 93006, '3根及以上', '3', 1, 2),
+  (930070, 93007, '移动、转运或行走时需要辅助或监管', '2', 2, 0),
+  (930071, 93007, '步态不稳', '2', 2, 1),
+  (930072, 93007, '视觉或听觉障碍影响活动', '2', 2, 2),
+  (930080, 93008, '定向力障碍', '1', 2, 0),
+  (930081, 93008, '烦躁', '2', 2, 1),
+  (930082, 93008, '认知限制或障碍', '4', 2, 2);
 
 -- 12 critical-patient admission risk: CtrlInRiskEvaluaNursing saves one row per option box with its option id, and
 -- the evaluation report CtrlZyhlpjPatient (12) shows them as CLM<option id> columns. One box per item.
@@ -87,3 +110,40 @@ INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
   (28032, 2803, '物理止痛', NULL, 2, 2),
   (28040, 2804, '评价', NULL, 3, 0),
   (28050, 2805, '签名', NULL, 3, 0);
+
+-- 65 pain chart (CtrlPainEvaluationNursing, CtrlSsPainEvaluationNursing) and its entry form FrmPainEvaluationNursingEntry:
+-- the base items 6521-6524 draw a box per option (radio: saved as '#' lists of 1/0, 部位: the text of its numbered
+-- boxes) and the chart ticks/fills them by option id; 疼痛评估方法 names the scales the chart knows. The 睡眠/饮食/
+-- 使疼痛加重的因素 cells are picked from their options (PYSM00/WBSM00 set) and saved as "VALUE0|NAME00"; the chart
+-- shows the code, as its legend lists them. Option ids TZLBID * 10 + n.
+INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00, PYSM00, WBSM00) VALUES
+  (65090, 6509, '正常', 'A', 8, 0, 'ZC', 'GI'),
+  (65091, 6509, '睡眠较差', 'B', 8, 1, 'SMJC', 'HHLU'),
+  (65092, 6509, '睡眠差', 'C', 8, 2, 'SMC', 'HHU'),
+  (65093, 6509, '难以入睡', 'D', 8, 3, 'NYRS', 'CNTH'),
+  (65100, 6510, '食量正常', 'A', 8, 0, 'SLZC', 'WJGI'),
+  (65101, 6510, '食量略少', 'B', 8, 1, 'SLLS', 'WJLI'),
+  (65102, 6510, '食量为正常的1/2', 'C', 8, 2, 'SLWZCD', 'WJYGIR'),
+  (65103, 6510, '几乎不进食', 'D', 8, 3, 'JHBJS', 'MTGFW'),
+  (65104, 6510, '禁食', 'E', 8, 4, 'JS', 'SW'),
+  (65110, 6511, '活动', 'A', 8, 0, 'HD', 'IF'),
+  (65111, 6511, '体位变动', 'B', 8, 1, 'TWBD', 'WWYF'),
+  (65112, 6511, '进食', 'C', 8, 2, 'JS', 'FW'),
+  (65113, 6511, '咳嗽', 'D', 8, 3, 'KS', 'KK'),
+  (65114, 6511, '情绪波动', 'E', 8, 4, 'QXBD', 'NXIF'),
+  (65115, 6511, '排便', 'F', 8, 5, 'PB', 'RW'),
+  (65116, 6511, '无', 'G', 8, 6, 'W', 'F'),
+  (65117, 6511, '其他', 'H', 8, 7, 'QT', 'AW'),
+  (65210, 6521, '术后', NULL, 1, 0, NULL, NULL),
+  (65211, 6521, '创伤', NULL, 1, 1, NULL, NULL),
+  (65212, 6521, '癌痛', NULL, 1, 2, NULL, NULL),
+  (65213, 6521, '其他', NULL, 1, 3, NULL, NULL),
+  (65220, 6522, '持续', NULL, 1, 0, NULL, NULL),
+  (65221, 6522, '间断', NULL, 1, 1, NULL, NULL),
+  (65222, 6522, '偶发', NULL, 1, 2, NULL, NULL),
+  (65230, 6523, '数字评分量表', NULL, 1, 0, NULL, NULL),
+  (65231, 6523, '面部表情疼痛量表', NULL, 1, 1, NULL, NULL),
+  (65232, 6523, '词语描述量表', NULL, 1, 2, NULL, NULL),
+  (65240, 6524, NULL, '1', 3, 0, NULL, NULL),
+  (65241, 6524, NULL, '2', 3, 1, NULL, NULL),
+  (65242, 6524, NULL, '3', 3, 2, NULL, NULL);

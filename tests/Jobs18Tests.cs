@@ -245,6 +245,28 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job27HopkinsCellsShowTheNamesAndScoresOfTheChosenOptions()
+        {
+            try
+            {
+                new ClininalNursingHandler().InsertBrtzxx(new ArrayList
+                {
+                    new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 93002, Tznr00 = "2", Xmzyid = "930021", Jlrq00 = "20990101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "08:00:00" },
+                    new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 93007, Tznr00 = "2#2", Xmzyid = "930070#930071", Jlrq00 = "20990101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "08:00:00" },
+                });
+                DataRow sheet = OpenReport("CtrlKfgnpgNursing", "93", "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("70-79岁2分", sheet["CLM93002_1"]);
+                Assert.Equal("移动、转运或行走时需要辅助或监管2分/步态不稳2分", sheet["CLM93007_1"]);
+                Assert.Equal("6", sheet["Total_1"]);
+            }
+            finally
+            {
+                RemoveRows("93");
+            }
+        }
+
+        [Fact]
         public void Job28DvtAssessmentIsSavedAndShownOnTheSheet()
         {
             try
@@ -312,6 +334,21 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job29EveryRiskItemLiesInsideItsGroupBox()
+        {
+            using (MainForm main = new MainForm())
+            using (DialogCloser closer = new DialogCloser(main))
+            {
+                main.Show();
+                Control screen = main.OpenScreen("CtrlInRiskEvaluaNursing", null, "9003");
+                List<CheckBox> items = Field<Control>(screen, "pnlControl").Controls.OfType<GroupBox>().SelectMany(box => box.Controls.OfType<CheckBox>()).ToList();
+                Assert.Equal(16, items.Count);
+                // the box is as high as its first column: an item below it can't be seen or ticked
+                Assert.All(items, item => Assert.True(item.Bottom <= item.Parent.Height, item.Text));
+            }
+        }
+
+        [Fact]
         public void Job30EvaluationReportShowsTheRiskTableAndTheTechniqueDays()
         {
             ArrayList rows = new ArrayList
@@ -370,6 +407,46 @@ namespace NursingStation.Tests
                         Assert.NotNull(main.OpenScreen(chart, null, "9003"));
                         Assert.Empty(closer.Dialogs);
                     }
+            }
+            finally
+            {
+                RemoveRows("65");
+            }
+        }
+
+        [Fact]
+        public void Job31PainChartsShowTheBaseItemsAndTheSleepAndDietPickedInTheEntryForm()
+        {
+            // the seeded base items of 9001: cause, frequency and method ticked, the site written
+            foreach (string chart in new[] { "CtrlPainEvaluationNursing", "CtrlSsPainEvaluationNursing" })
+                using (MainForm main = new MainForm())
+                using (DialogCloser closer = new DialogCloser(main))
+                {
+                    main.Show();
+                    Control screen = main.OpenScreen(chart, null, "9001");
+                    foreach (string box in new[] { "ckb_ttyy_6521_65210", "ckb_ttpl_6522_65221", "ckb_ttpgffszpflb_6523_65230" })
+                        Assert.True(((CheckBox)screen.Controls.Find(box, true).Single()).Checked, chart + " " + box);
+                    Assert.Equal("右上腹", screen.Controls.Find("txt_ttbw_6524_65240", true).Single().Text);
+                }
+            try
+            {
+                using (var form = PainEntry())
+                using (DialogCloser closer = new DialogCloser(form) { KeepWhen = list => list.Owner == form })
+                {
+                    form.Show();
+                    // a key in the cell opens the item's list; the second entry is picked
+                    foreach (string cell in new[] { "sel_sm_6509_2", "sel_ys_6510_2" })
+                    {
+                        Control box = form.Controls.Find(cell, true).Single();
+                        Click(form, "txt_MouseDown", box, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                        Click(form, "txt_KeyUp", box, new KeyEventArgs(Keys.B));
+                        Form list = Application.OpenForms.Cast<Form>().Last(open => open.Owner == form);
+                        list.GetType().GetMethod("Choose", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { 1 });
+                    }
+                    Click(form, "btnSave_Click");
+                }
+                Assert.Equal(new[] { "B|睡眠较差", "B|食量略少" }, Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (6509, 6510) ORDER BY TZLBID")
+                    .Rows.Cast<DataRow>().Select(row => Convert.ToString(row[0])));
             }
             finally
             {

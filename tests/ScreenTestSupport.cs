@@ -70,11 +70,11 @@ namespace NursingStation.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        /// <summary>Runs the owner's event handler with the given sender (none by default).</summary>
-        public static void Click(object owner, string handler, object sender = null)
+        /// <summary>Runs the owner's event handler with the given sender (none by default) and event data (none by default).</summary>
+        public static void Click(object owner, string handler, object sender = null, EventArgs args = null)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(owner, new object[] { sender, EventArgs.Empty });
+                .Invoke(owner, new object[] { sender, args ?? EventArgs.Empty });
         }
 
         /// <summary>Runs the handler as its button does, with the owner as sender: some handlers only then report.</summary>
