@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Entity.Common;
 using Com.Obvivio.NursingStation.NursingRecord;
+using Com.Obvivio.NursingStation.Signs;
 using Medical.Control.DictionarySelector;
 using Xunit;
 
@@ -50,6 +51,26 @@ namespace NursingStation.Tests
                 Assert.Same(pcHt, selPcmc.ReturnObject);
                 Assert.Equal("3", Convert.ToString(selPcmc.ReturnObject["PCID00"]));
                 Assert.Equal("tid", Convert.ToString(selPcmc.ReturnObject["PCMC00"]));
+            }
+        }
+
+        [Fact]
+        public void SelectBoxListClosesWithTheEntryFormThatHoldsTheSelector()
+        {
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            using (var form = new FrmPainEvaluationNursingEntry(ScreenAccess.Patient(9003), today, today))
+            using (new DialogCloser(form) { KeepWhen = open => open.Owner == form })
+            {
+                Form list = null;
+                // a key in the pain chart's sleep cell opens its list; the entry form is closed as its button does
+                form.Shown += (s, e) =>
+                {
+                    ScreenAccess.Click(form, "txt_KeyUp", form.Controls.Find("sel_sm_6509_2", true).Single(), new KeyEventArgs(Keys.B));
+                    list = Application.OpenForms.Cast<Form>().Single(open => open.Owner == form);
+                    ScreenAccess.Click(form, "btnClose_Click");
+                };
+                form.ShowDialog();
+                Assert.False(list.Visible);
             }
         }
 

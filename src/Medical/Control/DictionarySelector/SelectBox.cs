@@ -106,7 +106,20 @@ namespace Medical.Control.DictionarySelector
                 size = new Size(412, 298);
             selectForm.Size = size;
             selectForm.Location = PointToScreen(new Point(0, Height));
-            selectForm.Show(FindForm());
+            Form owner = FindForm();
+            if (owner != null)
+            {
+                // the list closes with the form that holds the selector
+                owner.FormClosed -= Owner_FormClosed;
+                owner.FormClosed += Owner_FormClosed;
+            }
+            selectForm.Show(owner);
+        }
+
+        private void Owner_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (selectForm != null)
+                selectForm.Close();
         }
 
         /// <summary>
