@@ -656,6 +656,17 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (2633, '宗教', '26', NULL, 33, 33, NULL, 'N', NULL, 3),
   (2634, '语言', '26', NULL, 34, 34, NULL, 'N', NULL, 3),
   (2635, '听力', '26', NULL, 35, 35, NULL, 'N', NULL, 3);
+-- 26 deep-vein thrombosis risk factors: TZLBID 2590-2596, the group 2601 CtrlZHXYYRiskOfDeepVeinThrombosis opens. Its
+-- sheet totals the ticked boxes of the items up to 2606, so they are numbered below the admission items (ordered after).
+INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES (2601, '深静脉血栓危险因素', 26, 56);
+INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
+  (2590, '年龄', '26', 2601, 36, 36, NULL, 'N', NULL, 2),
+  (2591, '体重', '26', 2601, 37, 37, NULL, 'N', NULL, 2),
+  (2592, '活动', '26', 2601, 38, 38, NULL, 'N', NULL, 2),
+  (2593, '手术', '26', 2601, 39, 39, NULL, 'N', NULL, 2),
+  (2594, '创伤', '26', 2601, 40, 40, NULL, 'N', NULL, 2),
+  (2595, '病史', '26', 2601, 41, 41, NULL, 'N', NULL, 2),
+  (2596, '其他', '26', 2601, 42, 42, NULL, 'N', NULL, 2);
 -- 27 出院护理评估单: TZLBID 2700-2707
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (2700, '出院方式', '27', NULL, 0, 0, NULL, 'N', NULL, 3),

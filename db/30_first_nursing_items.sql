@@ -11,12 +11,16 @@
 -- that item is a caption in the panel, without options.
 UPDATE BQ_TZLB00 SET KJID00 = 7 WHERE HLDLB0 = '7' AND TZLBMC = '病人年龄';
 
--- 入院方式 is picked from boxes: the deep-vein thrombosis form (CtrlZHXYYRiskOfDeepVeinThrombosis) lays out every item
--- of sheet 26 and scores the box lists ('#') of the items up to 2606, a point a ticked box.
+-- The deep-vein thrombosis risk factors of sheet 26 (2590-2596, db/10) are ticked boxes, a point each; the sheet
+-- (CtrlZHXYYRiskOfDeepVeinThrombosis) shows and totals the items with more than one box.
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
-  (260001, 2600, '步行', '1', 1, 1),
-  (260002, 2600, '轮椅', '1', 1, 2),
-  (260003, 2600, '平车', '1', 1, 3);
+  (259001, 2590, '41-60岁', '1', 2, 1), (259002, 2590, '61-74岁', '1', 2, 2), (259003, 2590, '≥75岁', '1', 2, 3),
+  (259101, 2591, '超重', '1', 2, 1), (259102, 2591, '肥胖', '1', 2, 2),
+  (259201, 2592, '卧床<72小时', '1', 2, 1), (259202, 2592, '卧床≥72小时', '1', 2, 2),
+  (259301, 2593, '小手术', '1', 2, 1), (259302, 2593, '大手术', '1', 2, 2), (259303, 2593, '关节置换术', '1', 2, 3),
+  (259401, 2594, '下肢骨折', '1', 2, 1), (259402, 2594, '髋部或骨盆骨折', '1', 2, 2),
+  (259501, 2595, '静脉血栓史', '1', 2, 1), (259502, 2595, '下肢静脉曲张', '1', 2, 2), (259503, 2595, '恶性肿瘤', '1', 2, 3),
+  (259601, 2596, '中心静脉置管', '1', 2, 1), (259602, 2596, '口服避孕药或激素', '1', 2, 2), (259603, 2596, '妊娠或产后', '1', 2, 3);
 
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)
 SELECT t.TZLBID * 100 + 1, t.TZLBID, NULL, NULL, NULL, 1

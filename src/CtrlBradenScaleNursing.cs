@@ -73,15 +73,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 string s = ((ButtonItem)sender).Text;
-                FrmRiskOfDeepVeinThrombosis frm = null;
+                FrmBradenScaleNursing frm = null;
                 if (s == "压疮危险评估")
                 {
-                    frm = new FrmRiskOfDeepVeinThrombosis("压疮危险评估和预防记录", patient, "8", 1200, 600);
+                    frm = new FrmBradenScaleNursing("压疮危险评估和预防记录", patient, 1200, 600);
                     frm.StartPosition = FormStartPosition.CenterScreen;
                 } 
                 else if (s == "预防记录")
                 {
-                    frm = new FrmRiskOfDeepVeinThrombosis("预防压疮护理措施", patient, "8", 1200, 600);
+                    frm = new FrmBradenScaleNursing("预防压疮护理措施", patient, 1200, 600);
                     frm.StartPosition = FormStartPosition.CenterScreen;
                 }
                 frm.ShowDialog();

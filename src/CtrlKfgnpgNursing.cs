@@ -92,11 +92,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 string btnName = ((ButtonItem)sender).Text;
-                FrmRiskOfDeepVeinThrombosis frmKfgnpgNursing = null;
+                FrmKfgnpgNursing frmKfgnpgNursing = null;
 
                 if (btnName == "项目")
                 {
-                    frmKfgnpgNursing = new FrmRiskOfDeepVeinThrombosis("项目", patient, hldlb0, 600, 400);
+                    frmKfgnpgNursing = new FrmKfgnpgNursing("项目", patient, hldlb0, 600, 400);
                     frmKfgnpgNursing.StartPosition = FormStartPosition.CenterScreen;
                   
                 }
@@ -298,13 +298,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         string[] strValues = tz.Tznr00.Split('#');
                         for (int i = 0; i < strValues.Length; i++)
                         {
-                            // A score that is not an integer makes Convert.ToInt32 throw, and no
-                            // report is shown.
-                            total += Convert.ToInt32(strValues[i]);
+                            total += Convert.ToInt32(strValues[i].Trim() == "" ? "0" : strValues[i]);
                         }
                     }
                     else
-                        total += Convert.ToInt32(tz.Tznr00);
+                        total += Convert.ToInt32(tz.Tznr00.Trim() == "" ? "0" : tz.Tznr00);
                 }
                 // The last time never meets a key change, so it is closed here. With an empty list
                 // no row is added, and the report gets an empty tableChild.

@@ -58,7 +58,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                using (FrmRiskOfDeepVeinThrombosis frm = new FrmRiskOfDeepVeinThrombosis(null, patient, HLDLB0, 1200, 600))
+                using (FrmRiskOfDeepVeinThrombosis frm = new FrmRiskOfDeepVeinThrombosis("深静脉血栓危险因素", patient, HLDLB0, 1200, 600))
                 {
                     frm.ShowDialog();
 

@@ -36,8 +36,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         }
 
         /// <summary>
-        /// Opens the item class xmlbmc of sheet hldlb0 for the patient, or every item class when
-        /// xmlbmc is null.
+        /// Opens the item class xmlbmc of sheet hldlb0 for the patient.
         /// </summary>
         public FrmRiskOfDeepVeinThrombosis(string xmlbmc, Vw_bq_zybrlb_ydhlDTO patient, string hldlb0, int width, int height)
             : this(xmlbmc, Convert.ToString(patient.Zyid00), width, height, patient.Ryrq00, xmlbmc, hldlb0, 0)
@@ -82,8 +81,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     dto = (Vw_bq_hlblpzDTO)list[i];
                     // Rows for one item category are expected to come back together. Rows before
                     // the block are skipped, and the first row after it ends the whole layout, so
-                    // later rows with the same name are never drawn. A null xmlbmc draws every row.
-                    if (xmlbmc != null && dto.Xmlbmc != xmlbmc)
+                    // later rows with the same name are never drawn.
+                    if (dto.Xmlbmc != xmlbmc)
                     {
                         if (flag)
                         {
@@ -281,7 +280,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// <summary>
         /// 初始化绑定数据
         /// </summary>
-        private void InitDate()
+        protected virtual void InitDate()
         {
             try
             {

@@ -71,19 +71,70 @@ namespace NursingStation.Tests
             }
         }
 
-        /// <summary>Fills the assessment form the risk sheets open (item group, sheet) with scores typed per item and saves.</summary>
-        private static List<string> SaveScores(string group, string hldlb0, params int[] itemsAndScores)
+        /// <summary>
+        /// Opens the screen for 9003 in the start window and presses its assessment button; the dialog it opens is filled
+        /// on its input panel and saved. Returns the table the screen shows then.
+        /// </summary>
+        private static DataTable Assess(string name, string type, string button, Action<Control> fill, out List<string> dialogs)
         {
-            using (FrmRiskOfDeepVeinThrombosis form = new FrmRiskOfDeepVeinThrombosis(group, Patient9003, hldlb0, 1200, 600))
-            using (DialogCloser closer = new DialogCloser(form))
+            using (MainForm main = new MainForm())
+            using (DialogCloser closer = new DialogCloser(main) { KeepWhen = form => form is FrmRiskOfDeepVeinThrombosis })
+            using (Timer entry = new Timer { Interval = 100 })
             {
-                form.Show();
-                Control panel = Field<Control>(form, "pnlControl");
+                main.Show();
+                Control screen = main.OpenScreen(name, type, "9003");
+                Assert.True(screen != null, string.Join("; ", closer.Dialogs));
+                Exception failed = null;
+                bool started = false, done = false;
+                entry.Tick += (sender, e) =>
+                {
+                    Form form = Application.OpenForms.OfType<FrmRiskOfDeepVeinThrombosis>().FirstOrDefault(f => f.Visible);
+                    if (form == null || started && !done)
+                        return;
+                    if (done)
+                    {
+                        // still open after its save: the save failed
+                        form.Close();
+                        return;
+                    }
+                    started = true;
+                    try
+                    {
+                        fill(Field<Control>(form, "pnlControl"));
+                        Click(form, "btnSave_Click");
+                    }
+                    catch (Exception ex)
+                    {
+                        failed = ex;
+                    }
+                    done = true;
+                };
+                entry.Start();
+                Click(screen, "btnPg_Click", Field<DevComponents.DotNetBar.ButtonItem>(screen, button));
+                dialogs = closer.Dialogs;
+                Assert.Null(failed);
+                return Registered(screen, "tableChild");
+            }
+        }
+
+        /// <summary>Assesses on a scale screen (its 压疮危险评估/项目 button) with the scores typed per item.</summary>
+        private static DataTable SaveScores(string name, string type, out List<string> dialogs, params int[] itemsAndScores)
+        {
+            return Assess(name, type, "btnYcpg", panel =>
+            {
                 for (int i = 0; i < itemsAndScores.Length; i += 2)
                     Inputs(panel, itemsAndScores[i]).OfType<TextBox>().Single().Text = itemsAndScores[i + 1].ToString();
-                Click(form, "btnSave_Click");
-                return closer.Dialogs;
-            }
+            }, out dialogs);
+        }
+
+        /// <summary>An earlier assessment of 9003, at 2020-01-01 08:00, with the scores per item.</summary>
+        private static void InsertEarlierScores(params int[] itemsAndScores)
+        {
+            ArrayList rows = new ArrayList();
+            for (int i = 0; i < itemsAndScores.Length; i += 2)
+                rows.Add(new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = itemsAndScores[i], Tznr00 = itemsAndScores[i + 1].ToString(),
+                    Jlrq00 = "20200101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20200101", Lrsj00 = "08:00:00" });
+            new ClininalNursingHandler().InsertBrtzxx(rows);
         }
 
         [Fact]
@@ -168,17 +219,17 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job26BradenAssessmentIsSavedAndShownWithItsTotalAndLevel()
+        public void Job26BradenAssessmentIsAddedBesideTheEarlierOneWithItsTotalAndLevel()
         {
             try
             {
-                List<string> dialogs = SaveScores("压疮危险评估和预防记录", "8", 8000, 2, 8001, 2, 8002, 2, 8003, 2, 8004, 2, 8005, 1);
-                Assert.Contains(dialogs, text => text.Contains("保存成功"));
-                DataRow sheet = OpenReport("CtrlBradenScaleNursing", null, "9003", out dialogs).Rows[0];
-                Assert.Empty(dialogs);
-                Assert.Equal("2", sheet["CLM8000_1"]);
-                Assert.Equal("11", sheet["Total_1"]);
-                Assert.Equal("高度危险", sheet["Level_1"]);
+                InsertEarlierScores(8000, 4, 8001, 4, 8002, 4, 8003, 4, 8004, 4, 8005, 3);
+                DataRow sheet = SaveScores("CtrlBradenScaleNursing", null, out List<string> dialogs, 8000, 2, 8001, 2, 8002, 2, 8003, 2, 8004, 2, 8005, 1).Rows[0];
+                Assert.Equal("23", sheet["Total_1"]);
+                Assert.Equal("2", sheet["CLM8000_2"]);
+                Assert.Equal("11", sheet["Total_2"]);
+                Assert.Equal("高度危险", sheet["Level_2"]);
+                Assert.All(dialogs, text => Assert.Contains("保存成功", text));
             }
             finally
             {
@@ -192,13 +243,13 @@ namespace NursingStation.Tests
             // ≤9 极度危险, ≤12 高度, ≤14 中度, ≤18 轻度, above 18 none (and the second signature is then left blank)
             try
             {
-                SaveScores("压疮危险评估和预防记录", "8", 8000, 4, 8001, 4, 8002, 4, 8003, 4, 8004, 4, 8005, 3);
-                DataRow sheet = OpenReport("CtrlBradenScaleNursing", null, "9003", out List<string> dialogs).Rows[0];
-                Assert.Empty(dialogs);
+                DataRow sheet = SaveScores("CtrlBradenScaleNursing", null, out List<string> dialogs, 8000, 4, 8001, 4, 8002, 4, 8003, 4, 8004, 4, 8005, 3).Rows[0];
+                Assert.All(dialogs, text => Assert.Contains("保存成功", text));
                 Assert.Equal("23", sheet["Total_1"]);
                 Assert.Equal("无", sheet["Level_1"]);
                 Assert.Equal("", Convert.ToString(sheet["Author2_1"]));
-                SaveScores("压疮危险评估和预防记录", "8", 8000, 3, 8001, 3, 8002, 3, 8003, 3, 8004, 2, 8005, 1);
+                RemoveRows("8");
+                SaveScores("CtrlBradenScaleNursing", null, out dialogs, 8000, 3, 8001, 3, 8002, 3, 8003, 3, 8004, 2, 8005, 1);
                 Assert.Equal("轻度危险", OpenReport("CtrlBradenScaleNursing", null, "9003", out dialogs).Rows[0]["Level_1"]);
             }
             finally
@@ -212,10 +263,8 @@ namespace NursingStation.Tests
         {
             try
             {
-                List<string> dialogs = SaveScores("项目", "92", 92000, 3, 92001, 2, 92002, 1, 92003, 2, 92004, 1, 92005, 1);
-                Assert.Contains(dialogs, text => text.Contains("保存成功"));
-                DataRow sheet = OpenReport("CtrlKfgnpgNursing", "92", "9003", out dialogs).Rows[0];
-                Assert.Empty(dialogs);
+                DataRow sheet = SaveScores("CtrlKfgnpgNursing", "92", out List<string> dialogs, 92000, 3, 92001, 2, 92002, 1, 92003, 2, 92004, 1, 92005, 1).Rows[0];
+                Assert.All(dialogs, text => Assert.Contains("保存成功", text));
                 Assert.Equal("3分", sheet["CLM92000_1"]);
                 Assert.Equal("10", sheet["Total_1"]);
                 Assert.Equal("低风险7-14分", sheet["Level_1"]);
@@ -227,16 +276,19 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job27RehabilitationScaleBandsDependencyByTotal()
+        public void Job27RehabilitationAssessmentIsAddedBesideTheEarlierOneAndBandedByTotal()
         {
             // 91: ≤40 重度依赖, ≤60 中度, ≤99 轻度, 100 无需依赖
             try
             {
-                SaveScores("项目", "91", 91000, 10, 91001, 10, 91002, 10, 91003, 10, 91004, 5, 91005, 5, 91006, 0, 91007, 0, 91008, 5);
-                DataRow sheet = OpenReport("CtrlKfgnpgNursing", "91", "9003", out List<string> dialogs).Rows[0];
-                Assert.Empty(dialogs);
-                Assert.Equal("55", sheet["Total_1"]);
-                Assert.Equal("中度依赖41-60分", sheet["Level_1"]);
+                InsertEarlierScores(91000, 10, 91001, 10, 91002, 10, 91003, 10);
+                DataRow sheet = SaveScores("CtrlKfgnpgNursing", "91", out List<string> dialogs, 91000, 10, 91001, 10, 91002, 10, 91003, 10,
+                    91004, 5, 91005, 5, 91006, 0, 91007, 0, 91008, 5).Rows[0];
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                Assert.Equal("40", sheet["Total_1"]);
+                Assert.Equal("重度依赖≤40分", sheet["Level_1"]);
+                Assert.Equal("55", sheet["Total_2"]);
+                Assert.Equal("中度依赖41-60分", sheet["Level_2"]);
             }
             finally
             {
@@ -245,25 +297,41 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job28DvtAssessmentIsSavedAndShownOnTheSheet()
+        public void Job27ScaleSavedWithAnEmptyItemShowsItsAssessment()
+        {
+            // 94000 left empty is stored as " " and scores nothing (the 存在未填项 question, closed, is not a No)
+            try
+            {
+                DataRow sheet = SaveScores("CtrlKfgnpgNursing", "94", out List<string> dialogs, 94001, 4, 94002, 4, 94003, 4, 94004, 4, 94005, 4, 94006, 4).Rows[0];
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                Assert.DoesNotContain(dialogs, text => text.Contains("Input string"));
+                Assert.Equal("24", sheet["Total_1"]);
+                Assert.Equal("轻度危险", sheet["Level_1"]);
+            }
+            finally
+            {
+                RemoveRows("94");
+            }
+        }
+
+        [Fact]
+        public void Job28DvtAssessmentTotalsTheTickedRiskFactorsAndLeavesTheAdmissionAssessment()
         {
             try
             {
-                using (FrmRiskOfDeepVeinThrombosis form = new FrmRiskOfDeepVeinThrombosis(null, Patient9003, "26", 1200, 600))
-                using (DialogCloser closer = new DialogCloser(form))
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                    " VALUES (9003, 2602, '20200101', '08:00:00', '清醒', '260201', 1001, '20200101', '08:00:00')");
+                DataRow sheet = Assess("CtrlZHXYYRiskOfDeepVeinThrombosis", null, "btnPg", panel =>
                 {
-                    form.Show();
-                    ((CheckBox)Inputs(Field<Control>(form, "pnlControl"), 2600)[1]).Checked = true;
-                    Click(form, "btnSave_Click");
-                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
-                }
-                DataRow sheet = OpenReport("CtrlZHXYYRiskOfDeepVeinThrombosis", null, "9003", out List<string> dialogs).Rows[0];
-                Assert.Empty(dialogs);
-                Assert.NotEqual("", Convert.ToString(sheet["DateTime_0"]));
-                Assert.Equal("李护士", sheet["Author_0"]);
-                // the ticked box of 入院方式 (2600) scores a point; the typed items score nothing
-                Assert.Equal("1", Convert.ToString(sheet["CLM260002_0"]));
-                Assert.Equal("1", Convert.ToString(sheet["Total_0"]));
+                    Assert.Empty(Inputs(panel, 2602));
+                    ((CheckBox)Inputs(panel, 2590)[1]).Checked = true;
+                    ((CheckBox)Inputs(panel, 2593)[2]).Checked = true;
+                }, out List<string> dialogs).Rows[0];
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                Assert.Equal("李护士", sheet["Author_1"]);
+                Assert.Equal("1", Convert.ToString(sheet["CLM259002_1"]));
+                Assert.Equal("2", Convert.ToString(sheet["Total_1"]));
+                Assert.Equal("清醒", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 2602").Rows[0][0]));
             }
             finally
             {

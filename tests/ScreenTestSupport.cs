@@ -70,11 +70,13 @@ namespace NursingStation.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
-        /// <summary>Runs the owner's event handler with the given sender (none by default).</summary>
+        /// <summary>Runs the owner's event handler (its own or its base type's) with the given sender (none by default).</summary>
         public static void Click(object owner, string handler, object sender = null)
         {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(owner, new object[] { sender, EventArgs.Empty });
+            Type type = owner.GetType();
+            while (type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+                type = type.BaseType;
+            type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { sender, EventArgs.Empty });
         }
 
         /// <summary>Runs the handler as its button does, with the owner as sender: some handlers only then report.</summary>
