@@ -246,8 +246,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         isNew = true;
                         recordDate = dto.Jlrq00 + dto.Jlsj00;
                     }
-                    // Ids 8000 to 8005 are the scored items. Each Tznr00 must parse as an integer,
-                    // because any non-numeric value throws and aborts the whole render.
+                    // Ids 8000 to 8005 are the scored items. An empty score counts as none.
                     if (dto.Tzlbid < 8006)
                     {
                         if (isNew)
@@ -265,7 +264,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         dr["Author_" + rowindex.ToString()] = dto.Hlqm00;
                         dr["Author2_" + rowindex.ToString()] = dto.Hlqm00;
                         dr["CLM" + dto.Tzlbid + "_" + rowindex.ToString()] = dto.Tznr00;
-                        total += Convert.ToInt32(dto.Tznr00);
+                        total += Convert.ToInt32(dto.Tznr00.Trim() == "" ? "0" : dto.Tznr00);
                     }
                     else
                     {

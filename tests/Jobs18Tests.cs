@@ -224,12 +224,13 @@ namespace NursingStation.Tests
             try
             {
                 InsertEarlierScores(8000, 4, 8001, 4, 8002, 4, 8003, 4, 8004, 4, 8005, 3);
-                DataRow sheet = SaveScores("CtrlBradenScaleNursing", null, out List<string> dialogs, 8000, 2, 8001, 2, 8002, 2, 8003, 2, 8004, 2, 8005, 1).Rows[0];
+                // 8005 left empty (the 存在未填项 question, closed, is not a No) scores nothing
+                DataRow sheet = SaveScores("CtrlBradenScaleNursing", null, out List<string> dialogs, 8000, 2, 8001, 2, 8002, 2, 8003, 2, 8004, 2).Rows[0];
                 Assert.Equal("23", sheet["Total_1"]);
                 Assert.Equal("2", sheet["CLM8000_2"]);
-                Assert.Equal("11", sheet["Total_2"]);
+                Assert.Equal("10", sheet["Total_2"]);
                 Assert.Equal("高度危险", sheet["Level_2"]);
-                Assert.All(dialogs, text => Assert.Contains("保存成功", text));
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
             }
             finally
             {
