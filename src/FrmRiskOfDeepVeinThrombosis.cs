@@ -498,7 +498,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// <summary>
         /// 保存
         /// </summary>
-        private void btnSave_Click(object sender, EventArgs e)
+        protected virtual void btnSave_Click(object sender, EventArgs e)
         {
             try
             {

@@ -302,13 +302,14 @@ namespace NursingStation.Tests
         {
             try
             {
-                new ClininalNursingHandler().InsertBrtzxx(new ArrayList
+                // 70-79岁 (2) for 93002, 移动…监管 and 步态不稳 (2 each) for 93007, the other items left empty
+                DataRow sheet = Assess("CtrlKfgnpgNursing", "93", "btnYcpg", panel =>
                 {
-                    new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 93002, Tznr00 = "2", Xmzyid = "930021", Jlrq00 = "20990101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "08:00:00" },
-                    new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 93007, Tznr00 = "2#2", Xmzyid = "930070#930071", Jlrq00 = "20990101", Jlsj00 = "08:00:00", Lrr000 = 1001, Lrrq00 = "20990101", Lrsj00 = "08:00:00" },
-                });
-                DataRow sheet = OpenReport("CtrlKfgnpgNursing", "93", "9003", out List<string> dialogs).Rows[0];
-                Assert.Empty(dialogs);
+                    ((CheckBox)Inputs(panel, 93002)[1]).Checked = true;
+                    ((CheckBox)Inputs(panel, 93007)[0]).Checked = true;
+                    ((CheckBox)Inputs(panel, 93007)[1]).Checked = true;
+                }, out List<string> dialogs).Rows[0];
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
                 Assert.Equal("70-79岁2分", sheet["CLM93002_1"]);
                 Assert.Equal("移动、转运或行走时需要辅助或监管2分/步态不稳2分", sheet["CLM93007_1"]);
                 Assert.Equal("6", sheet["Total_1"]);
