@@ -618,7 +618,7 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (2540, '核对时间', '25', NULL, 40, 40, NULL, 'N', NULL, 3),
   (2541, '病区护士', '25', NULL, 41, 41, NULL, 'N', NULL, 3),
   (2542, '手术室护士', '25', NULL, 42, 42, NULL, 'N', NULL, 3),
-  (2543, '评价', '25', NULL, 43, 43, NULL, 'N', NULL, 3),
+  (2543, '返回病房时间:', '25', NULL, 43, 43, NULL, 'N', NULL, 3),
   (2544, '体位', '25', NULL, 22, 22, NULL, 'N', NULL, 3),
   (2545, '出室时间', '25', NULL, 22, 22, NULL, 'N', NULL, 3),
   (2546, '术后意识', '25', NULL, 25, 25, NULL, 'N', NULL, 3);

@@ -103,12 +103,12 @@ INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00) VALUES
   (58121, 5820, NULL, NULL, 3, 0),
   (58115, 5821, NULL, NULL, 3, 0);
 
--- one text option per item (date-time for the handover time 2503), also for the handover sheet 25, the dialysis
--- sheets 51/53/54 and the ICU day/night sheet 62, whose forms and reports carry them the same way
+-- one text option per item (date-time for the handover time 2503 and the return time 2543), also for the handover
+-- sheet 25, the dialysis sheets 51/53/54 and the ICU day/night sheet 62, whose forms and reports carry them the same way
 INSERT INTO BQ_XMZYB0 (XMZYID, TZLBID, NAME00, VALUE0, KJID00, PLXH00)
 SELECT CASE WHEN t.HLDLB0 = '25' THEN 920 + t.TZLBID - 2500 WHEN t.TZLBID IN (5811, 5812) THEN t.TZLBID * 10 + 2
             ELSE t.TZLBID * 10 + 1 END,
-       t.TZLBID, NULL, NULL, CASE WHEN t.TZLBID = 2503 THEN 6 ELSE 3 END, 0
+       t.TZLBID, NULL, NULL, CASE WHEN t.TZLBID IN (2503, 2543) THEN 6 ELSE 3 END, 0
   FROM BQ_TZLB00 t
  WHERE t.HLDLB0 IN ('25', '27', '51', '53', '54', '55', '58', '61', '62', '63', '78', '83', '88', '89')
    AND NOT EXISTS (SELECT 1 FROM BQ_XMZYB0 x WHERE x.TZLBID = t.TZLBID);

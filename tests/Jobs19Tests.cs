@@ -122,6 +122,7 @@ namespace NursingStation.Tests
                 Assert.Equal(new[] { "术前用药", "药品", "术后用药", "病区接班者", "病区护士" },
                     new[] { 2520, 2521, 2534, 2539, 2541 }.Select(id => Convert.ToString(Input(panel, id).Tag).Split('|')[3]));
                 Assert.Equal(new DateTime(2026, 12, 3, 8, 20, 0), Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime2").Value);
+                Assert.True(Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime3").Visible);  // the return time 2543
             }
             // the transfer records' vital signs from the temperature chart and the bed
             values = PrefilledBy(new FrmOperNurse("转科信息", "9001", 908, 650, "20261201", "转科信息", "83"));
