@@ -183,6 +183,24 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job27SixItemScaleOnTheFallSheetLeavesUntickedItemsAtNoneForTheFallSheet()
+        {
+            // CtrlKfgnpgNursing(9) with only 年龄≥65岁 ticked: the unticked boxes are stored as 0, which the fall sheet counts
+            try
+            {
+                Assess("CtrlKfgnpgNursing", "9", "btnYcpg", panel => ((CheckBox)Inputs(panel, 9000).Single()).Checked = true, out List<string> dialogs);
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                DataRow sheet = OpenReport("CtrlFallingBedNursing", null, "9003", out dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("1", sheet["Total_1"]);
+            }
+            finally
+            {
+                RemoveRows("9");
+            }
+        }
+
+        [Fact]
         public void Job25FallTotalWeighsMobilityVisionAndEliminationAboveTheOtherItems()
         {
             // 9003 and 9005 count 3, 9006 counts 2, every other item of 9000-9009 its value; 9010 on does not count

@@ -10,7 +10,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     /// <summary>
     /// Entry of one assessment of a scale sheet (item group xmlbmc of sheet hldlb0): the items start empty, and the save
     /// adds the assessment at its own time and leaves the earlier ones. Each item is stored as the sheets read it: the
-    /// ticked options' scores (VALUE0) and ids, '#'-joined, or the typed score; an item left empty as " ".
+    /// ticked options' scores (VALUE0) and ids, '#'-joined, or the typed score; an item left empty as "0" (no box
+    /// ticked) or " " (nothing typed).
     /// </summary>
     public class FrmKfgnpgNursing : FrmRiskOfDeepVeinThrombosis
     {
@@ -53,7 +54,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     list.Add(new Bq_brtzxxDTO
                     {
                         Zyid00 = patient.Zyid00, Tzlbid = Convert.ToInt32(item.Key), Jlrq00 = date, Jlsj00 = time, Lrr000 = lrr000, Lrrq00 = date, Lrsj00 = time,
-                        Tznr00 = chosen.Length == 0 ? " " : string.Join("#", chosen.Select(control => control is CheckBox ? Convert.ToString(control.Tag).Split('|')[2] : control.Text)),
+                        Tznr00 = chosen.Length == 0 ? (item.First() is CheckBox ? "0" : " ") : string.Join("#", chosen.Select(control => control is CheckBox ? Convert.ToString(control.Tag).Split('|')[2] : control.Text)),
                         Xmzyid = chosen.Length == 0 ? "0" : string.Join("#", chosen.Select(control => Convert.ToString(control.Tag).Split('|')[1])),
                     });
                 }
