@@ -197,7 +197,7 @@ INSERT INTO BQ_WSXMLB (XMLBID, XMLBMC, WSID00, PLXH00) VALUES
   (1203, '防范措施-基础护理', 12, 23),
   (1204, '防范措施-安全管理', 12, 24);
 
--- 0 体温单: TZLBID 1-15; LS0000 of the items the sheets import from the chart = its time points a day
+-- 0 体温单: TZLBID 1-15, but 体重 is 42 (the id the handover form CtrlOperationPatientTransferRecord reads); LS0000 of the items the sheets import from the chart = its time points a day
 -- (animalheatConfig.xml timespan), which the sheets' 体温单 import checks
 INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, SFJBXM, LS0000, KJID00) VALUES
   (1, '体温', '0', NULL, 0, 0, '1', 'N', '6', 3),
@@ -207,7 +207,7 @@ INSERT INTO BQ_TZLB00 (TZLBID, TZLBMC, HLDLB0, XMLBID, PLXH00, PXXSXH, SFMRTZ, S
   (5, '心率', '0', NULL, 4, 4, '0', 'N', NULL, 3),
   (6, '血氧饱和度', '0', NULL, 5, 5, '0', 'N', NULL, 3),
   (7, '疼痛评分', '0', NULL, 6, 6, '0', 'N', NULL, 3),
-  (8, '体重', '0', NULL, 7, 7, '0', 'N', NULL, 3),
+  (42, '体重', '0', NULL, 7, 7, '0', 'N', NULL, 3),
   (9, '身高', '0', NULL, 8, 8, '0', 'N', NULL, 3),
   (10, '大便次数', '0', NULL, 9, 9, '0', 'N', NULL, 3),
   (11, '尿量', '0', NULL, 10, 10, '0', 'N', NULL, 3),
@@ -1543,6 +1543,7 @@ INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, L
   (9001, 1, '20261201', '14:00:00', '37.4', NULL, 1001, '20261201', '14:05:00', NULL, NULL, NULL, NULL),
   (9001, 2, '20261201', '14:00:00', '86', NULL, 1001, '20261201', '14:05:00', NULL, NULL, NULL, NULL),
   (9001, 3, '20261201', '14:00:00', '19', NULL, 1001, '20261201', '14:05:00', NULL, NULL, NULL, NULL),
+  (9001, 42, '20261201', '14:00:00', '62', NULL, 1001, '20261201', '14:05:00', NULL, NULL, NULL, NULL),
   -- 4 clinical nursing record: an entry, a three-row entry (seconds = row, signature on the next row), the 24-hour
   -- intake/output summary rows (07:00:61) and an entry by another nurse
   (9001, 4000, '20261201', '10:00:00', '36.8', NULL, 1001, '20261201', '10:10:00', NULL, NULL, NULL, NULL),

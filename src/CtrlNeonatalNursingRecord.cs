@@ -619,6 +619,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         txxx.Lrsj00 = hmsdd;
                         txxx.Tzlbid = tzLbid;
                         txxx.Tznr00 = userName;
+                        txxx.Yexm00 = yexm00;
                         txxx.Sfbl00 = afterInput ? "1" : "0";
                         txxxList.Add(txxx);
                     }

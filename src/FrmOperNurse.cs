@@ -650,7 +650,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // Every row of one save shares the same date and entry time. oldsj carries the
                 // time given to the current row.
                 string oldsj = JLsj;
-                int lrr = 0;
+                int lrr = Convert.ToInt32(Com.Obvivio.PubSystem.Common.Util.CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
                 foreach (Control control in this.pnlControl.Controls)
                 {
                     if (control is CheckBox || control is TextBox || control is DevComponents.Editors.DateTimeAdv.DateTimeInput)

@@ -504,14 +504,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 // msg makes sure the "unfilled items" question is asked at most once per save.
                 bool msg = false;
-                if (!string.IsNullOrEmpty(id0000s))
-                {
-                    Bq_brtzxxExtDTO deldto = new Bq_brtzxxExtDTO();
-                    deldto.Zyid00 = Convert.ToInt64(zyid00);
-                    deldto.Id0000s = id0000s;
-                    deldto.Hldlb0 = hldlb0;
-                    handler.DeleteBrtzxxByHldlb0(deldto);
-                }
                 Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
                 ArrayList list = new ArrayList();
                 string currTzlbid = "";
@@ -656,6 +648,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     list.Add(dto);
                 }
 
+                if (!string.IsNullOrEmpty(id0000s))
+                {
+                    Bq_brtzxxExtDTO deldto = new Bq_brtzxxExtDTO();
+                    deldto.Zyid00 = Convert.ToInt64(zyid00);
+                    deldto.Id0000s = id0000s;
+                    deldto.Hldlb0 = hldlb0;
+                    handler.DeleteBrtzxxByHldlb0(deldto);
+                }
                 // The log entry and the closing of the form happen only after the insert returns.
                 // An exception skips both and leaves the form open.
                 if (list != null) handler.InsertBrtzxx(list);

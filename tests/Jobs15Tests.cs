@@ -424,6 +424,43 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job9NeonatalRecordSignsEditsAndDeletesARecordOfTheNewborn()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlNeonatalNursingRecord", "41", "9002"))
+                {
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                    int temperature = grid.Columns["clmDefind01"].Index;
+                    Func<string[]> saved = () => Db.Select("SELECT TZLBID, TZNR00, YEXM00 FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND JLRQ00 = @p0 ORDER BY TZLBID",
+                        TestDate).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray();
+                    Func<DataGridViewRow> record = () => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "2099-01-01 08:00");
+                    run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                    ClickWithSender(run.Screen, "btnAdd_Click");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly).Cells[temperature].Value = "36.8";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    // the signature row belongs to the baby, so the reloaded record shows it in 签名
+                    Assert.Equal(new[] { "4100:36.8:赵二之女", "4113:李护士:赵二之女" }, saved());
+                    Assert.Equal("李护士", Convert.ToString(record().Cells["clmUserName"].Value).Trim());
+                    // 修改, 保存: one signature row per value row
+                    grid.CurrentCell = record().Cells["clmDateTime"];
+                    ClickWithSender(run.Screen, "btnUpdate_Click");
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal(new[] { "4100:36.8:赵二之女", "4113:李护士:赵二之女" }, saved());
+                    // 删除, answered 是: no row of the record is left
+                    grid.CurrentCell = record().Cells["clmDateTime"];
+                    run.AnswerYes = true;
+                    ClickWithSender(run.Screen, "btnDelete_Click");
+                    Assert.Empty(saved());
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job10PainCareSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlPainCareRecord", "59", 9003));

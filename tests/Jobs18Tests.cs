@@ -73,12 +73,13 @@ namespace NursingStation.Tests
 
         /// <summary>
         /// Opens the screen for 9003 in the start window and presses its assessment button; the dialog it opens is filled
-        /// on its input panel and saved. Returns the table the screen shows then.
+        /// on its input panel and saved, its questions answered No when asked. Returns the table the screen shows then.
         /// </summary>
-        private static DataTable Assess(string name, string type, string button, Action<Control> fill, out List<string> dialogs)
+        private static DataTable Assess(string name, string type, string button, Action<Control> fill, out List<string> dialogs,
+            bool answerNo = false)
         {
             using (MainForm main = new MainForm())
-            using (DialogCloser closer = new DialogCloser(main) { KeepWhen = form => form is FrmRiskOfDeepVeinThrombosis })
+            using (DialogCloser closer = new DialogCloser(main) { KeepWhen = form => form is FrmRiskOfDeepVeinThrombosis, AnswerNo = answerNo })
             using (Timer entry = new Timer { Interval = 100 })
             {
                 main.Show();
@@ -374,6 +375,11 @@ namespace NursingStation.Tests
                 Assert.Equal("1", Convert.ToString(sheet["CLM259002_1"]));
                 Assert.Equal("2", Convert.ToString(sheet["Total_1"]));
                 Assert.Equal("清醒", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 2602").Rows[0][0]));
+                // 评估 again, a tick changed, No to 存在未填项，是否继续保存？: the stored assessment stays
+                sheet = Assess("CtrlZHXYYRiskOfDeepVeinThrombosis", null, "btnPg", panel =>
+                    ((CheckBox)Inputs(panel, 2590)[1]).Checked = false, out dialogs, answerNo: true).Rows[0];
+                Assert.Contains(dialogs, text => text.Contains("存在未填项"));
+                Assert.Equal("2", Convert.ToString(sheet["Total_1"]));
             }
             finally
             {

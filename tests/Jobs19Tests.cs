@@ -106,7 +106,7 @@ namespace NursingStation.Tests
             values = PrefilledBy(new FrmDaySurgeryEntry("分娩记录", "9002", 958, 700, "20261205", "", "58"));
             Assert.Equal(new[] { "39+2", "2026-12-10 09:30", "3200", "50", "9-10-10", "顺产" },
                 new[] { "孕周", "胎儿娩出时间", "体重", "身长", "Apgar评分", "分娩方式" }.Select(item => values[item]));
-            // the operation handover's diagnosis, operation, height/weight, blood type, time and nurses of both handovers
+            // the operation handover's diagnosis, operation, weight (item 42 of the chart), blood type, time and nurses of both handovers
             using (Form host = new Form())
             using (new DialogCloser(host))
             {
@@ -116,7 +116,7 @@ namespace NursingStation.Tests
                 Click(screen, "btnAdd_Click");
                 Control panel = Field<Control>(screen, "pnlControl");
                 values = Prefilled(panel);
-                Assert.Equal(new[] { "胆囊结石伴胆囊炎 腹腔镜胆囊切除术后", "腹腔镜胆囊切除术", "kg", "A型 Rh(D)+", "李护士", "王护士", "王护士", "王护士" },
+                Assert.Equal(new[] { "胆囊结石伴胆囊炎 腹腔镜胆囊切除术后", "腹腔镜胆囊切除术", "62kg", "A型 Rh(D)+", "李护士", "王护士", "王护士", "王护士" },
                     new[] { "术前诊断", "手术名称", "身高体重", "血型", "交班者", "接班者", "手术室交班者", "手术室护士" }.Select(item => values[item]));
                 // the items it fills with the drug orders of the last three days (all, 术后) and the ward's nurses
                 Assert.Equal(new[] { "术前用药", "药品", "术后用药", "病区接班者", "病区护士" },
@@ -237,6 +237,8 @@ namespace NursingStation.Tests
                         Assert.True(saved);
                         Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
                         Assert.Equal("内科", Registered(record, "tableChild").Rows[0]["CLM83011"]);
+                        // the nurse who saved it (李护士) as 责任护士
+                        Assert.Equal("李护士", Registered(record, "tableMain").Rows[0]["ZRHS00"]);
                     }
                 }
             }

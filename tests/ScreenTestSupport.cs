@@ -23,6 +23,8 @@ namespace NursingStation.Tests
         public Func<Form, bool> KeepWhen = form => false;
         /// <summary>Whether a question is answered Yes instead of closed.</summary>
         public bool AnswerYes;
+        /// <summary>Whether a question is answered No instead of closed.</summary>
+        public bool AnswerNo;
 
         public DialogCloser(params Form[] keep)
         {
@@ -34,8 +36,8 @@ namespace NursingStation.Tests
                     IEnumerable<string> texts = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                         .Where(field => field.FieldType == typeof(string)).Select(field => (string)field.GetValue(form));
                     Dialogs.Add(form.Text + ": " + string.Join(" ", texts.Where(text => !string.IsNullOrEmpty(text))));
-                    if (AnswerYes)
-                        form.DialogResult = DialogResult.Yes;
+                    if (AnswerYes || AnswerNo)
+                        form.DialogResult = AnswerYes ? DialogResult.Yes : DialogResult.No;
                     else
                         form.Close();
                 }
