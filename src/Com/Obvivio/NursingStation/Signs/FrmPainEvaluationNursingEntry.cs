@@ -1063,6 +1063,7 @@ namespace Com.Obvivio.NursingStation.Signs
             try
             {
                 ArrayList al = new ArrayList();
+                ArrayList alDelLb = new ArrayList();
                 foreach (Control ctrl in pnlOnce.Controls)
                 {
                     // Each base panel becomes at most one record: values joined by "#" together
@@ -1097,6 +1098,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             }
                         }
                     }
+                    if (num > 0) alDelLb.Add(num);
                     if (num > 0 && !string.IsNullOrEmpty(ctname))
                     {
                         ctname = ctname.TrimEnd('#');
@@ -1123,7 +1125,7 @@ namespace Com.Obvivio.NursingStation.Signs
                             {
                                 TextBoxX txt = (TextBoxX)item;
                                 //只读与身份原则不保存
-                                if ((string.IsNullOrEmpty(txt.Text.Trim()) || txt.ReadOnly) && !txt.Name.StartsWith("txt_qm_")) continue;
+                                if (string.IsNullOrEmpty(txt.Name) || ((string.IsNullOrEmpty(txt.Text.Trim()) || txt.ReadOnly) && !txt.Name.StartsWith("txt_qm_"))) continue;
 
                                 // A score outside 0 to 10 aborts the whole save before any delete
                                 // is sent, so stored data stays unchanged.
@@ -1178,16 +1180,16 @@ namespace Com.Obvivio.NursingStation.Signs
                 ///基本项保存前更新：体征类别与病人关系表对应基本项体征数据
                 /// 
                 ArrayList alj = new ArrayList();
-                foreach (Bq_brtzxxDTO dto in al)
+                foreach (int tzlbid in alDelLb)
                 {
                     View_bq_brtzxx_tzlbDTO webDto = new View_bq_brtzxx_tzlbDTO();
                     webDto.Bq_brtzxx_zyid00 = currInpatient.Zyid00;
                     webDto.Bq_tzlb00_hldlb0 = HLDLB0;
-                    webDto.Bq_brtzxx_tzlbid = dto.Tzlbid;
+                    webDto.Bq_brtzxx_tzlbid = tzlbid;
                     alj.Add(webDto);
                 }
                 htb.Add("View_bq_brtzxx_tzlbDTO", alj);
-                // Removes the patient's existing base-item records for the categories being saved,
+                // Removes the patient's existing base-item records for the categories shown,
                 // before the day's detail is deleted and all records are inserted again.
                 GetOutPutDataFromService.GetOutPutData("HS_BACK_VITAL_0028", htb);
                 signhandler.insertBqhlczrz(currInpatient.Zyid00.ToString(), HLDLB0, "", dtStart.Value.ToString("yyyyMMdd"), "",
