@@ -17,6 +17,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         [DllImport("kernel32")]
         private static extern int GetPrivateProfileString(string section, string key, string def, System.Text.StringBuilder retVal, int size, string filePath);
         Hashtable htnr = new Hashtable();
+        private readonly System.Drawing.Font rowBoldFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
+        private readonly System.Drawing.Font rowRegularFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular);
         public CtrlBloodBatchEntry()
         {
             InitializeComponent();
@@ -436,13 +438,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 if (dgvList.CurrentRow.Index == e.RowIndex)
                 {
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
+                    if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != rowBoldFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
+                    if (dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.FromArgb(187, 216, 255)) dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
                 }
                 else
                 {
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.White;
+                    if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != rowRegularFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowRegularFont;
+                    if (dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.White) dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.White;
                 }
             }
         }
