@@ -715,9 +715,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             if (tempArr.Length == 3 || tempArr.Length == 4)
                                 col.HeaderText = tempArr[2];
 
-                            // With only two parts, tempArr[2] is out of range and throws. Entries
-                            // whose header is "日期时间" are kept out of titleList.
-                            if (tempArr[2] != "日期时间")
+                            // Entries with no header part, or whose header is "日期时间", are kept
+                            // out of titleList.
+                            if (tempArr.Length >= 3 && tempArr[2] != "日期时间")
                             {
                                 nameValue.Name = tempArr[2];
                                 nameValue.Value = tempArr[0];
@@ -849,9 +849,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         // Page ranges are taken from the raw records, counted rowlength per page,
                         // while pageTotal counts merged days, so the date ranges can differ from
-                        // the pages on screen. The begin date is taken from raw record i, not from
-                        // the first record of page i.
-                        beginDate = ((Bq_brtzxxExtDTO)originalList[i]).Jlrq00;
+                        // the pages on screen. The begin date is taken from the first raw record
+                        // of page i.
+                        beginDate = ((Bq_brtzxxExtDTO)originalList[i * rowlength]).Jlrq00;
                         if (originalList.Count > (i + 1) * rowlength)
                             endDate = ((Bq_brtzxxExtDTO)originalList[(i + 1) * rowlength - 1]).Jlrq00;
                         else
@@ -896,7 +896,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     string endDate = "";
                     if (originalList != null && originalList.Count > 0)
                     {
-                        beginDate = ((Bq_brtzxxExtDTO)originalList[i]).Jlrq00;
+                        beginDate = ((Bq_brtzxxExtDTO)originalList[i * rowlength]).Jlrq00;
                         if (originalList.Count > (i + 1) * rowlength)
                             endDate = ((Bq_brtzxxExtDTO)originalList[(i + 1) * rowlength - 1]).Jlrq00;
                         else
