@@ -578,9 +578,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
         /// Applies the ini section CLMTZLBID per grid column. The value is
         /// "id,width[,header[,...]]" and must have two to four comma-separated parts. The id goes
         /// into the column's Tag, except for the date column. The header and id are also added to
-        /// titleList, which the entry form receives, unless the header is "日期时间". A column with no
-        /// ini entry is hidden, except the count column. A column whose entry has a different
-        /// number of parts keeps its designer state.
+        /// titleList, which the entry form receives, unless the entry has no header or the header is
+        /// "日期时间". A column with no ini entry is hidden, except the count column. A column whose
+        /// entry has a different number of parts keeps its designer state.
         /// </summary>
         private void InitControls() {
             try {
@@ -601,7 +601,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                                 item.Tag = Convert.ToInt32(columnConfig[0]);
                             if (columnConfig.Length == 3 || columnConfig.Length == 4)
                                 item.HeaderText = columnConfig[2];
-                            if (columnConfig[2] != "日期时间") {
+                            if (columnConfig.Length >= 3 && columnConfig[2] != "日期时间") {
                                 nameValueEntity.Name = columnConfig[2];
                                 nameValueEntity.Value = columnConfig[0];
                                 this.titleList.Add(nameValueEntity);
@@ -703,7 +703,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                     string dateFrom = "";
                     string dateTo = "";
                     if (nursingRecordList != null && nursingRecordList.Count > 0) {
-                        dateFrom = ((Bq_brtzxxExtDTO)nursingRecordList[i]).Jlrq00;
+                        dateFrom = ((Bq_brtzxxExtDTO)nursingRecordList[i * this.rowlength]).Jlrq00;
                         if (nursingRecordList.Count > (i + 1) * this.rowlength)
                             dateTo = ((Bq_brtzxxExtDTO)nursingRecordList[(i + 1) * this.rowlength - 1]).Jlrq00;
                         else
@@ -743,7 +743,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                     string dateFrom = "";
                     string dateTo = "";
                     if (nursingRecordList != null && nursingRecordList.Count > 0) {
-                        dateFrom = ((Bq_brtzxxExtDTO)nursingRecordList[i]).Jlrq00;
+                        dateFrom = ((Bq_brtzxxExtDTO)nursingRecordList[i * this.rowlength]).Jlrq00;
                         if (nursingRecordList.Count > (i + 1) * this.rowlength)
                             dateTo = ((Bq_brtzxxExtDTO)nursingRecordList[(i + 1) * this.rowlength - 1]).Jlrq00;
                         else
