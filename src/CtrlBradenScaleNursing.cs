@@ -813,9 +813,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 if (al1 != null && al1.Count > 0)
                 {
                     Com.Obvivio.NursingStation.Entity.Common.NameValueEntity entity;
-                    // Integer division, for example 13 times gives 13 / 7 + 1 = 2 pages and 6
+                    // Rounded-up division, for example 13 times gives (13 + 5) / 6 = 3 pages and 6
                     // times gives 1 page.
-                    int PageCount = al1.Count / (PagePreCount + 1) + 1;
+                    int PageCount = (al1.Count + PagePreCount - 1) / PagePreCount;
                     for (int i = 0; i < PageCount; i++)
                     {
                         entity = new NameValueEntity();
@@ -824,7 +824,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         string first = "", last = "";
                         if (al1 != null && al1.Count > 0)
                         {
-                            first = Convert.ToString(((NameValueEntity)al1[i]).Value);
+                            first = Convert.ToString(((NameValueEntity)al1[i * PagePreCount]).Value);
                             // The last time of a full page is at index (i + 1) * 6 − 1, for
                             // example index 5 for page 0. A shorter final page ends at the last
                             // time.
