@@ -101,6 +101,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 #endregion
                 var isupd = false;
+                Bq_brtzxxExtDTO delDto = null;
                 if (opFlag == "UPDATE")
                 {
                     if (SystemUtil.GetSystemParameter("BQ_XGLCHLDCRL", "N") == "Y")
@@ -172,9 +173,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 db.WhereSql = " and BZ0000 is null";
                             }
                             if (cmbList.SelectedIndex != 0) db.Yexm00 = cmbList.Text;
-                            // The old rows are removed here, before the new rows are built and
-                            // inserted further down.
-                            handler.DeleteBrtzxxByHldlb0(db);
+                            // The old rows are picked here and removed just before the new rows
+                            // are inserted further down.
+                            delDto = db;
                             #endregion
                         }
                         else
@@ -187,7 +188,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 Jlsj00 = oldDateTime.Split(' ')[1]
                             };
                             if (cmbList.SelectedIndex != 0) db.Yexm00 = cmbList.Text;
-                            handler.DeleteBrtzxxByHldlb0(db);
+                            delDto = db;
                         }
                     }
                     else
@@ -200,7 +201,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             Jlsj00 = oldDateTime.Split(' ')[1]
                         };
                         if (cmbList.SelectedIndex != 0) db.Yexm00 = cmbList.Text;
-                        handler.DeleteBrtzxxByHldlb0(db);
+                        delDto = db;
                     }
 
                 }
@@ -338,8 +339,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     Bq_brtzxxDTO sourceDto = new Bq_brtzxxDTO();
                     Bq_brtzxxDTO newDto = new Bq_brtzxxDTO();
                     // In these modes, when nothing was entered the method leaves without saving.
-                    // The old rows have already been deleted at that point when editing.
-                    if (lstPatients == null || lstPatients.Count <= 0) return;
+                    // The old rows are deleted at that point when editing.
+                    if (lstPatients == null || lstPatients.Count <= 0)
+                    {
+                        if (delDto != null) handler.DeleteBrtzxxByHldlb0(delDto);
+                        return;
+                    }
                     sourceDto = (Bq_brtzxxDTO)lstPatients[lstPatients.Count - 1];
                     if (opFlag != "UPDATE")
                     {
@@ -522,6 +527,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                     // Inserted only after the signature record has been written when signing is
                     // on.
+                    if (delDto != null) handler.DeleteBrtzxxByHldlb0(delDto);
                     handler.InsertBrtzxx(lstPatients);
                     // A call with null sender or args saves quietly without the message box.
                     if (sender != null && e != null)
