@@ -406,13 +406,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                // Each time an editor is shown, another KeyUp handler is attached. Because Windows
-                // Forms reuses the same TextBox, a handler may run more than once on a key press.
+                // Each time an editor is shown, the KeyUp handler is detached before it is attached
+                // again. Because Windows Forms reuses the same TextBox, this keeps it to one handler.
                 if (clmOutName != "" && dgvList.CurrentCell.ColumnIndex == dgvList.Columns[clmOutName].Index)
                 {
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -421,6 +422,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
