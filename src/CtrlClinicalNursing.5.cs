@@ -133,7 +133,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && dgvList.CurrentCell != null)
             {
                 // On the last row, Enter becomes Tab. On other rows, Up is sent before Tab so the
                 // caret goes back up and then moves right. The key is still passed on to the base
