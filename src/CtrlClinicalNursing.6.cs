@@ -163,10 +163,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     string JLRQ01 = "";
                     if (pubList != null && pubList.Count > 0)
                     {
-                        // The start date is read from pubList[i], while the end date is read from
+                        // The start date is read from the first row of page i, index i*rowlength,
+                        // while the end date is read from
                         // the last row of page i, index (i+1)*rowlength-1. With rowlength 20, page
                         // 2 (i=1) has its end row at index 39.
-                        JLRQ00 = ((com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)pubList[i]).Jlrq00;
+                        JLRQ00 = ((com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)pubList[i * rowlength]).Jlrq00;
                         // On the last, partial page the end date falls back to the final record.
                         if (pubList.Count > (i + 1) * rowlength)
                             JLRQ01 = ((com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)pubList[(i + 1) * rowlength - 1]).Jlrq00;
