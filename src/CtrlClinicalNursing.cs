@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Resources;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
@@ -370,10 +371,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                 // re-apply headings without querying again.
                 if (reset) headList = handler.GetBqbrhlbtList(patient.Zyid00, tzlbidList);
                 foreach (DataGridViewColumn clm in this.dgvList.Columns) {
-                    // The check is a substring match on the raw setting, so tag "1" also matches a
-                    // list holding "10" or "21". Matching columns show the placeholder heading
-                    // until a stored heading replaces it.
-                    if (clm.Tag != null && tzlbidList.Contains(Convert.ToString(clm.Tag))) clm.HeaderText = "自定义";
+                    // The check matches the tag only as a whole number in the raw setting, so tag
+                    // "1" does not match a list holding only "10" or "21". Matching columns show the
+                    // placeholder heading until a stored heading replaces it.
+                    if (clm.Tag != null && Regex.IsMatch(tzlbidList, @"(?<!\d)" + Regex.Escape(Convert.ToString(clm.Tag)) + @"(?!\d)")) clm.HeaderText = "自定义";
                 }
                 if (headList != null && headList.Count > 0) {
                     long index = this.pageIndex;
