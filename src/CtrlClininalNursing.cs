@@ -288,6 +288,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             this.txtInHospitalDay.Text = inpatientEntity.Ryrq00;
             this.pnlControl.Visible = false;
             this.InitData();
+            if (this.pubHldlb0 == "5")
+            {
+                txt_Fhbfsj.Text = "";
+                txt_Mzfs.Text = "";
+                txt_Ssmc.Text = "";
+                GetSsxx();
+            }
         }
 
 
