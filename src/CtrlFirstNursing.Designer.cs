@@ -81,6 +81,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 oldLrr = "";
+                jlrq00 = "";
+                jlsj00 = "";
                 this.inpatientEntity = inpatientEntity;
                 txtBedNo.Text = inpatientEntity.Rycwh0;
                 txtSex.Text = inpatientEntity.Xb0000;
@@ -306,7 +308,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 com.obvivio.his.model.extdto.Bq_brtzxxExtDTO tempBrtzxx = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
                 tempBrtzxx.Zyid00 = inpatientEntity.Zyid00;
                 tempBrtzxx.Hldlb0 = "7";
-                handler.DeleteBrtzxxByHldlb0(tempBrtzxx);
                 com.obvivio.his.model.dto.Bq_brtzxxDTO bqBrtzxx = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
                 ArrayList bqBrtzxxList = new ArrayList();
                 String strTzlbid = "";
@@ -372,9 +373,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (item is TextBox)
                         {
                             if (strTznr00 == "")
-                                strTznr00 = string.IsNullOrEmpty(((TextBox)item).Text) ? " " : ((TextBox)item).Text;
+                                strTznr00 = string.IsNullOrEmpty(((TextBox)item).Text) ? " " : ((TextBox)item).Text.Replace("#", "＃");
                             else
-                                strTznr00 = strTznr00 + "#" + ((TextBox)item).Text;
+                                strTznr00 = strTznr00 + "#" + ((TextBox)item).Text.Replace("#", "＃");
                         }
                     }
                 }
@@ -406,6 +407,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     bqBrtzxxList.Add(bqBrtzxx);
                 }
 
+                handler.DeleteBrtzxxByHldlb0(tempBrtzxx);
                 if(bqBrtzxxList != null)
                     handler.InsertBrtzxx(bqBrtzxxList);
                 MessageBox.Show("保存成功", "保存按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Information);
