@@ -246,7 +246,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // empty Tznr00 gives one empty value for the first id only.
                     skey = extDto.Xmzyid.Split('#');
                     string[] sval = extDto.Tznr00.Split('#');
-                    for (int j = 0; j < sval.Length; j++)
+                    for (int j = 0; j < sval.Length && j < skey.Length; j++)
                     {
                         // Ids that have no column in the list built above are dropped, and ids
                         // with no matching value leave their column blank.
@@ -499,10 +499,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList al = new ArrayList();
                 Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
                 dto.Zyid00 = this.patient.Zyid00;
-                // If either category had no saved row, zdlb34 or zdlb35 is still "" and
-                // Convert.ToInt32 throws. The catch then reports it, after the delete has already
-                // run.
-                dto.Tzlbid = Convert.ToInt32(zdlb34);
+                // If either category had no saved row, zdlb34 or zdlb35 is still "" and no row
+                // is inserted for that category.
+                dto.Tzlbid = zdlb34 == "" ? 0 : Convert.ToInt32(zdlb34);
                 dto.Jlrq00 = DateTime.Now.ToString("yyyyMMdd");
                 dto.Jlsj00 = DateTime.Now.ToString("HH:mm:ss");
                 dto.Lrr000 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
@@ -512,11 +511,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // the first 'i' diagnosis name. A missing diagnosis is saved as "".
                 dto.Tznr00 = zdmcH;
                 dto.Xmzyid = xmzyid34;
-                al.Add(dto);
+                if (zdlb34 != "") al.Add(dto);
 
                 dto = new Bq_brtzxxDTO();
                 dto.Zyid00 = this.patient.Zyid00;
-                dto.Tzlbid = Convert.ToInt32(zdlb35);
+                dto.Tzlbid = zdlb35 == "" ? 0 : Convert.ToInt32(zdlb35);
                 dto.Jlrq00 = DateTime.Now.ToString("yyyyMMdd");
                 dto.Jlsj00 = DateTime.Now.ToString("HH:mm:ss");
                 dto.Lrr000 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
@@ -524,7 +523,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 dto.Lrsj00 = DateTime.Now.ToString("HH:mm:ss");
                 dto.Tznr00 = zdmcI;
                 dto.Xmzyid = xmzyid35;
-                al.Add(dto);
+                if (zdlb35 != "") al.Add(dto);
                 if(al!=null) this.handler.InsertBrtzxx(al);
                 MessageBox.Show("同步成功", "同步按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Only the front page is rebuilt, since both synced categories are shown there.
