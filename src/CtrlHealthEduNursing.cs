@@ -412,7 +412,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
 
                 handler.DeleteBqbrtzxx(inpatientRecord);
+                CleanData();
+                lrrq00 = "";
+                lrsj00 = "";
                 InitCmb();
+                cmbJllb_SelectedIndexChanged(null, null);
             }
             catch (ServiceException ex)
             {
