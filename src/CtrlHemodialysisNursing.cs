@@ -155,10 +155,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList Bedchange= handler.GetBrldxxList(patient.Zyid00);
 
 
-                // Bedchange[0] is read unguarded, so a patient with no transfer rows throws here
-                // and the report is not built.
+                // With no transfer rows the department stays empty and the bed falls back below.
+                if (Bedchange != null && Bedchange.Count > 0)
+                {
                 strXQ=handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"),((Bq_brldxxDTO)Bedchange[0]).Qsrq00,Bedchange,"37",1,Convert.ToString(patient.Zyid00));
                 strBedNo=handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), ((Bq_brldxxDTO)Bedchange[0]).Qsrq00, Bedchange, "37", 1,Convert.ToString(patient.Zyid00));
+                }
            
                  // Falls back to the admission bed number when no bed transfer text is produced.
                  if (strBedNo=="")
