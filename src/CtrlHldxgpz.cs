@@ -266,7 +266,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     handler.SaveHlxgpz(listAdd);//调用增加方法
                 }
-                else if (listUpd != null && listUpd.Count > 0)
+                if (listUpd != null && listUpd.Count > 0)
                 {
                     handler.SaveHlxgpz(listUpd);//调用修改方法
                 }
