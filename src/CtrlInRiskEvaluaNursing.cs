@@ -963,11 +963,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // date row.
                         if (grpTab != null)
                         {
+                            grpTab.Size = new Size(900, Math.Max(grpTab.Size.Height, top));
                             this.pnlControl.Controls.Add(grpTab);
                             grpTab.Location = new Point(20, cw);
                             cw = cw + grpTab.Size.Height + 5;
                         }
                         grpTab = new GroupBox();
+                        grpTab.Size = new Size(900, 0);
                         grpTab.Text = hlblpz.Xmlbmc.Split('-')[0];
                         xmlbmc1 = hlblpz.Xmlbmc.Split('-')[0];
                         xmlbmc2 = hlblpz.Xmlbmc.Split('-')[1];
@@ -979,8 +981,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // x = 100.
                     if (hlblpz.Xmlbmc.Split('-')[1] != xmlbmc2)
                     {
-                        // The box height is set only on a sub-section change, so a group that
-                        // never changes sub-section keeps the default GroupBox size.
+                        // The box height is set here to the first column and raised to the
+                        // tallest column when the group is closed.
                         grpTab.Size = new Size(900, top);
                         rs = 100;
                         top = 15;
@@ -1010,6 +1012,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 if (grpTab != null)
                 {
+                    grpTab.Size = new Size(900, Math.Max(grpTab.Size.Height, top));
                     this.pnlControl.Controls.Add(grpTab);
                     // The last group box is added after the loop because the loop adds a box only
                     // when the next group begins.
@@ -1227,17 +1230,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList arrList = handler.GetBrtzxx("12", inpatientEntity.Zyid00, dttTime.Value.ToString("yyyyMMdd"), dttTime.Value.ToString("HH:mm:ss"));
                 com.obvivio.his.model.extdto.Bq_brtzxxExtDTO info = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
                 DataRow dr = dtXY.NewRow();
-                for (int i = 0; i < hlblpzList.Count; i++)
+                for (int i = 0; arrList != null && i < arrList.Count; i++)
                 {
-                    // Stored rows are read by the same index as configuration rows, so this
-                    // assumes GetBrtzxx returns at least as many rows as there are configured
-                    // items; fewer rows throws and the print is abandoned.
+                    // Each stored row fills the column for its own Tzlbid; items without a
+                    // stored row stay empty.
                     info = (com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)arrList[i];
                     dr["CLM" + info.Tzlbid] = info.Tznr00;
                 }
                 // Date and time come from the last row read, formatted for the report; for
                 // "20141105" and "08:30:00" this gives 2014年11月05日08时30分.
-                dr["JLRQSJ"] = info.Jlrq00.Substring(0, 4) + "年" + info.Jlrq00.Substring(4, 2) + "月" + info.Jlrq00.Substring(6, 2) + "日" + info.Jlsj00.Substring(0, 2) + "时" + info.Jlsj00.Substring(3, 2) + "分";
+                if (!String.IsNullOrEmpty(info.Jlrq00) && !String.IsNullOrEmpty(info.Jlsj00))
+                    dr["JLRQSJ"] = info.Jlrq00.Substring(0, 4) + "年" + info.Jlrq00.Substring(4, 2) + "月" + info.Jlrq00.Substring(6, 2) + "日" + info.Jlsj00.Substring(0, 2) + "时" + info.Jlsj00.Substring(3, 2) + "分";
                 dr["ZRHSXM"] = info.Lrrxm0;
                 dtXY.Rows.Add(dr);
 
