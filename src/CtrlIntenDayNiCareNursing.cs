@@ -260,6 +260,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             valvalue = orderSearConditionDTO.Ypyfmc;
                             val = Convert.ToString(orderSearConditionDTO.Yzid00);
                             drChild["YPMC00"] = valvalue;
+                            if (dtChild.Rows.Count > 0)
+                            {
+                                foreach (DataColumn dc in dtChild.Columns)
+                                {
+                                    if (dc.ColumnName.StartsWith("CLMS")) drChild[dc.ColumnName] = dtChild.Rows[dtChild.Rows.Count - 1][dc.ColumnName];
+                                }
+                            }
                             valuelist = handler.GetDayNiCareList(val, this.patient.Zyid00, this.ID0000);
                             if (valuelist != null && valuelist.Count > 0)
                             {
@@ -267,7 +274,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 {
                                     ext = (Bq_brtzxxExtDTO)valuelist[j];
                                     string[] strxs = ext.Xmzyid.Split('#');
-                                    string[] strxvs = ext.Tznr00.Split('#');
+                                    string[] strxvs = (ext.Tznr00 ?? "").Split('#');
                                     // Here the loop is bounded by the values alone, and every id
                                     // must already be a column of dtChild.
                                     for (int k = 0; k < strxvs.Length; k++)
