@@ -223,7 +223,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // ReSharper disable RedundantTypeArgumentsOfMethod
                             this.pubList.Add(entity);
                             // ReSharper restore RedundantTypeArgumentsOfMethod
-                            lblPage.Text = (Convert.ToInt32(this.lblPage.Text) + 1).ToString();
+                            string[] pageText = this.lblPage.Text.Split('/');
+                            lblPage.Text = (Convert.ToInt32(pageText[0]) + 1) + "/" + (Convert.ToInt32(pageText[pageText.Length - 1]) + 1);
                         }
                     }
                 }
