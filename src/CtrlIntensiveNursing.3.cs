@@ -112,9 +112,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // 时间区间划分
                     if (searchList != null && searchList.Count > 0)
                     {
-                        // rowCount comes from configuration, with 15 as the default. A non-numeric
-                        // value throws in Convert.ToInt32.
-                        int num = Convert.ToInt32(rowCount);
+                        // The printed tables of this sheet hold 16 rows per page, so pages are
+                        // counted in the same 16 rows here.
+                        int num = 16;
                         for (int i = 0; i < searchList.Count; i++)
                         {
                             Bq_brtzxxExtDTO entity = (Bq_brtzxxExtDTO)searchList[i];
@@ -133,13 +133,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 if (cpjlrqChange != year)
                                     dateStr += year;
                                 // The day and month are printed when the year or day changes, or
-                                // when row i starts a new print page of rowCount rows (i % num ==
+                                // when row i starts a new print page of num rows (i % num ==
                                 // 0), so each page opens with a full date.
                                 if (cpjlrqChange != year || cpjlrqCurr != monthDay || i % num == 0)
                                     dateStr += (dateStr == "" ? "" : ".") + monthDay.Substring(0, 2) + "." + monthDay.Substring(2, 2);
                                 // The time is printed only when it differs from the previous row
-                                // or a new page starts; otherwise the cell stays blank. With
-                                // rowCount 15, rows 0 and 15 always carry their date.
+                                // or a new page starts; otherwise the cell stays blank. Rows 0,
+                                // 16, 32 and so on always carry their date.
                                 if (cpjlrqChange != year || cpjlrqCurr != monthDay || hourminCompere != hourMin || i % num == 0)
                                     dateStr += (dateStr == "" ? "" : " ") + hourMin;
                                 cpjlrqChange = year;
@@ -421,7 +421,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private void dgvList_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // A KeyUp handler is attached each time an editor is shown. The editing TextBox can be
-            // reused, so the same handler may run more than once per key press.
+            // reused, so the handler is detached first to keep a single subscription.
             try
             {
                 // The destination column is only checked when clmOutName is set; an empty name
@@ -431,6 +431,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -439,6 +440,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -711,7 +713,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         #region 回车换行直接定位至下一行固定列
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && this.dgvList.CurrentCell != null)
             {
                 // Enter moves within the grid. On the last row it only tabs. On other rows it
                 // sends Up then Tab, which cancels the grid's own move down and leaves the caret
