@@ -184,10 +184,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             sumBean.Clm2016 = " 自" + strJzrq.Substring(0, 4) + "-" + strJzrq.Substring(4, 2) + "-" + strJzrq.Substring(6, 2) + " " + strJlsj.Substring(0, 5) + "至" + Convert.ToDateTime(strJlrq.Substring(0, 4) + "-" + strJlrq.Substring(4, 2) + "-" + strJlrq.Substring(6, 2)).AddDays(1).ToString("yyyy-MM-dd") + " 07:00 " + SumHour(strJzrq, strJlsj, strNextRq, "07:00:00") + "小时总入量：" + decSrl + "ml 总出量：" + decCcl + "ml" + (strCcl == "" ? "" : " 其中" + strCcl);
                             alSum.Add(sumBean);
                         }
-                        // strJzrq and strJlrq are both reset to the new row's date, so only the
+                        // strJzrq and strJlrq are both reset to the new window's start date (the
+                        // previous day for a row at or before 07:00), so only the
                         // first window can span from an earlier admission date.
-                        strJlrq = bean.Jlrq00;
-                        strJzrq = bean.Jlrq00;
+                        strJlrq = bean.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0 ? Convert.ToDateTime(bean.Jlrq00.Substring(0, 4) + "-" + bean.Jlrq00.Substring(4, 2) + "-" + bean.Jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd") : bean.Jlrq00;
+                        strJzrq = strJlrq;
                         strJlsj = "07:00";
                         decSrl = 0;
                         decCcl = 0;
