@@ -336,17 +336,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                 }
-                // The old record is deleted before the new rows are inserted, so an edit replaces
-                // every stored value at the old time instead of merging with it.
-                if (opFlag == "UPDATE")
-                {
-                    com.obvivio.his.model.extdto.Bq_brtzxxExtDTO bqzyhlxx = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
-                    bqzyhlxx.Zyid00 = patient.Zyid00;
-                    bqzyhlxx.Hldlb0 = pubHldlb0;
-                    bqzyhlxx.Jlrq00 = oldDateTime.Split(' ')[0];
-                    bqzyhlxx.Jlsj00 = oldDateTime.Split(' ')[1];
-                    handler.DeleteBrtzxxByHldlb0(bqzyhlxx);
-                }
                 ArrayList innerList = new ArrayList();
                 com.obvivio.his.model.dto.Bq_brtzxxDTO brtzxx = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
 
@@ -398,8 +387,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 sb.Append("zyid00=" + brtzxx.Zyid00 + ",tzlbid=" + brtzxx.Tzlbid + ",jlrqsj=" + brtzxx.Jlrq00 + " " + brtzxx.Jlsj00 + ",lrr000=" + brtzxx.Lrr000 + ",yexm00=" + brtzxx.Yexm00 + ",tznr00=" + brtzxx.Tznr00 + ",sfbl00=" + brtzxx.Sfbl00 + "|");
                             }
                             // An output volume needs an output name on the same row; the save
-                            // stops here before anything is inserted, although the old record has
-                            // already been deleted on an edit.
+                            // stops here before anything is deleted or inserted.
                             if (clmOutName != "" && cell.ColumnIndex == dgvList.Columns[clmOutValue].Index && string.IsNullOrEmpty(Convert.ToString(dgvList.Rows[i].Cells[clmOutName].Value)))
                             {
                                 MessageBox.Show("请填写出量名称！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -514,8 +502,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 if (innerList != null && innerList.Count > 0)
                 {
                     // The signature is made over sb and recorded before the values are inserted.
-                    // If signing returns nothing, the save stops, and on an edit the old record is
-                    // already gone. An unverified or expired identity prompts a new login code.
+                    // If signing returns nothing, the save stops before an edit deletes the old
+                    // record. An unverified or expired identity prompts a new login code.
                     if (SystemUtil.GetSystemParameter("BQ_SFQYCA", "N") == "Y")
                     {
                         string pretext = sb.ToString();
@@ -536,6 +524,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         qzjlDTO.Qmrq00 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         qzjlDTO.Czly00 = "1";
                         wzthandler.InserDzqmjl(qzjlDTO);
+                    }
+                    // The old record is deleted before the new rows are inserted, so an edit replaces
+                    // every stored value at the old time instead of merging with it.
+                    if (opFlag == "UPDATE")
+                    {
+                        com.obvivio.his.model.extdto.Bq_brtzxxExtDTO bqzyhlxx = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
+                        bqzyhlxx.Zyid00 = patient.Zyid00;
+                        bqzyhlxx.Hldlb0 = pubHldlb0;
+                        bqzyhlxx.Jlrq00 = oldDateTime.Split(' ')[0];
+                        bqzyhlxx.Jlsj00 = oldDateTime.Split(' ')[1];
+                        handler.DeleteBrtzxxByHldlb0(bqzyhlxx);
                     }
                     handler.InsertBrtzxx(innerList);
                     // A null sender and argument pair calls this save from code, so the success
