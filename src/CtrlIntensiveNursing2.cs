@@ -185,10 +185,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         {
                             if (!row.ReadOnly)
                             {
-                                // The measure column is cleared on every editable row. rowIndex
+                                // The intake column is cleared on every editable row. rowIndex
                                 // records the first editable row, which is where the reflowed text
                                 // starts.
-                                row.Cells[clmMeasureName].Value = "";
+                                row.Cells[clmIntakeName].Value = "";
                                 if (rowIndex == -1)
                                     rowIndex = row.Index;
                             }
