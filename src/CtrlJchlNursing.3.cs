@@ -368,19 +368,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                 }
-                // The old rows are deleted before the new list is built and inserted. If anything
-                // later returns early (an empty list, or a failed signature) or throws, the old
-                // rows stay deleted and nothing replaces them.
-                if (opFlag == "UPDATE")           // 若为更新 删除之前数据
-                {
-                    Bq_brtzxxExtDTO entity = new Bq_brtzxxExtDTO();
-                    entity.Zyid00 = patient.Zyid00;
-                    entity.Hldlb0 = pubHldlb0;
-                    entity.Jlrq00 = oldDateTime.Split(' ')[0];
-                    entity.Jlsj00 = oldDateTime.Split(' ')[1];
-                    entity.Yexm00 = yexm00;
-                    handler.DeleteBrtzxxByHldlb0(entity);
-                }
                 var list = new ArrayList();
                 Bq_brtzxxDTO bq_Brtzxx = new Bq_brtzxxDTO();
                 string lrrq = DateTime.Now.ToString("yyyyMMdd");
@@ -500,11 +487,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         list.Add(bq_Brtzxx);
                     }
                 }
-                else if (measureMode.Equals("5"))
+                else if (measureMode.Equals("5") && list.Count > 0)
                 {
                     // This copies its date, time and entry fields from whatever bq_Brtzxx last
                     // held, which is the last value cell added above. If no value was entered,
-                    // those fields are still empty from the object created before the loop.
+                    // no name row is added.
                     Bq_brtzxxDTO bq_BrtzxxUser = new Bq_brtzxxDTO();
                     bq_BrtzxxUser.Zyid00 = patient.Zyid00;
                     bq_BrtzxxUser.Jlrq00 = bq_Brtzxx.Jlrq00;
@@ -542,6 +529,18 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         dzqmjl.Qmrq00 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss" );
                         dzqmjl.Czly00 = "1";
                         wzthandler.InserDzqmjl(dzqmjl);
+                    }
+                    // The old rows are deleted only once the new list is built and signed, just
+                    // before it is inserted.
+                    if (opFlag == "UPDATE")           // 若为更新 删除之前数据
+                    {
+                        Bq_brtzxxExtDTO entity = new Bq_brtzxxExtDTO();
+                        entity.Zyid00 = patient.Zyid00;
+                        entity.Hldlb0 = pubHldlb0;
+                        entity.Jlrq00 = oldDateTime.Split(' ')[0];
+                        entity.Jlsj00 = oldDateTime.Split(' ')[1];
+                        entity.Yexm00 = yexm00;
+                        handler.DeleteBrtzxxByHldlb0(entity);
                     }
                     handler.InsertBrtzxx(list);
                     // The confirmation message is skipped when the method is called in code with a
