@@ -84,12 +84,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 // The KeyUp handler is attached each time an editor is shown. The grid reuses its
-                // TextBox, so handlers may stack and fire more than once per key.
+                // TextBox, so any earlier handler is removed first.
                 if (clmOutName != null && clmOutName != "" && dgvList.CurrentCell.ColumnIndex == dgvList.Columns[clmOutName].Index)
                 {
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -100,6 +101,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -396,7 +398,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && dgvList.CurrentCell != null)
             {
                 // Enter moves on with Tab on the last row. On other rows it moves up first and
                 // then tabs. The key is still passed to the base handler.
@@ -594,7 +596,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                         }
                         jlrq00 = info.Jlrq00;
-                        saveJlrq00 = info.Jlrq00;
+                        if (info.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0)
+                            jlrq00 = Convert.ToDateTime(jlrq00.Substring(0, 4) + "-" + jlrq00.Substring(4, 2) + "-" + jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd");
+                        saveJlrq00 = jlrq00;
                         // From here on jlsj00 is "07:00" (5 chars), while the admission time is
                         // "HH:mm:ss". This is why the in-loop summary takes Substring(0, 5). The
                         // final label at 585 prints jlsj00 whole.
