@@ -354,8 +354,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 report1.Prepare();
                 report1.ShowPrepared();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "绑定打印数据", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
