@@ -214,8 +214,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "页面加载事件", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
         }
