@@ -261,19 +261,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                         return;
                     }
                 }
-                if (opFlag == "UPDATE") {
-                    com.obvivio.his.model.extdto.Bq_brtzxxExtDTO bseTmp = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
-                    bseTmp.Zyid00 = this.patient.Zyid00;
-                    bseTmp.Hldlb0 = pubHldlb0;
-                    bseTmp.Jlrq00 = oldDateTime.Split(' ')[0];
-                    bseTmp.Jlsj00 = oldDateTime.Split(' ')[1];
-                    bseTmp.Yexm00 = yexm00;
-
-                    // On edit, all rows stored under the old time for this baby and record type
-                    // are deleted first. The full set is then inserted again under the new time.
-                    handler.DeleteBrtzxxByHldlb0(bseTmp);
-                }
-
                 System.Collections.ArrayList data = new System.Collections.ArrayList();
                 com.obvivio.his.model.dto.Bq_brtzxxDTO obj = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
                 string lrrq = System.DateTime.Now.ToString("yyyyMMdd");					//录入日期
@@ -401,6 +388,18 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                 // Nothing is inserted or refreshed when no row produced data. In modes 1 and 3 a
                 // signature row is always added, so this is only empty in other modes.
                 if (data != null && data.Count > 0) {
+                    if (opFlag == "UPDATE") {
+                        com.obvivio.his.model.extdto.Bq_brtzxxExtDTO bseTmp = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
+                        bseTmp.Zyid00 = this.patient.Zyid00;
+                        bseTmp.Hldlb0 = pubHldlb0;
+                        bseTmp.Jlrq00 = oldDateTime.Split(' ')[0];
+                        bseTmp.Jlsj00 = oldDateTime.Split(' ')[1];
+                        bseTmp.Yexm00 = yexm00;
+
+                        // On edit, all rows stored under the old time for this baby and record type
+                        // are deleted first. The full set is then inserted again under the new time.
+                        handler.DeleteBrtzxxByHldlb0(bseTmp);
+                    }
                     handler.InsertBrtzxx(data);
                     // The message only appears when the save comes from a UI event. Callers
                     // passing null sender or args save silently.
