@@ -418,8 +418,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
-                        // The grid reuses the editing control, so this subscribes again each time
-                        // editing starts and KeyUp may fire several times per key.
+                        // The grid reuses the editing control, so any earlier subscription is
+                        // removed first and KeyUp fires once per key.
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -656,7 +657,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             // Enter moves to the next cell: on the last row a Tab is sent; otherwise Up first
             // cancels the grid's own move down so the cursor stays on the same row.
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && this.dgvList.CurrentCell != null)
             {
                 if (this.dgvList.CurrentCell.RowIndex == this.dgvList.Rows.Count - 1)
                 {
