@@ -183,8 +183,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             all.Clm4007 = " 自" + _Jlrq.Substring(0, 4) + "-" + _Jlrq.Substring(4, 2) + "-" + _Jlrq.Substring(6, 2) + " " + _Jlrqsj.Substring(0, 5) + "至" + Convert.ToDateTime(_Jlrq2.Substring(0, 4) + "-" + _Jlrq2.Substring(4, 2) + "-" + _Jlrq2.Substring(6, 2)).AddDays(1).ToString("yyyy-MM-dd") + " 07:00 " + SumHour(_Jlrq, _Jlrqsj, _nextJlrq, "07:00:00") + "小时总入量：" + inSum + "ml 总出量：" + outSum + "ml" + (zdylAll == "" ? "" : " 其中" + zdylAll);
                             resultList.Add(all);
                         }
-                        _Jlrq = curDTO.Jlrq00;
-                        _Jlrq2 = curDTO.Jlrq00;
+                        _Jlrq = curDTO.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0 ? Convert.ToDateTime(curDTO.Jlrq00.Substring(0, 4) + "-" + curDTO.Jlrq00.Substring(4, 2) + "-" + curDTO.Jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd") : curDTO.Jlrq00;
+                        _Jlrq2 = _Jlrq;
                         // After the first window, every window starts at 07:00, and the totals and
                         // per-name output reset.
                         _Jlrqsj = "07:00";
