@@ -704,8 +704,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 string listValue = "";
                 string listId = "";
                 String strId;
-                // Discharge save mirrors the admission save for category "21". Here an empty first
-                // text stays "", which shifts later values one position left when the record is
+                // Discharge save mirrors the admission save for category "21". An empty first text
+                // is stored as a space so that later values keep their positions when the record is
                 // reloaded.
                 foreach (Control ctr in this.panelEx1.Controls)
                 {
@@ -746,7 +746,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (ctr is TextBox)
                         {
                             if (listValue == "")
-                                listValue = ((TextBox)ctr).Text;
+                                listValue = (((TextBox)ctr).Text == "" ? " " : ((TextBox)ctr).Text);
                             else
                                 listValue = listValue + "#" + ((TextBox)ctr).Text;
                         }
@@ -785,6 +785,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 foreach (Control ctr in this.pnlControl.Controls)
+                {
+                    if (ctr is CheckBox)
+                        ((CheckBox)ctr).Checked = false;
+                    if (ctr is TextBox)
+                        ((TextBox)ctr).Text = "";
+                }
+                foreach (Control ctr in this.panelEx1.Controls)
                 {
                     if (ctr is CheckBox)
                         ((CheckBox)ctr).Checked = false;
