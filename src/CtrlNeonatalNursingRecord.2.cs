@@ -506,6 +506,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     dto = new Bq_tzlb00DTO();
                     dto.Hldlb0 = pubHldlb0;
                     dto.Dw0000 = Convert.ToString(patient.Zyid00);
+                    dto.Tzlbmc = yexm00;
                     list = handler.GetBrtzxxNewByDateTime(dto, oldDateTime);
                     if (list.Count != rowCount)
                     {
