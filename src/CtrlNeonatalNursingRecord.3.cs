@@ -320,7 +320,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // On a row that is not the last, Enter first sends Up to cancel the grid's move down
             // and then sends Tab. The focus therefore moves right along the same row. On the last
             // row only Tab is sent. The key still goes on to the base handler afterwards.
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && dgvList.CurrentCell != null)
             {
                 if (dgvList.CurrentCell.RowIndex == dgvList.Rows.Count - 1)
                 {
@@ -546,11 +546,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             + SumHour(stDate, stTime, eTime, "07:00:00") + "小时总入量：" + totalPurview + "ml" + " 总出量：" + totalOutput + "ml" + (clamDate == "" ? "" : " 其中" + clamDate);
                             newList.Add(obj);
                         }
-                        // Every window after the first starts at 07:00 of the record's date. The
-                        // window starts where the new record's date is, even if dates in between
+                        // Every window after the first starts at 07:00 of the nursing day the
+                        // record falls in. The window starts there, even if dates in between
                         // had no records.
-                        tmpETime = dto.Jlrq00;
-                        stDate = dto.Jlrq00;
+                        tmpETime = dto.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0
+                            ? Convert.ToDateTime(dto.Jlrq00.Substring(0, 4) + "-" + dto.Jlrq00.Substring(4, 2) + "-" + dto.Jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd")
+                            : dto.Jlrq00;
+                        stDate = tmpETime;
                         stTime = "07:00";
                         totalPurview = 0;
                         totalOutput = 0;
