@@ -331,7 +331,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // and a Tag of "first field,fourth field".
                         if (o.Length == 2 || o.Length == 3 || o.Length == 4)
                         {
-                            if (o[2] == "日期" || o[2] == "时间")
+                            if (o.Length > 2 && (o[2] == "日期" || o[2] == "时间"))
                             {
                                 dgc.Visible = true;
                             }
@@ -339,7 +339,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             {
                                 dgc.Visible = true;
                                 dgc.Width = Convert.ToInt32(o[1]);
-                                if (dgc != this.clmDateTime) dgc.Tag = Convert.ToString(o[0]) + "," + Convert.ToString(o[3]);
+                                if (dgc != this.clmDateTime) dgc.Tag = Convert.ToString(o[0]) + "," + (o.Length > 3 ? Convert.ToString(o[3]) : "");
                                 // The header text from the file is used only when all four fields
                                 // are present.
                                 if (o.Length == 4) dgc.HeaderText = o[2];
@@ -486,20 +486,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         MessageBox.Show("该时间段的记录已存在，若设置请删除原来的记录！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                }
-
-                if (opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO slbExt = new Bq_brtzxxExtDTO();
-                    slbExt.Zyid00 = patient.Zyid00;
-                    slbExt.Hldlb0 = pubHldlb0;
-                    slbExt.Jlrq00 = oldDateTime.Split(' ')[0];
-                    slbExt.Jlsj00 = oldDateTime.Split(' ')[1];
-                    slbExt.Yexm00 = yexm00;
-                    // The old slot is deleted by its own date and time before the new rows are
-                    // inserted, so a record whose time was changed leaves nothing behind at the
-                    // old slot.
-                    handler.DeleteBrtzxxByHldlb0(slbExt);
                 }
 
                 ArrayList txxxList = new ArrayList();
@@ -650,6 +636,19 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // produced an entry.
                 if (txxxList != null && txxxList.Count > 0)
                 {
+                    if (opFlag == "UPDATE")
+                    {
+                        Bq_brtzxxExtDTO slbExt = new Bq_brtzxxExtDTO();
+                        slbExt.Zyid00 = patient.Zyid00;
+                        slbExt.Hldlb0 = pubHldlb0;
+                        slbExt.Jlrq00 = oldDateTime.Split(' ')[0];
+                        slbExt.Jlsj00 = oldDateTime.Split(' ')[1];
+                        slbExt.Yexm00 = yexm00;
+                        // The old slot is deleted by its own date and time before the new rows are
+                        // inserted, so a record whose time was changed leaves nothing behind at the
+                        // old slot.
+                        handler.DeleteBrtzxxByHldlb0(slbExt);
+                    }
                     handler.InsertBrtzxx(txxxList);
                     // The success message appears only when the handler runs from a real click;
                     // calling it with null arguments saves silently.
