@@ -297,8 +297,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     dgvcol.SortMode = DataGridViewColumnSortMode.NotSortable;
                     // The CLMTZLBID value is "id,width[,header,...]". A column is shown only if it
                     // has an entry. Its Tag becomes "id,4th field" and is used later to map cells
-                    // to item ids. With only two or three fields, clArr[3] is out of range and the
-                    // exception ends the loop.
+                    // to item ids. With only two or three fields, the Tag's second part is empty.
                     string ini_clmid = this.ReadValue("CLMTZLBID", dgvcol.Name, this.configureFile);
                     if (!string.IsNullOrEmpty(ini_clmid))
                     {
@@ -307,7 +306,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         {
                             dgvcol.Visible = true;
                             dgvcol.Width = Convert.ToInt32(clArr[1]);
-                            if (dgvcol != this.clmDateTime) dgvcol.Tag = Convert.ToInt32(clArr[0]) + "," + Convert.ToString(clArr[3]);
+                            if (dgvcol != this.clmDateTime) dgvcol.Tag = Convert.ToInt32(clArr[0]) + "," + (clArr.Length > 3 ? Convert.ToString(clArr[3]) : "");
                             if (clArr.Length == 4) dgvcol.HeaderText = clArr[2];
                         }
                     }
@@ -539,18 +538,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     ArrayList al = CommonHandler.getComboxList("TZNR00", "TZNR00", "BQ_BRTZXX", " where ZYID00=" + this.patient.Zyid00 + " and jlrq00='" + jlrq00.Replace("'", "''") + "' and jlsj00 like '" + jlsj00.Replace("'", "''") + "%' and tzlbid in(select tzlbid from bq_tzlb00 where hldlb0=" + this.pubHldlb0 + ")","","",-1);
                     if (al != null && al.Count > 0) { MessageBox.Show("该时间段的记录已存在，若设置请删除原来的记录！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return; }
                 }
-                // The old rows are deleted before the insert below. If a later step fails or
-                // returns early (for example, a missing out-volume name), the old record is
-                // already gone.
-                if (this.opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO dtoExt = new Bq_brtzxxExtDTO();
-                    dtoExt.Zyid00 = this.patient.Zyid00;
-                    dtoExt.Hldlb0 = this.pubHldlb0;
-                    dtoExt.Jlrq00 = this.oldDateTime.Split(' ')[0];
-                    dtoExt.Jlsj00 = this.oldDateTime.Split(' ')[1];
-                    this.handler.DeleteBrtzxxByHldlb0(dtoExt);
-                }
                 ArrayList dtoList = new ArrayList();
                 Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
                 string lrrq = DateTime.Now.ToString("yyyyMMdd");
@@ -700,6 +687,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     dto_1.Tznr00 = userName;
                     dto_1.Sfbl00 = this.afterInput ? "1" : "0";
                     dtoList.Add(dto_1);
+                }
+                // The old rows are deleted just before the insert below, after all checks and
+                // row collection have completed.
+                if (this.opFlag == "UPDATE")
+                {
+                    Bq_brtzxxExtDTO dtoExt = new Bq_brtzxxExtDTO();
+                    dtoExt.Zyid00 = this.patient.Zyid00;
+                    dtoExt.Hldlb0 = this.pubHldlb0;
+                    dtoExt.Jlrq00 = this.oldDateTime.Split(' ')[0];
+                    dtoExt.Jlsj00 = this.oldDateTime.Split(' ')[1];
+                    this.handler.DeleteBrtzxxByHldlb0(dtoExt);
                 }
                 if (dtoList != null && dtoList.Count > 0)
                 {
