@@ -402,7 +402,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 foreach (DataGridViewCell cell in dgvList.Rows[i + min].Cells)
                                 {
                                     if (cell.ColumnIndex == clmUser.Index) cell.Value = Convert.ToString(row["LRR000"]);
-                                    else if (cell.Visible && cell.ColumnIndex != clmDateTime.Index) cell.Value = Convert.ToString(row["clm" + Convert.ToString(dgvList.Columns[cell.ColumnIndex].Tag).Split(',')[1]]);
+                                    else if (cell.Visible && cell.ColumnIndex != clmDateTime.Index)
+                                    {
+                                        if (Convert.ToInt16(Convert.ToString(dgvList.Columns[cell.ColumnIndex].Tag).Split(',')[1]) > 30) continue;
+                                        cell.Value = Convert.ToString(row["clm" + Convert.ToString(dgvList.Columns[cell.ColumnIndex].Tag).Split(',')[1]]);
+                                    }
                                     else if (cell.ColumnIndex == JLRQSJ.Index) cell.Value = Convert.ToString(row["JLRQSJ"]);
                                     else if (cell.ColumnIndex == clmDateTime.Index)
                                     {
@@ -412,7 +416,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                             cell.Value = Convert.ToString(row["JLRQSJ"]).Substring(0, 4) + "-" + Convert.ToString(row["JLRQSJ"]).Substring(4, 2) + "-" + Convert.ToString(row["JLRQSJ"]).Substring(6, 2) + Convert.ToString(row["JLRQSJ"]).Substring(8, 6);
                                         }
                                     }
-                                    if (cell.ColumnIndex == dgvList.Columns[clmMeasureName].Index && Convert.ToString(cell.Value).Length - Convert.ToString(cell.Value).Trim().Length > 15)
+                                    if (dgvList.Columns[clmMeasureName] != null && cell.ColumnIndex == dgvList.Columns[clmMeasureName].Index && Convert.ToString(cell.Value).Length - Convert.ToString(cell.Value).Trim().Length > 15)
                                     {
                                         userName = Convert.ToString(cell.Value).Trim();//在修改时候保存 姓名编号
                                         cell.Value = "";
