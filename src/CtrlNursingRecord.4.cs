@@ -29,7 +29,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && dgvList.CurrentCell != null)
             {
                 if (dgvList.CurrentCell.RowIndex == dgvList.Rows.Count - 1)
                 {
@@ -136,14 +136,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             //格式化小时数
             if (sumHour == Convert.ToInt32(sumHour))
                 return sumHour.ToString();
-            else if (sumHour - Convert.ToInt32(sumHour) < 15)        //小于15分钟
-                return Convert.ToString(Convert.ToInt32(sumHour) + 0.25);
-            else if (sumHour - Convert.ToInt32(sumHour) < 30)        //小于30分钟
-                return Convert.ToString(Convert.ToInt32(sumHour) + 0.5);
-            else if (sumHour - Convert.ToInt32(sumHour) < 45)        //小于45分钟
-                return Convert.ToString(Convert.ToInt32(sumHour) + 0.75);
+            else if ((sumHour - Math.Floor(sumHour)) * 60 < 15)        //小于15分钟
+                return Convert.ToString(Math.Floor(sumHour) + 0.25m);
+            else if ((sumHour - Math.Floor(sumHour)) * 60 < 30)        //小于30分钟
+                return Convert.ToString(Math.Floor(sumHour) + 0.5m);
+            else if ((sumHour - Math.Floor(sumHour)) * 60 < 45)        //小于45分钟
+                return Convert.ToString(Math.Floor(sumHour) + 0.75m);
             else
-                return Convert.ToString(Convert.ToInt32(sumHour) + 1);      //大于等于45分钟
+                return Convert.ToString(Math.Floor(sumHour) + 1);      //大于等于45分钟
         }
         #endregion
 
@@ -363,6 +363,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
@@ -374,6 +375,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
