@@ -254,7 +254,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             btnUpdate_Click(sender, e);
                             for (int i = dgvList.CurrentRow.Index; i >= 0; i--)
                             {
-                                if (dgvList.Rows[i].Cells["clmDateTime"].Value.ToString().Replace("-", "").Equals(dgvList.CurrentRow.Cells["JLRQSJ"].Value.ToString()))
+                                if (Convert.ToString(dgvList.Rows[i].Cells["clmDateTime"].Value).Replace("-", "").Equals(dgvList.CurrentRow.Cells["JLRQSJ"].Value.ToString()))
                                 {
                                     dgvList.Rows[i].Cells[2].Value = frm.headTxt;
                                     break;
@@ -344,12 +344,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     string lastDate = "";
                     if (pubList != null && pubList.Count > 0)
                     {
-                        // The start date is read from pubList[i], while the end date is read from
+                        // The start date is read from the first record of page i, at index
+                        // i*rowlength, while the end date is read from
                         // the end of page i, at index (i+1)*rowlength-1, or from the last record
                         // on a short final page. For example, with rowlength 20 and 45 records,
                         // page 1 ends at index 19 and page 3 ends at index 44.
                         firstDate =
-                            ((Bq_brtzxxExtDTO)pubList[i]).Jlrq00;
+                            ((Bq_brtzxxExtDTO)pubList[i * rowlength]).Jlrq00;
                         //判断是否到最后一天
                         if (pubList.Count > (i + 1) * rowlength)
                             lastDate = ((Bq_brtzxxExtDTO)pubList[(i + 1) * rowlength - 1]).Jlrq00;
