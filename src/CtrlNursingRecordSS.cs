@@ -654,6 +654,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         bdid01 = Convert.ToString(x.Value).Split('|')[1];
                     }
                 }
+                if (zdid00 == "" || bdid00 == "")
+                {
+                    MessageBox.Show("病人数据尚未保存，无法执行同步操作！", "诊断同步", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 // The first diagnosis of category 'c' becomes the content of the 3703 row, and the
                 // first of category '2' becomes the content of the 3704 row.
                 ArrayList zdList2 = CommonHandler.getComboxList("ZDMC00", "ZDMC00", "BQ_BRZDXX", "where ZYID00=" + patient.Zyid00+" and  zdlb00 in('c')", null, null);
@@ -679,8 +684,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList brTzList = new ArrayList();
                 Bq_brtzxxDTO brtzxx = new Bq_brtzxxDTO();
                 brtzxx.Zyid00 = patient.Zyid00;
-                // Both saved categories must have been found. An empty id string makes
-                // Convert.ToInt32 throw, and the catch then reports the error.
+                // Both saved categories were found above, so neither id string is empty here.
                 brtzxx.Tzlbid = Convert.ToInt32(zdid00);
                 brtzxx.Jlrq00 = System.DateTime.Now.ToString("yyyyMMdd");
                 brtzxx.Jlsj00 = System.DateTime.Now.ToString("HH:mm:ss");
