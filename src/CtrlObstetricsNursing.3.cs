@@ -324,10 +324,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 asdate.Substring(6, 2)).AddDays(1).ToString("yyyy-MM-dd") + " 07:00 " + SumHour(qsrq00, qssj00, jzrq00, "07:00:00") + "小时总入量：" + intakeNum + "ml 总出量：" + outNum + "ml" + (dayintakeNum == "" ? "" : " 其中" + dayintakeNum); ;
                             tmpArrayList.Add(cl);
                         }
-                        // The next window starts from this record's date at 07:00, and the totals
-                        // and per-item table restart at zero.
-                        asdate = cl1.Jlrq00;
-                        qsrq00 = cl1.Jlrq00;
+                        // The next window starts at 07:00 on this record's date, or on the day
+                        // before when the record is at or before 07:00, and the totals and
+                        // per-item table restart at zero.
+                        asdate = cl1.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0 ? System.Convert.ToDateTime(cl1.Jlrq00.Substring(0, 4) + "-" + cl1.Jlrq00.Substring(4, 2) + "-" + cl1.Jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd") : cl1.Jlrq00;
+                        qsrq00 = asdate;
                         qssj00 = "07:00";
                         intakeNum = 0;
                         outNum = 0;
@@ -392,15 +393,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             hour = qsrq00 == jzrq00 ? jzStime - qStime : (jzStime - qStime) + (decimal)24;
             if (hour == (decimal)Convert.ToInt32(hour))
                 return hour.ToString();
-            if (hour - (decimal)Convert.ToInt32(hour) < 15)
-                return Convert.ToString(Convert.ToInt32(hour) + 0.25);
+            if (hour - (decimal)(int)hour <= 0.25m)
+                return Convert.ToString((int)hour + 0.25);
 
-            if (hour - (decimal)Convert.ToInt32(hour) < 30)
-                return Convert.ToString(Convert.ToInt32(hour) + 0.5);
+            if (hour - (decimal)(int)hour <= 0.5m)
+                return Convert.ToString((int)hour + 0.5);
 
-            if (hour - (decimal)Convert.ToInt32(hour) < 45)
-                return Convert.ToString(Convert.ToInt32(hour) + 0.75);
-            return Convert.ToString(Convert.ToInt32(hour) + 1);
+            if (hour - (decimal)(int)hour <= 0.75m)
+                return Convert.ToString((int)hour + 0.75);
+            return Convert.ToString((int)hour + 1);
             
         }
        
