@@ -174,7 +174,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // Tag holds "category id,field suffix" from the config fields 0 and 3.
                             // With only 2 or 3 fields values[3] is out of range, and the exception
                             // stops the rest of the column setup.
-                            if (dgvc != this.clmDateTime) dgvc.Tag = Convert.ToString(values[0]) + "," + Convert.ToString(values[3]);
+                            if (dgvc != this.clmDateTime) dgvc.Tag = Convert.ToString(values[0]) + (values.Length == 4 ? "," + Convert.ToString(values[3]) : "");
                             if (values.Length == 4) dgvc.HeaderText = values[2];
                         }
                     }
@@ -328,18 +328,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                 }
-                // An edit deletes every entry stored at the old date and time for this sheet type
-                // before the new rows are inserted. If the insert then fails, the old entry is
-                // already gone.
-                if (opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO delModel = new Bq_brtzxxExtDTO();
-                    delModel.Zyid00 = patient.Zyid00;
-                    delModel.Hldlb0 = pubHldlb0;
-                    delModel.Jlrq00 = oldDateTime.Split(' ')[0];
-                    delModel.Jlsj00 = oldDateTime.Split(' ')[1];
-                    this.handler.DeleteBrtzxxByHldlb0(delModel);
-                }
                 ArrayList paramList = new ArrayList();
                 Bq_brtzxxDTO model = new Bq_brtzxxDTO();
                 string lrrq00 = DateTime.Now.ToString("yyyyMMdd");
@@ -431,6 +419,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 if (paramList != null && paramList.Count > 0)
                 {
+                    // An edit deletes every entry stored at the old date and time for this sheet type
+                    // right before the new rows are inserted.
+                    if (opFlag == "UPDATE")
+                    {
+                        Bq_brtzxxExtDTO delModel = new Bq_brtzxxExtDTO();
+                        delModel.Zyid00 = patient.Zyid00;
+                        delModel.Hldlb0 = pubHldlb0;
+                        delModel.Jlrq00 = oldDateTime.Split(' ')[0];
+                        delModel.Jlsj00 = oldDateTime.Split(' ')[1];
+                        this.handler.DeleteBrtzxxByHldlb0(delModel);
+                    }
                     handler.InsertBrtzxx(paramList);
                     // Calls with no sender or event args are treated as silent saves and show no
                     // success box.
