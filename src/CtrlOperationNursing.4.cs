@@ -81,10 +81,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // example 22:00 to 02:00 gives 4.
             if (qsrq00 == jzrq00) sumHour = Hour2 - Hour1; else sumHour = Hour2 - Hour1 + 24;
             if (sumHour == Convert.ToInt32(sumHour)) return sumHour.ToString();
-            else if (sumHour - Convert.ToInt32(sumHour) < 15) return Convert.ToString(Convert.ToInt32(sumHour) + 0.25);
-            else if (sumHour - Convert.ToInt32(sumHour) < 30) return Convert.ToString(Convert.ToInt32(sumHour) + 0.5);
-            else if (sumHour - Convert.ToInt32(sumHour) < 45) return Convert.ToString(Convert.ToInt32(sumHour) + 0.75);
-            else return Convert.ToString(Convert.ToInt32(sumHour) + 1);
+            else if (sumHour - Math.Floor(sumHour) <= 0.25m) return Convert.ToString(Convert.ToInt32(Math.Floor(sumHour)) + 0.25);
+            else if (sumHour - Math.Floor(sumHour) <= 0.5m) return Convert.ToString(Convert.ToInt32(Math.Floor(sumHour)) + 0.5);
+            else if (sumHour - Math.Floor(sumHour) <= 0.75m) return Convert.ToString(Convert.ToInt32(Math.Floor(sumHour)) + 0.75);
+            else return Convert.ToString(Convert.ToInt32(Math.Floor(sumHour)) + 1);
         }
 
         /// <summary>
