@@ -150,6 +150,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // All items of the chosen record go into one DataRow of tableChild. Each value
                 // lands in the column "CLM" + its item id.
                 DataRow dr = dataTableChild.NewRow();
+                ssxh00 = string.Empty;
                 for (int i = 0; i < aryList.Count; i++)
                 {
                     bEntity = (com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)aryList[i];
@@ -198,7 +199,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                 DataTable dataTableChild1 = new DataTable();
                 // ssxh00 comes from the record loaded just above. It must be read first, or the
-                // view is queried with the previous or an empty operation number.
+                // view is queried with an empty operation number.
                 StringBuilder sb = new StringBuilder("select * from VW_BQ_MDSD_OPERTRANSFERREC where ZYID00=" + System.Convert.ToInt64(inpatientEntity.Zyid00) + " and oper_id='" + ssxh00.Replace("'", "''") + "'");
                 dataTableChild1 = Com.Obvivio.PubSystem.Common.sqlite.SqliteQueryMgr.getInstance().queryDataServiceOracle(sb.ToString());
                 // With no view row, an empty table with the same column names is registered. The
