@@ -273,7 +273,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 height = "";
                 // Category 42 holds weight/height entries; the query value is the first row in the
                 // returned order.
-                array4 = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("TZNR00", "TZNR00", "bq_brtzxx", " where TZLBID = 42 and ZYID00 =" + inpatientEntity.Zyid00 + " order by LRRQ00,LRSJ00 desc ", null, null, -1);
+                array4 = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("TZNR00", "TZNR00", "bq_brtzxx", " where TZLBID = 42 and ZYID00 =" + inpatientEntity.Zyid00 + " order by LRRQ00 desc,LRSJ00 desc ", null, null, -1);
                 if (array4 != null && array4.Count > 0)
                 {
                     j = 0;
@@ -291,8 +291,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 fqqz = string.Empty;
                 xxjg = string.Empty;
                 // Blood type as "ABO result Rh(D)+/-", each half the first matching lab result for
-                // this admission. The Rh part decodes only the two listed result spellings and is
-                // empty otherwise.
+                // this admission. The Rh part decodes only the listed results, positive in either
+                // character form, and is empty otherwise.
                 array3 = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("aaa.jg || ' ' || bbb.jg", "aaa.jg || ' ' || bbb.jg",
                     string.Format(
 @"(select b.bgjyjg jg
@@ -302,7 +302,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
            and c.ZYGHID ={0}
            and trim(BGXMMC) = 'ABO血型'
            and rownum = 1) aaa,
-       (select 'Rh(D)' || decode(b.bgjyjg, '陽性', '+', '阴性', '-') jg
+       (select 'Rh(D)' || decode(b.bgjyjg, '陽性', '+', '阳性', '+', '阴性', '-') jg
           from jy_yw0000_dzbl a, jy_jyjg00_dzbl b, yj_yw0000 c
          where a.jyywid = b.jyywid
            and a.yjdjh0 = c.yjdjh0
