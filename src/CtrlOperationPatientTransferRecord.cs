@@ -234,6 +234,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // item id.
                         rb.Tag = (item.Tzlbid + "|" + item.Xmzyid + "|" + item.Value0);
                         this.pnlControl.Controls.Add(rb);
+                        if (item.Kjbm00.Trim() == "radio")
+                            rb.CheckedChanged += new EventHandler(checkBox_CheckedChanged);
+                        rb.CheckedChanged += new EventHandler(checkBoxQt_CheckedChanged);
                         rb.Location = new Point(x + 10, y);
                         x = x + 10 + rb.Size.Width;
                     }
@@ -457,10 +460,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             instance.Tzlbid = Convert.ToInt32(tzlbid);
                             instance.Lrr000 = userId;
                             // Date and time come from the selected history row's Tag: the first 8
-                            // characters, and 5 characters from index 9. The record is saved under
+                            // characters, and 8 characters from index 9. The record is saved under
                             // the selected entry's time.
                             instance.Lrrq00 = Convert.ToString(dgvHistory.CurrentRow.Cells[clmRecord.Index].Tag).Substring(0, 8);
-                            instance.Lrsj00 = Convert.ToString(dgvHistory.CurrentRow.Cells[clmRecord.Index].Tag).Substring(9, 5);
+                            instance.Lrsj00 = Convert.ToString(dgvHistory.CurrentRow.Cells[clmRecord.Index].Tag).Substring(9, 8);
                         }
                         if (xmzyId == "")
                         {
@@ -488,10 +491,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                     // values would shift out of line with the item ids.
                                     c = " ";
                                 }
-                                else c = ((TextBox)ctr).Text;
+                                else c = ((TextBox)ctr).Text.Replace("#", "＃");
                             }
                             else
-                                c = c + "#" + ((TextBox)ctr).Text;
+                                c = c + "#" + ((TextBox)ctr).Text.Replace("#", "＃");
                         }
                         else if (ctr is DevComponents.Editors.DateTimeAdv.DateTimeInput)
                         {
@@ -523,8 +526,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     brtzxxExtDto.Zyid00 = inpatientEntity.Zyid00;
                     brtzxxExtDto.Hldlb0 = "25";
                     brtzxxExtDto.Lrrq00 = Convert.ToString(dgvHistory.CurrentRow.Cells[clmRecord.Index].Tag).Substring(0, 8);
-                    // The delete key takes 8 time characters from index 9, while the rows above
-                    // store 5.
+                    // The delete key takes 8 time characters from index 9, as the rows above
+                    // store.
                     brtzxxExtDto.Lrsj00 = Convert.ToString(dgvHistory.CurrentRow.Cells[clmRecord.Index].Tag).Substring(9, 8);
                     handler.DeleteBrtzxxByHldlb0(brtzxxExtDto);
                     handler.InsertBrtzxx(list);
