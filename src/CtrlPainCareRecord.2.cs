@@ -464,15 +464,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             e.AdvancedBorderStyle.Top = DataGridViewAdvancedCellBorderStyle.None;
                         }
 
-                        // This calls ToString on the values of this row and the next without a
-                        // null check. It relies on the earlier null return, and on the next row's
-                        // value being non-null whenever this row's is.
+                        // The values of this row and the next are read through Convert.ToString,
+                        // so a null cell counts as empty and never matches.
                         if ((e.RowIndex < dgv.RowCount - 1) && (dgv.Rows.Count > 1)
-                            && (!string.IsNullOrEmpty(e.Value.ToString()))
-                            && (!string.IsNullOrEmpty(dgv[e.ColumnIndex, e.RowIndex + 1].Value.ToString()))
+                            && (!string.IsNullOrEmpty(Convert.ToString(e.Value)))
+                            && (!string.IsNullOrEmpty(Convert.ToString(dgv[e.ColumnIndex, e.RowIndex + 1].Value)))
                             && e.Value.ToString() == dgv[e.ColumnIndex, e.RowIndex + 1].Value.ToString()
-                            && dgv["clmDefind01", e.RowIndex].Value.ToString()
-                                    == dgv["clmDefind01", e.RowIndex + 1].Value.ToString())
+                            && Convert.ToString(dgv["clmDefind01", e.RowIndex].Value)
+                                    == Convert.ToString(dgv["clmDefind01", e.RowIndex + 1].Value))
                         {
                             // The bottom border is dropped only when the row below holds the same
                             // non-empty value and the same clmDefind01. A blank value always keeps
@@ -528,7 +527,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // Repainting the background over a cell that matches its neighbour covers
                         // the border area again. Because clmDefind01 is compared with reference
                         // ==, this repaint depends on both rows holding the same instance.
-                        if (e.RowIndex < (dgv.RowCount - 1) && e.Value != null && dgv[e.ColumnIndex, e.RowIndex - 1].Value != null
+                        if (e.RowIndex > 0 && e.RowIndex < (dgv.RowCount - 1) && e.Value != null && dgv[e.ColumnIndex, e.RowIndex - 1].Value != null
                             && e.Value.ToString() == dgv[e.ColumnIndex, e.RowIndex - 1].Value.ToString()
                                 && dgv["clmDefind01", e.RowIndex].Value ==
                                     dgv["clmDefind01", e.RowIndex - 1].Value)
@@ -654,9 +653,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// </summary>
         internal void BtnAnimalHeatImport()
         {
-            // A first click enters import mode after confirmation, and a second click leaves it
-            // and reloads. The Tag toggles between Import and Using.
-            if (tag != Btn_Tag.Import)
+            // Outside import mode a click enters it after confirmation; inside it a click leaves
+            // it and reloads. The Tag toggles between Import and Using.
+            if (!Btn_Tag.Import.Equals(btnAnimalHeatImport.Tag))
             {
                 if (DialogResult.No ==
                     MessageBoxEx.Show("录入更改护理等级、护理等级、护理对象、转入科室，请到病人动态中操作，是否继续？",
