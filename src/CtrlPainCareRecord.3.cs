@@ -178,10 +178,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 // column instead of showing it at zero width.
                                 if (Convert.ToInt32(temp[1]) == 0) col.Visible = false;
                             }
-                            // The Tag holds "tzlbid,extra" and save reads the id from it. temp[3]
-                            // is used even when only two or three parts are present. That throws
-                            // and aborts setup of the remaining columns.
-                            if (col != clmDateTime) col.Tag = Convert.ToInt32(temp[0]) + "," + Convert.ToString(temp[3]);
+                            // The Tag holds "tzlbid,extra" and save reads the id from it. The
+                            // extra part is empty when fewer than four parts are present.
+                            if (col != clmDateTime) col.Tag = Convert.ToInt32(temp[0]) + "," + (temp.Length == 4 ? Convert.ToString(temp[3]) : "");
                             if (temp.Length == 4) col.HeaderText = temp[2];
                         }
                     }
@@ -399,16 +398,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         return;
                     }
                 }
-                //若操作为更新，则先删除原始记录
-                if (this.opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO olddto = new Bq_brtzxxExtDTO();
-                    olddto.Zyid00 = patient.Zyid00;
-                    olddto.Hldlb0 = this.pubHldlb0;
-                    olddto.Jlrq00 = this.oldDateTime.Split(' ')[0];
-                    olddto.Jlsj00 = this.oldDateTime.Split(' ')[1];
-                    handler.DeleteBrtzxxByHldlb0(olddto);
-                }
                 //收集待入库数据
                 ArrayList dtolist = new ArrayList();
                 Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
@@ -515,6 +504,16 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         dto.Sfbl00 = this.afterInput ? "1" : "0";
                         dtolist.Add(dto);
                     }
+                }
+                //若操作为更新，则先删除原始记录
+                if (this.opFlag == "UPDATE")
+                {
+                    Bq_brtzxxExtDTO olddto = new Bq_brtzxxExtDTO();
+                    olddto.Zyid00 = patient.Zyid00;
+                    olddto.Hldlb0 = this.pubHldlb0;
+                    olddto.Jlrq00 = this.oldDateTime.Split(' ')[0];
+                    olddto.Jlsj00 = this.oldDateTime.Split(' ')[1];
+                    handler.DeleteBrtzxxByHldlb0(olddto);
                 }
                 if (dtolist != null && dtolist.Count > 0)
                 {
