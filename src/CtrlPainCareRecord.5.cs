@@ -33,22 +33,22 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 return decHour.ToString();
             }
-            else if (decHour - Convert.ToInt32(decHour) < 15)
+            else if ((decHour - (int)decHour) * 60 < 15)
             {
-                return Convert.ToString(Convert.ToInt32(decHour) + 0.25);
+                return Convert.ToString((int)decHour + 0.25);
             }
-            else if (decHour - Convert.ToInt32(decHour) < 30)
+            else if ((decHour - (int)decHour) * 60 < 30)
             {
-                return Convert.ToString(Convert.ToInt32(decHour) + 0.5);
+                return Convert.ToString((int)decHour + 0.5);
             }
-            else if (decHour - Convert.ToInt32(decHour) < 45)
+            else if ((decHour - (int)decHour) * 60 < 45)
             {
-                return Convert.ToString(Convert.ToInt32(decHour) + 0.75);
+                return Convert.ToString((int)decHour + 0.75);
 
             }
             else
             {
-                return Convert.ToString(Convert.ToInt32(decHour) + 1);
+                return Convert.ToString((int)decHour + 1);
             }
         }
 
