@@ -288,6 +288,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
+                resultList = new ArrayList();
                 //初始化字典
                 ArrayList dataSource = CommonHandler.getComboxList("tzlbmc", "tzlbid", "bq_tzlb00", "where hldlb0='86'", null, null, -1);
                 if (dataSource != null && dataSource.Count > 0)
@@ -316,8 +317,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // example '12','13'. If either category is missing, its slot is an empty quoted
                 // string.
                 dto.Dybz00 = string.Format("'{0}','{1}'", yczlbid, cczlbid);
-                // This replaces resultList only when the call succeeds. On an error the message is
-                // shown and logged, and the previous list stays in place.
+                // resultList is emptied first, so on an error the message is shown and logged and
+                // no earlier records stay in place.
                 resultList = handler.GetBrtzxxByDateTime(dto, "");
             }
             catch (ServiceException sex)
@@ -486,7 +487,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 if (i > 0)
                                 {
                                     Bq_brtzxxExtDTO lastInfo = (Bq_brtzxxExtDTO)resultList[i - 1];
-                                    this.partogramReport1.AddFetalHeadPoint(Convert.ToDecimal(lastInfo.Clm8602), item.Jlsj00, this.GetXUnitValue(firstCheckTime, item.Jlrqsj), UCPartogram.BirthType.SectionDelivery);
+                                    if (!string.IsNullOrEmpty(lastInfo.Clm8602))
+                                        this.partogramReport1.AddFetalHeadPoint(Convert.ToDecimal(lastInfo.Clm8602), item.Jlsj00, this.GetXUnitValue(firstCheckTime, item.Jlrqsj), UCPartogram.BirthType.SectionDelivery);
                                     this.partogramReport1.AddCervixPoint(Convert.ToDecimal(lastInfo.Clm8603), item.Jlsj00, this.GetXUnitValue(firstCheckTime, item.Jlrqsj), UCPartogram.BirthType.SectionDelivery);
                                 }
                             }
@@ -498,7 +500,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                     // Forceps delivery draws two head points at the same time: one
                                     // at the previous record's descent, and one at descent 5. The
                                     // last argument tells the two apart.
-                                    this.partogramReport1.AddFetalHeadPoint(Convert.ToDecimal(lastInfo.Clm8602), item.Jlsj00, this.GetXUnitValue(firstCheckTime, item.Jlrqsj), UCPartogram.BirthType.ForcepsDelivery, "0");
+                                    if (!string.IsNullOrEmpty(lastInfo.Clm8602))
+                                        this.partogramReport1.AddFetalHeadPoint(Convert.ToDecimal(lastInfo.Clm8602), item.Jlsj00, this.GetXUnitValue(firstCheckTime, item.Jlrqsj), UCPartogram.BirthType.ForcepsDelivery, "0");
                                     this.partogramReport1.AddFetalHeadPoint(5, item.Jlsj00, this.GetXUnitValue(firstCheckTime, item.Jlrqsj), UCPartogram.BirthType.ForcepsDelivery, "1");
                                 }
                             }
