@@ -470,7 +470,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (item is TextBox)
                         {
                             //上述StrTag不能像else if那样判断，因为上述StrTag值随循环而循环。
-                            if ((tznr == "") && ((Convert.ToString(item.Tag).Split('|')[1] != "109") && (Convert.ToString(item.Tag).Split('|')[1] != "110") && (Convert.ToString(item.Tag).Split('|')[1] != "111")))
+                            if ((xmzyid.IndexOf('#') < 0) && ((Convert.ToString(item.Tag).Split('|')[1] != "109") && (Convert.ToString(item.Tag).Split('|')[1] != "110") && (Convert.ToString(item.Tag).Split('|')[1] != "111")))
                                 tznr = ((TextBox)item).Text;
                             else
                                 tznr = tznr + "#" + ((TextBox)item).Text;
@@ -676,6 +676,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 for (int cfi = 0; cfi < ary.Count; cfi++)
                 {
                     entityhasTable = (Bq_brtzxxExtDTO)ary[cfi];
+                    if (string.IsNullOrEmpty(entityhasTable.Xmzyid))
+                        continue;
                     if (entityhasTable.Tznr00 == null)
                         entityhasTable.Tznr00 = "";
                     // Every item id written here must have a column from the loop above, or the
