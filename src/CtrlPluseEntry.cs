@@ -203,7 +203,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 {
                                     // Keeps the value as loaded, keyed by record id, so save can
                                     // skip cells the nurse did not change.
-                                    htnr.Add(id, tnr);
+                                    htnr[id] = tnr;
                                 }
                             }
                         }
