@@ -699,7 +699,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                                       tempBq_Brtzxxentity.Jlrq00.Substring(4, 2) + "-" +
                                                       tempBq_Brtzxxentity.Jlrq00.Substring(6, 2);
                             customRow["JLSJ02"] = tempBq_Brtzxxentity.Jlsj00.Substring(0, 5);
-                            customRow["TZNR02"] = QjToBj(tempBq_Brtzxxentity.Tznr00);
+                            customRow["TZNR02"] = QjToBj(tempBq_Brtzxxentity.Tznr00.Split('#')[0]);
                             customRow["ZWXM02"] = tempBq_Brtzxxentity.Lrrxm0;
                             customRow["BZ0002"] = tempBq_Brtzxxentity.Bz0000;
                             customRow["LRRES2"] = tempBq_Brtzxxentity.Lrres0;
@@ -1092,7 +1092,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (reArr != null && reArr.Count > 0)
                     {
                         // Each page entry carries "startDate|endDate" for that 46-record page.
-                        startTime = ((Bq_brtzxxDTO)(Bq_brtzxxExtDTO)reArr[i]).Jlrq00;
+                        startTime = ((Bq_brtzxxDTO)(Bq_brtzxxExtDTO)reArr[Math.Min(i * 46, reArr.Count - 1)]).Jlrq00;
                         if (reArr.Count > (i + 1) * 46)
                             endTime = ((Bq_brtzxxDTO)(Bq_brtzxxExtDTO)reArr[(i + 1) * 46 - 1]).Jlrq00;
                         else
@@ -1131,7 +1131,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     string endTime = "";
                     if (reArr != null && reArr.Count > 0)
                     {
-                        startTime = ((Bq_brtzxxDTO)(Bq_brtzxxExtDTO)reArr[i]).Jlrq00;
+                        startTime = ((Bq_brtzxxDTO)(Bq_brtzxxExtDTO)reArr[Math.Min(i * 46, reArr.Count - 1)]).Jlrq00;
                         if (reArr.Count > (i + 1) * 46)
                             endTime = ((Bq_brtzxxDTO)(Bq_brtzxxExtDTO)reArr[(i + 1) * 46 - 1]).Jlrq00;
                         else
