@@ -32,6 +32,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private String configureFile = "";
 
         private String opflag = "";
+        private String editDateKey = "";
 
         #region 声明方法
         /// <summary>  
@@ -305,6 +306,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                 ButtonState(false);
                 opflag = "2";
+                editDateKey = Convert.ToString(this.dgvList.CurrentRow.Cells[clmDate.Index].Value);
                 DateTime dtTemp;
                 // The date cell is parsed as "yyyyMMdd HH:mm". If parsing fails, dtTemp stays
                 // DateTime.MinValue and that value is put into the time picker.
@@ -358,8 +360,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // the "yyyyMMdd HH:mm" layout: the first 8 characters are the date and the 5
                     // characters from index 9 are the time, so "20240105 14:30" gives "20240105"
                     // and "14:30".
-                    deleteModel.Jlrq00 = Convert.ToString(dgvList.CurrentRow.Cells[clmDate.Index].Value).Substring(0, 8);
-                    deleteModel.Jlsj00 =Convert.ToString(dgvList.CurrentRow.Cells[clmDate.Index].Value).Substring(9, 5);                   
+                    deleteModel.Jlrq00 = editDateKey.Substring(0, 8);
+                    deleteModel.Jlsj00 = editDateKey.Substring(9, 5);
                     handler.DeleteBrtzxxByHldlb0(deleteModel);
                 }
                 ArrayList inLst = new ArrayList();
