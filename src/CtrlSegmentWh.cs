@@ -24,6 +24,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// only for "1" or "2", but still shows success and leaves edit mode for any other value.
         /// </summary>
         string flag;
+        /// <summary>
+        /// Id of the template row chosen when Edit was pressed; Save updates this row.
+        /// </summary>
+        long editId;
 
         #region PUBLIC FUNCTION
 
@@ -92,7 +96,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 ControlEnable(true);
                 // Boxes are cleared after entering edit mode. The grid's current row stays
-                // selected, so changing the selection would refill them.
+                // selected; changing the selection does not refill them until edit mode ends.
                 flag = "1";
                 txtMc.Text = "";
                 txtPdmb.Text = "";
@@ -116,6 +120,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 ControlEnable(true);
                 flag = "2";
+                editId = Convert.ToInt64(dgvList.CurrentRow.Cells["ID0000"].Value);
             }
             catch (Exception ex)
             {
@@ -180,10 +185,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     Zs_wbpdmbExtDTO wbpdmbDTO = new Zs_wbpdmbExtDTO();
                     wbpdmbDTO.Opflag = "2";
-                    // The row to update is read at save time from the grid's current row, not from
-                    // the row chosen when Edit was pressed, so selecting another row before saving
-                    // updates that row instead.
-                    wbpdmbDTO.Id0000 = Convert.ToInt64(dgvList.CurrentRow.Cells["ID0000"].Value);
+                    // The row to update is the one chosen when Edit was pressed, so selecting
+                    // another row before saving does not move the typed text onto that row.
+                    wbpdmbDTO.Id0000 = editId;
                     wbpdmbDTO.Lbid00 = lbid00;
                     wbpdmbDTO.Mc0000 = txtMc.Text.Trim();
                     wbpdmbDTO.Pysm00 = Chinese.GetPYSM(wbpdmbDTO.Mc0000);
@@ -224,7 +228,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                if (dgvList.CurrentRow != null)
+                if (dgvList.CurrentRow != null && !btnSave.Enabled)
                 {
                     txtMc.Text = Convert.ToString(dgvList.CurrentRow.Cells["MC0000"].Value);
                     txtPdmb.Text = Convert.ToString(dgvList.CurrentRow.Cells["PDWB00"].Value);
