@@ -400,7 +400,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                if (this.dgvLb.CurrentRow == null) return;
+                if (this.dgvLb.CurrentRow == null)
+                {
+                    this.lbid00 = 0;
+                    this.dgvList.DataSource = null;
+                    return;
+                }
                 this.lbid00 = Convert.ToInt32(this.dgvLb.CurrentRow.Cells["dgvLb_LBID00"].Value);
                 this.BindDgvList();
             }
