@@ -190,6 +190,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
 
         private void btnReflash_Click(object sender, System.EventArgs e) {
             try {
+                this.InitDataSource();
                 this.InitPatientData();
                 this.InitVitalSignData();
             } catch (ServiceException exception) {
@@ -349,9 +350,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
         /// </summary>
         public void ReBind(Vw_bq_zybrlb_ydhlDTO currInpatient) {
             this.m_inpatient = currInpatient;
-            // The cast to int drops the high bits of an id larger than int.MaxValue, and later
-            // comparisons with Zyid00 would then fail.
-            this.m_inHospitalId = (int)currInpatient.Zyid00;
+            // The id is kept at full long width so later comparisons with Zyid00 match.
+            this.m_inHospitalId = currInpatient.Zyid00;
             try {
                 this.InitDataSource();
                 this.InitConfig();
