@@ -205,7 +205,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 else if (superTabControl1.SelectedTab == superTabItem5)
                 {
-                    queryDto.Ryrq00 = "20150728";
+                    queryDto.Ryrq00 = dto.Sjryrq;
                     if (panelEx5.Controls == null || panelEx5.Controls.Count == 0)
                     {
                         ctrlHealth = new CtrlHealthEduNursing(queryDto);
@@ -291,7 +291,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     && !SystemUtil.HaveFrontFunctionNameById("HS_FRONT_RCGL00_0024"))
                 {
                     dataListr = CommonHandler.getComboxList("QYRQ00", "QYSJ00",
-                        "BQ_YJYZ00", "  where zlxmjc like '%抢救%' and zyid00=" + nzyid + " and rownum=1 order by qyrq00||qysj00 desc ", null, null, -1);
+                        "BQ_YJYZ00", "  where zlxmjc like '%抢救%' and zyid00=" + nzyid + " and qyrq00||qysj00=(select max(qyrq00||qysj00) from BQ_YJYZ00 where zlxmjc like '%抢救%' and zyid00=" + nzyid + ") and rownum=1 ", null, null, -1);
                     if (dataListr != null && dataListr.Count > 0)
                     {
                         NameValueEntity obc = (NameValueEntity)dataListr[0];
@@ -327,8 +327,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                     else
                     {
-                        // When the query returns no row, isEnabled is not set here and keeps its
-                        // previous value.
+                        // When the query returns no row, editing is locked.
+                        isEnabled = false;
                         if (dataListr != null && dataListr.Count > 0)
                         {
                             NameValueEntity obc = (NameValueEntity)dataListr[0];
