@@ -290,8 +290,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList oklist = CommonHandler.getComboxList("distinct jlrq00||jlsj00", "to_char(jlrq00)", "BQ_BRTZXX a", " where ZYID00 =" + patient.Zyid00 + " and tzlbid in(select tzlbid from bq_tzlb00 where hldlb0='26') order by jlrq00||jlsj00", null, null, -1);
                 if (oklist != null && oklist.Count > 0)
                 {
-                    // With 14 distinct assessment times the page count is 14 / 7 + 1 = 3.
-                    int pagecout = oklist.Count / (PagePreCount + 1) + 1;
+                    // With 14 distinct assessment times the page count is (14 + 6) / 7 = 2.
+                    int pagecout = (oklist.Count + PagePreCount) / (PagePreCount + 1);
 
                     for (int i = 0; i < pagecout; i++)
                     {
@@ -301,10 +301,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         if (oklist != null && oklist.Count > 0)
                         {
                             // Each page entry is stored as "start|end", taken from the assessment
-                            // times in steps of PagePreCount.
-                            okstart = Convert.ToString(((NameValueEntity)oklist[i * PagePreCount]).Value);
-                            if (oklist.Count > (i + 1) * PagePreCount)
-                                okend = Convert.ToString(((NameValueEntity)oklist[(i + 1) * PagePreCount - 1]).Value);
+                            // times in steps of PagePreCount + 1.
+                            okstart = Convert.ToString(((NameValueEntity)oklist[i * (PagePreCount + 1)]).Value);
+                            if (oklist.Count > (i + 1) * (PagePreCount + 1))
+                                okend = Convert.ToString(((NameValueEntity)oklist[(i + 1) * (PagePreCount + 1) - 1]).Value);
                             else
                                 okend = Convert.ToString(((NameValueEntity)oklist[oklist.Count - 1]).Value);
                         }
