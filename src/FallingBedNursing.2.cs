@@ -390,6 +390,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // by the original key and moved to the new time.
                     ldate = Convert.ToString(dgvList.CurrentRow.Cells["JLRQ00"].Value);
                     lTime = Convert.ToString(dgvList.CurrentRow.Cells["JLSJ00"].Value);
+                    if (ldate != jlrq || lTime != jlsj)
+                    {
+                        ArrayList existList = handler.GetBrtzxx(inpatientEntity.Zyid00, "9", jlrq, jlsj, "");
+                        if (existList != null && existList.Count > 0)
+                        {
+                            MessageBox.Show("该时间段的记录已存在，若设置请删除原来的记录！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
+                    }
 
                     //如果病人体征指标有记录，那么删除病人体征指标，然后再删除护理记录
                     handler.DeleteBrtzxxByHldlb0(model);
@@ -547,14 +556,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         string jlrq00 = string.Empty, jlsj00 = string.Empty, textnew = string.Empty;
                         foreach (Bq_brtzxxDTO model in list)
                         {
-                            // Every saved item must begin with a number, or Convert throws. This
-                            // includes TextBox items and the 9020 text, whose first part is a
-                            // label. For example, "2#0#0" adds 2 to the score.
+                            // Only items 9000 to 9019 are scored, as in the grid total. Content
+                            // whose first part is not a number counts as 0. For example, "2#0#0"
+                            // adds 2 to the score.
                             string revalue = model.Tznr00.Contains("#") ? model.Tznr00.Split('#')[0] : model.Tznr00;
-                            result += Convert.ToInt32(revalue);
+                            int score;
+                            if (!(model.Tzlbid >= 9000 && model.Tzlbid <= 9019) || !int.TryParse(revalue, out score))
+                                score = 0;
+                            result += score;
                             jlrq00 = model.Jlrq00;
                             jlsj00 = model.Jlsj00;
-                            if (Convert.ToInt32(revalue) > 0)
+                            if (score > 0)
                             {
                                 // The first control name of each scoring item is added to the
                                 // score basis once. For example, the result can be "a,b".
