@@ -232,8 +232,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                             // Routine category ids join the same list as the order ids. InitDate
                             // copies that list into tzlbids to pick which stored records to load
-                            // and later replace. The test is a text Contains on the comma list.
-                            if (!yzid00s.Contains(Convert.ToString(lngTzlbid)))
+                            // and later replace. The test is an exact id match on the comma list.
+                            if (!("," + yzid00s + ",").Contains("," + Convert.ToString(lngTzlbid) + ","))
                             {
                                 if (yzid00s == "")
                                     yzid00s = Convert.ToString(lngTzlbid);
@@ -340,7 +340,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         width = 21;
                         lblTzlb.Location = new System.Drawing.Point(width, height);
                         width = width + lblTzlb.Size.Width;
-                        if (!tzlbids.Contains(Convert.ToString(TzlbID)))
+                        if (!("," + tzlbids + ",").Contains("," + Convert.ToString(TzlbID) + ","))
                         {
                             if (tzlbids == "")
                                 tzlbids = Convert.ToString(TzlbID);
@@ -438,9 +438,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                     if (!ha.ContainsKey(brtzxx.Tzlbid))
                         ha.Add(brtzxx.Tzlbid, brtzxx);
-                    // The category test is a text Contains on the comma list, not an exact id
-                    // match.
-                    if (tzlbids.Contains(Convert.ToString(brtzxx.Tzlbid)))
+                    // The category test is an exact id match on the comma list.
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(brtzxx.Tzlbid) + ","))
                     {
                         if (id0000s == "")
                             id0000s = brtzxx.Id0000.ToString();
