@@ -455,16 +455,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 bool bln = false;
-                // Delete comes before insert, so saving again replaces the earlier rows instead of
-                // adding to them.
-                if (!string.IsNullOrEmpty(id0000s))
-                {
-                    Bq_brtzxxExtDTO bo = new Bq_brtzxxExtDTO();
-                    bo.Zyid00 = Convert.ToInt64(zyid00);
-                    bo.Id0000s = id0000s;
-                    bo.Hldlb0 = hldlb0;
-                    handler.DeleteBrtzxxByHldlb0(bo);
-                }
 
 
                 Bq_brtzxxDTO vo = new Bq_brtzxxDTO();
@@ -520,11 +510,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 // already prepared for this group is not added.
                                 if (tzlbid == "5839")
                                 {
-                                    // A 5839 group with nothing left after the '0' and '#' removal
+                                    // A 5839 group with nothing left after the '#' removal
                                     // adds no rows at all.
-                                    if (strContent.TrimEnd() != "")
+                                    if (tztxj0.Replace("#", "").TrimEnd() != "")
                                     {
-                                        List<string> list = CommonHelper.DisplayText(strContent.TrimEnd(), 16);
+                                        List<string> list = CommonHelper.DisplayText(tztxj0.Replace("#", "").TrimEnd(), 16);
                                         for (int j = 0; j < list.Count; j++)
                                         {
                                             vo = new Bq_brtzxxDTO();
@@ -627,7 +617,16 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     blist.Add(vo);
                 }
                 // Rows are inserted only after every group has been built. Answering No to the
-                // question returns before any insert, but the delete above has already run.
+                // question returns before any delete or insert. Delete comes before insert, so
+                // saving again replaces the earlier rows instead of adding to them.
+                if (!string.IsNullOrEmpty(id0000s))
+                {
+                    Bq_brtzxxExtDTO bo = new Bq_brtzxxExtDTO();
+                    bo.Zyid00 = Convert.ToInt64(zyid00);
+                    bo.Id0000s = id0000s;
+                    bo.Hldlb0 = hldlb0;
+                    handler.DeleteBrtzxxByHldlb0(bo);
+                }
                 if (blist != null) handler.InsertBrtzxx(blist);
 
                 MessageBox.Show("保存成功", "保存按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Information);
