@@ -432,7 +432,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                             // the number of names, so each amount line goes to the type on the
                             // same line.
                             for (int j = 0; j < name2.Length; j++) {
-                                if (decimal.TryParse(data2[j], out det)) {
+                                if (j < data2.Length && decimal.TryParse(data2[j], out det)) {
                                     outSum += det;
 
                                     string detailsName = name2[j].Trim();
