@@ -463,7 +463,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                     brtzExt.Hldlb0 = hldlb0;
                     brtzExt.Zyid00 = zyid00;
                     brtzExt.Jlrq00 = dttDate2.Value.ToString("yyyyMMdd");
-                    if (SystemUtil.GetSystemParameter("BQ_HLDSSYYMC", "FJSRMYY") == "NJXYY") {
+                    if (SystemUtil.GetSystemParameter("BQ_HLDSSYYMC", "FJSRMYY") == "NJXYY" && !isNeonatalNursing) {
                         // At NJXYY the delete key comes from the label time, the same key the save
                         // uses, so it removes what that save wrote.
                         brtzExt.Jlsj00 = this.labelX9.Tag.ToString().Substring(8, 5);
