@@ -931,6 +931,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 //如果是修改，则先删除,删除是flag为2时进行删除
+                Bq_brtzxxExtDTO deldto = null;
                 if (flag == "2")
                 {
                     if (this.cmbList.SelectedIndex == 0)
@@ -949,7 +950,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // Index 1 is the date and index 2 is the time.
                     dto.Lrrq00 = Convert.ToString(this.cmbList.SelectedValue).Split('_')[1];
                     dto.Lrsj00 = Convert.ToString(this.cmbList.SelectedValue).Split('_')[2];
-                    handler.DeleteBrtzxxByHldlb0(dto);
+                    deldto = dto;
                 }
                 string tzlbid = "";
                 Bq_brtzxxDTO tmpdto = new Bq_brtzxxDTO();
@@ -1011,9 +1012,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         }
                         // The content uses the same '#' joining, so the two strings stay aligned
                         // by position. A textbox whose text contains '#' adds an extra part on
-                        // reload. An empty first value leaves tznr "" and it is replaced by the
-                        // next value rather than joined.
-                        tznr = tznr == "" ? tmptznr : tznr + "#" + tmptznr;
+                        // reload. An empty value keeps its own position in the group.
+                        tznr = tamptzlbid != tzlbid ? tmptznr : tznr + "#" + tmptznr;
                         tzlbid = tamptzlbid;
                     }
                 }
@@ -1032,6 +1032,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     dtos.Add(tmpdto);
                 }
                 // 保存记录到数据库中
+                if (deldto != null) handler.DeleteBrtzxxByHldlb0(deldto);
                 if (dtos != null && dtos.Count > 0)
                 {
                     handler.InsertBrtzxx(dtos);
