@@ -102,13 +102,26 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         #region 确 定 保 存 事 件
 
         /// <summary>
-        /// Saves the note for the time in dttTime. In edit mode (flag 2) the selected record's
-        /// pieces are deleted first, so keeping the same time passes the slot check below.
+        /// Saves the note for the time in dttTime. In edit mode (flag 2) keeping the same time
+        /// skips the slot check, and the selected record's pieces are deleted before inserting.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
             try
             {
+                string jlrq = dttTime.Value.ToString("yyyyMMdd");
+                string jlsj = dttTime.Value.ToString("HH:mm");
+                // The prefix match on JLRQ00||JLSJ00 finds any piece already stored at this
+                // minute, so one existing row is enough to block the save.
+                if (flag != 2 || jlrq + jlsj != Convert.ToString(this.cmbList.SelectedValue))
+                {
+                    System.Collections.ArrayList alist1 = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("1", "1", "BQ_BRTZXX", " where zyid00=" + zyid00 + " and tzlbid=" + tzlbid + " and jlrq00||jlsj00 like '" + jlrq + jlsj + "%'", null, null, -1);
+                    if (alist1 != null && alist1.Count > 0)
+                    {
+                        MessageBox.Show("已存在该时间段数据，请修改处理或者请先删除！", "确定", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
+                    }
+                }
 
                 if (flag == 2)
                 {
@@ -129,17 +142,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
              
              
-
-                string jlrq = dttTime.Value.ToString("yyyyMMdd");
-                string jlsj = dttTime.Value.ToString("HH:mm");
-                // The prefix match on JLRQ00||JLSJ00 finds any piece already stored at this
-                // minute, so one existing row is enough to block the save.
-                System.Collections.ArrayList alist1 = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("1", "1", "BQ_BRTZXX", " where zyid00=" + zyid00 + " and tzlbid=" + tzlbid + " and jlrq00||jlsj00 like '" + jlrq + jlsj + "%'", null, null, -1);
-                if (alist1 != null && alist1.Count > 0)
-                {
-                    MessageBox.Show("已存在该时间段数据，请修改处理或者请先删除！", "确定", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
-                }
 
                 #region 保存
 
