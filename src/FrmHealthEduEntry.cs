@@ -134,7 +134,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 else
                 {
-                    com.obvivio.his.model.extdto.Bq_brtzxxExtDTO vo;
+                    com.obvivio.his.model.extdto.Bq_brtzxxExtDTO vo = null;
                     if (this.type.Equals("1"))
                     {
                         this.lrr000 = Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
@@ -150,7 +150,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         vo.Zyid00 = new long?(this.zyid00);
                         vo.Jlrq00 = this.jlrq00;
                         vo.Jlsj00 = this.jlsj00;
-                        this.handler.DeleteBrtzxxByHldlb0(vo);
                     }
                     foreach (TreeNode groupNode in this.tvHealthNursing.Nodes)
                     {
@@ -202,12 +201,20 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if ((records != null) && (records.Count > 0))
                     {
                         ArrayList existing = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("TZNR00", "TZNR00", "BQ_BRTZXX", " where ZYID00=" + this.zyid00 + " and jlrq00='" + this.dttTime.Value.ToString("yyyyMMdd") + "' and jlsj00 = '" + this.dttTime.Value.ToString("HH:mm:00") + "' and tzlbid in(select tzlbid from bq_tzlb00 where hldlb0=6)", "", "", -1);
-                        if ((existing != null) && (existing.Count > 0))
+                        if ((existing != null) && (existing.Count > 0) && ((vo == null) || !((this.dttTime.Value.ToString("yyyyMMdd") == this.jlrq00) && (this.dttTime.Value.ToString("HH:mm:00") == this.jlsj00))))
                         {
                             MessageBox.Show("该时间段的记录已存在，若设置请删除原来的记录！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return;
                         }
+                        if (vo != null)
+                        {
+                            this.handler.DeleteBrtzxxByHldlb0(vo);
+                        }
                         this.handler.InsertBrtzxx(records);
+                    }
+                    else if (vo != null)
+                    {
+                        this.handler.DeleteBrtzxxByHldlb0(vo);
                     }
                     MessageBox.Show("保存成功", "保存按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.handler.insertBqhlczrz(this.zyid00.ToString(), "6", "", "", "", this.type, this.type.Equals("1") ? "新增宣教记录" : "修改宣教记录", this.type.Equals("1") ? ("时间点：" + this.dttTime.Value.ToString("yyyyMMdd") + this.dttTime.Value.ToString("HH:mm:ss")) : ("原时间：" + this.cmbList.Text + "现时间：" + this.dttTime.Value.ToString("yyyyMMdd") + this.dttTime.Value.ToString("HH:mm:ss")));
@@ -430,7 +437,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     com.obvivio.his.model.extdto.Bq_brtzxxExtDTO dto = (com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)healthList[i];
                     if (SystemUtil.GetSystemParameter("BQ_HLDSSYYMC", "N") == "BRILATRO")
                     {
-                        ArrayList signed = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("tznr00", "tznr00", "bq_brtzxx", "where tzlbid in (6029,6030,6031) and jlrq00='" + dto.Jlrq00 + "' and jlsj00='" + dto.Jlsj00 + "' and lrr000=" + dto.Lrr000, null, null, 0);
+                        ArrayList signed = Com.Obvivio.NursingStation.Common.Handler.CommonHandler.getComboxList("tznr00", "tznr00", "bq_brtzxx", "where zyid00=" + this.zyid00 + " and tzlbid in (6029,6030,6031) and jlrq00='" + dto.Jlrq00 + "' and jlsj00='" + dto.Jlsj00 + "' and lrr000=" + dto.Lrr000, null, null, 0);
                         if ((signed != null) && (signed.Count > 0))
                         {
                             continue;
