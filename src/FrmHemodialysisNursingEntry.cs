@@ -36,6 +36,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private ArrayList pubList = new ArrayList();
         private ClininalNursingHandler handler = null;
         private string xmlbid = "";//项目类别ID
+        private static readonly Font editRowFont = new Font("宋体", 9, FontStyle.Bold);
         public FrmHemodialysisNursingEntry(string xmlbid, string ID0000, Vw_bq_zybrlb_ydhlDTO patient, string hldlb0)
         {
             InitializeComponent();
@@ -136,7 +137,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // The Tag format "tzlbid,n" is read back by BindDate and by the save,
                             // so both parts must stay in this order. The date-time column gets no
                             // Tag.
-                            if (item != clmDateTime) item.Tag = Convert.ToString(arr[0]) + "," + Convert.ToString(arr[3]);
+                            if (item != clmDateTime) item.Tag = Convert.ToString(arr[0]) + "," + (arr.Length == 4 ? Convert.ToString(arr[3]) : "");
                             if (arr.Length == 4) item.HeaderText = arr[2];
 
                         }
@@ -568,13 +569,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
 
 
-                // The old entry is deleted only after the duplicate check has passed, so a time
-                // clash returns before anything is removed.
-                if (opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO dto = new Bq_brtzxxExtDTO() { Zyid00 = patient.Zyid00, Hldlb0 = pubHldlb0, Jlrq00 = oldDateTime.Split(' ')[0], Jlsj00 = oldDateTime.Split(' ')[1], Bz0000 = xmlbid };
-                    handler.DeleteBrtzxxByHldlb0(dto);
-                }
                 ArrayList list = new ArrayList();
                 Bq_brtzxxDTO model = new Bq_brtzxxDTO();
                 string sdate = DateTime.Now.ToString("yyyyMMdd");
@@ -683,6 +677,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         list.Add(model);
                     }
                 }
+                // The old entry is deleted only after the duplicate check has passed and the new
+                // records have been built, so a time clash returns before anything is removed.
+                if (opFlag == "UPDATE")
+                {
+                    Bq_brtzxxExtDTO dto = new Bq_brtzxxExtDTO() { Zyid00 = patient.Zyid00, Hldlb0 = pubHldlb0, Jlrq00 = oldDateTime.Split(' ')[0], Jlsj00 = oldDateTime.Split(' ')[1], Bz0000 = xmlbid };
+                    handler.DeleteBrtzxxByHldlb0(dto);
+                }
                 if (list != null && list.Count > 0)
                 {
                     handler.InsertBrtzxx(list);
@@ -720,9 +721,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // edited.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush myBrush = new SolidBrush(Color.Green);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, FontStyle.Bold);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
+                    using (Brush myBrush = new SolidBrush(Color.Green))
+                    {
+                        if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != editRowFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
+                        if (dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.FromArgb(187, 216, 255)) dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
+                    }
                 }
             }
         }
