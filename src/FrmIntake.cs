@@ -150,6 +150,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     string yzmc00 = Convert.ToString(dgvList.Rows[i].Cells["YPYFMC"].Value);
                     string yptype = Convert.ToString(dgvList.Rows[i].Cells["SFRMYP"].Value);
+                    yfnr = "";
                     // Maps the usage name to a route abbreviation by keyword. The checks run in
                     // this order, so a name containing both 输液 and 静脉注射 yields ivgtt.
                     if (yzmc00.Contains("输液") || yzmc00.Contains("滴注"))
@@ -329,6 +330,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         string yzmc00 = Convert.ToString(dgvList.Rows[i].Cells["YPYFMC"].Value);
                         string yptype = Convert.ToString(dgvList.Rows[i].Cells["SFRMYP"].Value);
+                        yfnr = "";
                         if (yzmc00.Contains("输液") || yzmc00.Contains("滴注"))
                             yfnr = "ivgtt";
                         else if (yzmc00.Contains("静脉") && yzmc00.Contains("注射"))
