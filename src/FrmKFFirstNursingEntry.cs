@@ -1382,15 +1382,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 Bq_brtzxxExtDTO delDto;
                 // id0000s holds the ids of the saved rows that InitDate found for this form's
                 // categories. They are deleted by that id list, with care-level category "37",
-                // before the new rows are built.
-                if (!string.IsNullOrEmpty(id0000s))
-                {
-                    delDto = new Bq_brtzxxExtDTO();
-                    delDto.Zyid00 = System.Convert.ToInt64(this.zyid00);
-                    delDto.Id0000s = id0000s;
-                    delDto.Hldlb0 = "37";
-                    this.handler.DeleteBrtzxxByHldlb0(delDto);
-                }
+                // just before the new rows are inserted.
                 #region 组织病人体征数据
                 StringBuilder str = new StringBuilder();
                 Bq_brtzxxDTO dto = new Bq_brtzxxDTO();
@@ -1537,6 +1529,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         signdto.Qmrq00 = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         signdto.Czly00 = "1";//编辑时间来源，病人床头弹出填入保存为1，电脑上操作为2
                         wzthandler.InserDzqmjl(signdto);
+                    }
+                    if (!string.IsNullOrEmpty(id0000s))
+                    {
+                        delDto = new Bq_brtzxxExtDTO();
+                        delDto.Zyid00 = System.Convert.ToInt64(this.zyid00);
+                        delDto.Id0000s = id0000s;
+                        delDto.Hldlb0 = "37";
+                        this.handler.DeleteBrtzxxByHldlb0(delDto);
                     }
                     // A single call inserts the whole list of category records.
                     this.handler.InsertBrtzxx(bqBrtzxxDTOs);
@@ -1919,7 +1919,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     MessageBox.Show("没有找到【血压】这个tzlbid，请联系管理员！");
                 }
                 //最近修改的时间
-                list = CommonHandler.getComboxList("jlsj00", "jlrq00", "bq_brtzxx", "where  zyid00=" + SqlNumber(zyid00) + " and tzlbid in (" + SqlNumber(tzlbid1) + "," + SqlNumber(tzlbid2) + "," + SqlNumber(tzlbid3) + "," + SqlNumber(tzlbid4) + ") order by jlrq00,jlsj00 ", null, null, 0);
+                list = CommonHandler.getComboxList("jlsj00", "jlrq00", "bq_brtzxx", "where  zyid00=" + SqlNumber(zyid00) + " and tzlbid in (" + SqlNumber(tzlbid1) + "," + SqlNumber(tzlbid2) + "," + SqlNumber(tzlbid3) + "," + SqlNumber(tzlbid4) + ") order by jlrq00 desc,jlsj00 desc ", null, null, 0);
                 if (list == null || list.Count <= 0)
                 {
                     MessageBox.Show("体温单还未录入【体温，脉搏，呼吸，血压】，请先录入再引用！");
