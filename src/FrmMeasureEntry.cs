@@ -201,13 +201,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (ctrl is CheckBox)
                     {
                         if (((CheckBox)ctrl).Checked)
-                            tznr = tznr == "" ? "1" : tznr + "#1";
+                            tznr = value0 == "" ? "1" : tznr + "#1";
                         else
-                            tznr = tznr == "" ? "0" : tznr + "#0";
+                            tznr = value0 == "" ? "0" : tznr + "#0";
                     }
                     else if (ctrl is TextBox)
                     {
-                        tznr = tznr == "" ? ((TextBox)ctrl).Text : tznr + "#" + ((TextBox)ctrl).Text;
+                        tznr = value0 == "" ? ((TextBox)ctrl).Text : tznr + "#" + ((TextBox)ctrl).Text;
                     }
                     value0 = value0 == "" ? value : value0 + "#" + value;
                 }
