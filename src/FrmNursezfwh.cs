@@ -121,6 +121,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // added to place the selector over the cell in form coordinates.
                     seldept.Location = new Point(theCellDisplayRectangle.Location.X + dgvlist.Location.X, theCellDisplayRectangle.Location.Y + dgvlist.Location.Y);
                     seldept.Visible = true;
+                    if (txt.Text != Convert.ToString(dgvlist.CurrentCell.Value))
+                        dgvlist.CurrentRow.Cells["SSBQ00"].Value = null;
                     seldept.Text = txt.Text;
                     // The handler is called directly so each key-up opens the lookup, using the
                     // typed text as the search value.
@@ -131,6 +133,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     Rectangle theCellDisplayRectangle = dgvlist.GetCellDisplayRectangle(dgvlist.CurrentCell.ColumnIndex, dgvlist.CurrentCell.RowIndex, true);
                     selxm.Location = new Point(theCellDisplayRectangle.Location.X + dgvlist.Location.X, theCellDisplayRectangle.Location.Y + dgvlist.Location.Y);
                     selxm.Visible = true;
+                    if (txt.Text != Convert.ToString(dgvlist.CurrentCell.Value))
+                        dgvlist.CurrentRow.Cells["HSBH00"].Value = null;
                     selxm.Text = txt.Text;
                     selxm.txtSelectBox_DoubleClick(null, null);
                 }
@@ -196,12 +200,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     //判断必填项
                     for (int i = 0; i < dgvlist.RowCount - 1; i++)
                     {
-                        if (dgvlist.Rows[i].Cells[BQMC00.Index].Value == null || Convert.ToString(dgvlist.Rows[i].Cells[BQMC00.Index].Value) == "")
+                        if (dgvlist.Rows[i].Cells[BQMC00.Index].Value == null || Convert.ToString(dgvlist.Rows[i].Cells[BQMC00.Index].Value) == "" || Convert.ToString(dgvlist.Rows[i].Cells[SSBQ00.Index].Value) == "")
                         {
                             MessageBox.Show("请选择所属病区！", "保存");
                             return;
                         }
-                        if (dgvlist.Rows[i].Cells[HSXM00.Index].Value == null || Convert.ToString(dgvlist.Rows[i].Cells[HSXM00.Index].Value) == "")
+                        if (dgvlist.Rows[i].Cells[HSXM00.Index].Value == null || Convert.ToString(dgvlist.Rows[i].Cells[HSXM00.Index].Value) == "" || Convert.ToString(dgvlist.Rows[i].Cells[HSBH00.Index].Value) == "")
                         {
                             MessageBox.Show("请选择姓名！", "保存");
                             return;
