@@ -150,9 +150,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         lb.Location = new Point(l, t);
                         l += lb.Size.Width;
                         
-                        // Contains is a substring test on the comma list. An id is skipped
-                        // whenever its digits already appear inside an earlier id.
-                        if (!tzlbids.Contains(Convert.ToString(tzt)))
+                        // Each id is matched whole against the comma list, so an id is
+                        // skipped only when it is already listed.
+                        if (!("," + tzlbids + ",").Contains("," + Convert.ToString(tzt) + ","))
                         {
                             if (tzlbids == "") tzlbids = Convert.ToString(tzt);
                             else tzlbids = tzlbids + "," + Convert.ToString(tzt);
@@ -264,7 +264,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     dto = (Bq_brtzxxExtDTO)arrList[i];
                     if (!ht.ContainsKey(dto.Tzlbid)) ht.Add(dto.Tzlbid, dto);
-                    if (tzlbids.Contains(Convert.ToString(dto.Tzlbid)))
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(dto.Tzlbid) + ","))
                     {
                         if (id0000s == "") id0000s = dto.Id0000.ToString();
                         else id0000s = id0000s + "," + dto.Id0000.ToString();
