@@ -178,6 +178,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 int ym0000 = Convert.ToInt32(this.cmbYm.Text);
                 int jz = Convert.ToInt32(this.cmbJzym.Text);
+                if (jz < ym0000)
+                {
+                    MessageBox.Show("截止页码不能小于起始页码", "保存", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    return;
+                }
                 // Refuse the whole save if any title already exists for this patient and category
                 // on a page inside the range. For example, start 3 and end 5 look at pages 3, 4
                 // and 5, so a title already on page 4 blocks all three.
