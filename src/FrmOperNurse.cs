@@ -165,7 +165,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             leftpoint = leftpoint + lblName.Size.Width;
                             length += 1;
                             // Each category id is recorded once. InitDate reads this list.
-                            if (!tzlbids.Contains(Convert.ToString(tzlbid)))
+                            if (!("," + tzlbids + ",").Contains("," + Convert.ToString(tzlbid) + ","))
                             {
                                 if (tzlbids== "")
                                 {
@@ -184,6 +184,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             CheckBox checkBox = new CheckBox();
                             checkBox.AutoSize = true;
                             checkBox.Text = mod.Name00;
+                            if (mod.Kjbm00.Trim() == "radio") checkBox.CheckedChanged += new EventHandler(checkBox_CheckedChanged);
 
                             checkBox.Tag = mod.Tzlbid + "|" + mod.Xmzyid + "|" + mod.Value0;
                             this.pnlControl.Controls.Add(checkBox);
@@ -332,8 +333,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     mod = (com.obvivio.his.model.extdto.Bq_brtzxxExtDTO)list[i];
                     if (!htbl.ContainsKey(mod.Tzlbid))
                         htbl.Add(mod.Tzlbid, mod);
-                    // tzlbids is tested as a plain substring of the comma list.
-                    if (tzlbids.Contains(Convert.ToString(mod.Tzlbid)))
+                    // tzlbids is tested as a whole entry of the comma list.
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(mod.Tzlbid) + ","))
                     {
                         if (id0000s == "")
                             id0000s = mod.Id0000.ToString();
@@ -622,22 +623,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 bool isnull = false;
-                // Types 83 and 78 keep all earlier rows and only insert. Other types delete the
-                // rows loaded in InitDate first, so the new set replaces them.
-                if (hldlb0 == "83" || hldlb0 == "78")
-                {
-                }
-                else
-                {
-                    if (!string.IsNullOrEmpty(id0000s))
-                    {
-                        com.obvivio.his.model.extdto.Bq_brtzxxExtDTO mod = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
-                        mod.Zyid00 = Convert.ToInt64(zyid00);
-                        mod.Id0000s = id0000s;
-                        mod.Hldlb0 = hldlb0;
-                        handler.DeleteBrtzxxByHldlb0(mod);
-                    }
-                }
                 com.obvivio.his.model.dto.Bq_brtzxxDTO tzmod = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
                 ArrayList list = new ArrayList();
                 string yzlbid = "";
@@ -679,9 +664,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 // order. More than 99 pieces would overflow two digits.
                                 if (yzlbid == "5839")//病人诊断依赖项
                                 {
-                                    if (text.TrimEnd() != "")
+                                    if (tznr.TrimEnd() != "")
                                     {
-                                        List<string> list1 = CommonHelper.DisplayText(text.TrimEnd(), 16);
+                                        List<string> list1 = CommonHelper.DisplayText(tznr.TrimEnd(), 16);
                                         for (int i = 0; i < list1.Count; i++)
                                         {
                                             tzmod = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
@@ -781,6 +766,22 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     tzmod.Tznr00 = tznr;
                     tzmod.Xmzyid = xmzyid;
                     list.Add(tzmod);
+                }
+                // Types 83 and 78 keep all earlier rows and only insert. Other types delete the
+                // rows loaded in InitDate first, so the new set replaces them.
+                if (hldlb0 == "83" || hldlb0 == "78")
+                {
+                }
+                else
+                {
+                    if (!string.IsNullOrEmpty(id0000s))
+                    {
+                        com.obvivio.his.model.extdto.Bq_brtzxxExtDTO mod = new com.obvivio.his.model.extdto.Bq_brtzxxExtDTO();
+                        mod.Zyid00 = Convert.ToInt64(zyid00);
+                        mod.Id0000s = id0000s;
+                        mod.Hldlb0 = hldlb0;
+                        handler.DeleteBrtzxxByHldlb0(mod);
+                    }
                 }
                 if (list != null)
                     handler.InsertBrtzxx(list);
