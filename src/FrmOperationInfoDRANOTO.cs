@@ -103,17 +103,24 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 else if (type == 1)
                 {
-                    // Every click appends, including one that unchecks a row, so two clicks on one
-                    // row with surgery name "A" give "A,A".
-                    if (ssssmc == "")
-                        ssssmc = dgvList.Rows[e.RowIndex].Cells[clmSSSSMC.Index].Value.ToString();
-                    else
-                        ssssmc = ssssmc + "," + dgvList.Rows[e.RowIndex].Cells[clmSSSSMC.Index].Value.ToString();
+                    // Every click rebuilds both lists from the rows that are checked once the
+                    // click is committed, in grid order.
+                    ssssmc = "";
+                    mzmc00 = "";
+                    for (int n = 0; n < dgvList.Rows.Count; n++)
+                    {
+                        if (dgvList.Rows[n].Cells[clmCbx.Index].EditedFormattedValue.ToString() != "True")
+                            continue;
+                        if (ssssmc == "")
+                            ssssmc = dgvList.Rows[n].Cells[clmSSSSMC.Index].Value.ToString();
+                        else
+                            ssssmc = ssssmc + "," + dgvList.Rows[n].Cells[clmSSSSMC.Index].Value.ToString();
 
-                    if (mzmc00 == "")
-                        mzmc00 = dgvList.Rows[e.RowIndex].Cells[clmMZMC00.Index].Value.ToString();
-                    else
-                        mzmc00 = mzmc00 + "," + dgvList.Rows[e.RowIndex].Cells[clmMZMC00.Index].Value.ToString();
+                        if (mzmc00 == "")
+                            mzmc00 = dgvList.Rows[n].Cells[clmMZMC00.Index].Value.ToString();
+                        else
+                            mzmc00 = mzmc00 + "," + dgvList.Rows[n].Cells[clmMZMC00.Index].Value.ToString();
+                    }
                 }
             }
         }
