@@ -39,9 +39,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                // This local hides the txtTemp field, so the picker is placed over the box being
-                // typed in, but its choice is written to whichever box was last clicked.
-                TextBoxX txtTemp = (TextBoxX)sender;
+                // The box being typed in becomes the target, so the picker is placed over it and
+                // its choice is written to it.
+                txtTemp = (TextBoxX)sender;
                 long tzlbid;
                 // A category id that does not parse as a long becomes NULL, and the clause
                 // "TZLBID=NULL" matches no rows. Only digits reach the SQL text.
@@ -75,7 +75,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                // Writes to the box remembered by txt_MouseDown, or A by default; Tag keeps the
+                // Writes to the box remembered by txt_MouseDown or txt_KeyUp, or A by default; Tag keeps the
                 // code and Text keeps the name.
                 txtTemp.Text = Convert.ToString(this.selXmzy.ReturnObject["NAME00"]);
                 txtTemp.Tag = Convert.ToString(this.selXmzy.ReturnObject["VALUE0"]);
