@@ -233,7 +233,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 						lb.Location = new System.Drawing.Point(wx+10,hy); 
 						wx = wx + 10 + lb.Size.Width;
 
-						DateTimePicker dtp = new DateTimePicker();
+						DateTimeInput dtp = new DateTimeInput();
+						dtp.Name = "dttTime";
 						dtp.Tag = dto.Tzlbid + "|" + dto.Xmzyid + "|" + dto.Value0;
 						pnlControl.Controls.Add(dtp);
 						dtp.Location = new System.Drawing.Point(wx+10,hy);
@@ -391,9 +392,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                     // example, ids "a#b" would get values "x" instead of " #x".
                                     strTznr = " ";
                                 }
-                                else strTznr = ((System.Windows.Forms.TextBox)ctl).Text;
+                                else strTznr = ((System.Windows.Forms.TextBox)ctl).Text.Replace("#", "＃");
                             }
-                            else strTznr = strTznr + "#" + ((System.Windows.Forms.TextBox)ctl).Text;
+                            else strTznr = strTznr + "#" + ((System.Windows.Forms.TextBox)ctl).Text.Replace("#", "＃");
                         }
                         else if (ctl is DevComponents.Editors.DateTimeAdv.DateTimeInput) {  
                             // A date input replaces the whole accumulated value rather than
