@@ -498,8 +498,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 NameValueEntity es = new NameValueEntity();
 
                 // Builds one grid row per record time and merges fragments into it. A new row
-                // starts when the time differs from the previous fragment and the fragment is at
-                // most 35 characters. Any other fragment is appended to the current row, but a row
+                // starts when there is no row yet, or when the time differs from the previous
+                // fragment and the fragment is at most 35 characters. Any other fragment is
+                // appended to the current row, but a row
                 // holds at most two fragments. The third one opens a new row with the same hidden
                 // time and a blank visible time. For example, three fragments at "20101206 08:0"
                 // give row 1 = f1+f2 with the time shown, and row 2 = f3 with the time hidden
@@ -510,7 +511,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     
                     // This compares only with the previous fragment, so merging depends on the
                     // query's ORDER BY keeping fragments of one time adjacent.
-                    if (e.Name != content && Convert.ToString(e.Value).Length <= 35)
+                    if (j < 0 || (e.Name != content && Convert.ToString(e.Value).Length <= 35))
                     {
                         this.dgvList.Rows.Add(1);
                         ++j;
