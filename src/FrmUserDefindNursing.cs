@@ -167,12 +167,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                     int ks = System.Convert.ToInt32(cmbYm.Text);
                     int js = System.Convert.ToInt32(cmbJzym.Text);
-                    // Only the first header row found in the page range is removed, with Opflag 3,
-                    // before the new rows are written.
+                    // Every header row found in the page range is removed, with Opflag 3, before
+                    // the new rows are written.
                     System.Collections.ArrayList list = CommonHandler.getComboxList("BTNR00", "ID0000", "BQ_BRHLBT", " WHERE YM0000>=" + Convert.ToString(ks) + " AND YM0000<=" + Convert.ToString(js) + " AND TZLBID=" + Convert.ToString(System.Convert.ToInt16(tzlbids)) + " AND ZYID00=" + Convert.ToString(zyid00), null, null, -1);
-                    if (list != null && list.Count > 0)
+                    for (int j = 0; list != null && j < list.Count; j++)
                     {
-                        string id0000chzy = ((NameValueEntity)list[0]).Value.ToString();
+                        string id0000chzy = ((NameValueEntity)list[j]).Value.ToString();
                         var para1 = new Bq_brhlbtExtDTO();
                         para1.Opflag = "3";
                         para1.Id0000 = System.Convert.ToInt64(id0000chzy);
