@@ -116,7 +116,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     array = dtoEXT.Xmzyid.Split('#');
                     string[] datas = dtoEXT.Tznr00.Split('#');
 
-                    for (int j = 0; j < datas.Length; j++)
+                    for (int j = 0; j < datas.Length && j < array.Length; j++)
                     {
                         // Item ids that have no header column for this record type are dropped.
                         if (dtHead.Columns.Contains("CLM" + array[j]))
