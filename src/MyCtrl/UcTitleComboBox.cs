@@ -163,8 +163,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord.MyCtrl
 
         #region 构造方法
         /// <summary>
-        /// The designer places uc_Title between the label and the combo box, but the resize
-        /// handlers move only the combo box and may overlap it.
+        /// The designer places uc_Title between the label and the combo box, and the resize
+        /// handlers keep it there.
         /// </summary>
         public UcTitleComboBox()
         {
@@ -205,11 +205,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord.MyCtrl
         private void uc_label_TextChanged(object sender, EventArgs e)
         {
             // The width is about 6 pixels per counted character plus 5, so a 6-character Chinese
-            // label (count 12) gives 77 pixels. The combo box then starts 3 pixels to the right
-            // and fills the remaining width.
+            // label (count 12) gives 77 pixels. The title box then starts 3 pixels to the right,
+            // followed by the combo box, which fills the remaining width.
             this.uc_label.Size = new Size(GetTextLength(this.uc_label.Text) * 6 + 5, 12);
-            this.uc_ComboBox.Location = new Point(this.uc_label.Size.Width + 3, 0);
-            this.uc_ComboBox.Size = new Size(this.Size.Width - this.uc_label.Size.Width - 3, 21);
+            this.uc_Title.Location = new Point(this.uc_label.Size.Width + 3, this.uc_Title.Location.Y);
+            this.uc_ComboBox.Location = new Point(this.uc_Title.Location.X + this.uc_Title.Size.Width + 2, 0);
+            this.uc_ComboBox.Size = new Size(this.Size.Width - this.uc_ComboBox.Location.X, 21);
         }
 
         /// <summary>
@@ -219,8 +220,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord.MyCtrl
         /// <param name="e"></param>
         private void UcTitleComboBox_SizeChanged(object sender, EventArgs e)
         {
-            // The width can become negative if the control is narrower than label plus 3 pixels.
-            this.uc_ComboBox.Size = new Size(this.Size.Width - this.uc_label.Size.Width - 3, 21);
+            // The width can become negative if the control is narrower than the combo box's left edge.
+            this.uc_ComboBox.Size = new Size(this.Size.Width - this.uc_ComboBox.Location.X, 21);
         }
 
         #endregion
