@@ -17,8 +17,18 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
         public void InitControlTTPGJBX(ArrayList list) {
             try {
                 // Clearing first keeps repeated calls from stacking duplicate rows. Removed child
-                // controls are not disposed here.
+                // controls and their own fonts are disposed here.
+                Control[] oldRows = new Control[pnlTTPG_JBX.Controls.Count];
+                pnlTTPG_JBX.Controls.CopyTo(oldRows, 0);
                 pnlTTPG_JBX.Controls.Clear();
+                foreach (Control oldRow in oldRows) {
+                    List<Font> oldFonts = new List<Font>();
+                    foreach (Control oldChild in oldRow.Controls) {
+                        if (!ReferenceEquals(oldChild.Font, oldRow.Font)) oldFonts.Add(oldChild.Font);
+                    }
+                    oldRow.Dispose();
+                    foreach (Font oldFont in oldFonts) oldFont.Dispose();
+                }
                 Dictionary<string, PainTzlb> dicTZLB = new Dictionary<string, PainTzlb>();
                 if (list != null && list.Count > 0) {
                     PainTzlb itemTZLB;
