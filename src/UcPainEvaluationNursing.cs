@@ -582,7 +582,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                             pnInspect.Controls[j].Text = strDate;
                                         }
                                         // 月变换
-                                        else if (Convert.ToDateTime(strDate).Month != Convert.ToDateTime(InspectInfomations[i - 1].Date).Month)
+                                        else if (i == 0 || Convert.ToDateTime(strDate).Month != Convert.ToDateTime(InspectInfomations[i - 1].Date).Month)
                                         {
                                             pnInspect.Controls[j].Text = Convert.ToDateTime(strDate).Month.ToString("00") + "-" + Convert.ToDateTime(strDate).Day.ToString();
                                         }
