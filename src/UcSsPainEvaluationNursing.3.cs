@@ -350,7 +350,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                         {
                                             pnInspect.Controls[i].Text = date;
                                         }
-                                        else if (Convert.ToDateTime(date).Month != Convert.ToDateTime(InspectInfomations[j - 1].Date).Month)
+                                        else if (j == 0 || Convert.ToDateTime(date).Month != Convert.ToDateTime(InspectInfomations[j - 1].Date).Month)
                                         {
                                             pnInspect.Controls[i].Text = Convert.ToDateTime(date).Month.ToString("00") + "-" + Convert.ToDateTime(date).Day.ToString();
                                         }
