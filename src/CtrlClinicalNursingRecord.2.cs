@@ -102,6 +102,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);//加载空格触发事件
                     }
                 }
@@ -110,6 +111,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);//加载空格触发事件
                     }
                 }
