@@ -838,14 +838,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 // This hooks KeyUp when the out-name or colour cell begins editing. The grid
-                // reuses its editing TextBox, so the handler is added again each time editing
-                // starts.
+                // reuses its editing TextBox, so the handler is removed before it is added again
+                // each time editing starts.
                 if (Dgv_Out.CurrentCell.ColumnIndex == Dgv_Out.Columns["OutName"].Index
                        || Dgv_Out.CurrentCell.ColumnIndex == Dgv_Out.Columns["OutColor"].Index)
                 {
                     if (e.Control is TextBox)
                     {
                         txt = e.Control as TextBox;
+                        txt.KeyUp -= new KeyEventHandler(txt_KeyUp);
                         txt.KeyUp += new KeyEventHandler(txt_KeyUp);
                     }
                 }
