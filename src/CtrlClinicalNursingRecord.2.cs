@@ -455,7 +455,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// <returns></returns>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && dgvList.CurrentCell != null)
             {
                 // On the last row, Enter does not move down, so Tab alone moves right. On other
                 // rows the grid's own move down is undone by Up, and then Tab moves one cell
