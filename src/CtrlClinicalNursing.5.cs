@@ -77,6 +77,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             }
         }
 
+        private readonly Font rowBoldFont = new Font("宋体", 9, System.Drawing.FontStyle.Bold);
         private void dgvList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
@@ -87,7 +88,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
                     Brush gridBrush = new SolidBrush(Color.Green);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, System.Drawing.FontStyle.Bold);
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     //逐行缓录
                     if (afterInput)
                         dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);

@@ -414,6 +414,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 SystemUtil.LogError(exp, "");
             }
         }
+        private readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         /// <summary>
         /// 重绘
         /// </summary>
@@ -425,7 +426,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, (FontStyle.Bold));
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
                 }
                 // "0000-00-00000000" in the date column marks a narrative (condition/measure) row.
