@@ -167,6 +167,36 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job1ClinicalSheetKeepsAnEditedRowWhenSigningGivesNoSignature()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9003"))
+                {
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                    int temperature = grid.Columns.Cast<DataGridViewColumn>().First(column => Convert.ToString(column.Tag) == "4000").Index;
+                    run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                    ClickWithSender(run.Screen, "btnAdd_Click");
+                    grid.Rows[0].Cells[temperature].Value = "37.3";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    // signing switched on: the CA stand-in has no device, so no signature comes back and nothing is saved
+                    Db.Execute("UPDATE XT_XTCS00 SET CSZ000 = 'Y' WHERE CSMC00 = 'BQ_SFQYCA'");
+                    grid.CurrentCell = grid.Rows[0].Cells["clmDateTime"];
+                    ClickWithSender(run.Screen, "btnUpdate_Click");
+                    grid.Rows[0].Cells[temperature].Value = "37.6";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal(new[] { "4000:37.3", "4015:李护士" }, Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID",
+                        TestDate).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]));
+                }
+            }
+            finally
+            {
+                Db.Execute("UPDATE XT_XTCS00 SET CSZ000 = 'N' WHERE CSMC00 = 'BQ_SFQYCA'");
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job1ClinicalSheetPagesItsRows()
         {
             try
