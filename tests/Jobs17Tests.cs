@@ -163,6 +163,39 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job21FirstNursingPanelKeepsItsSavedRecordWhenSavingWithEmptyItemsIsNotContinued()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                CtrlFirstNursing panel = new CtrlFirstNursing(patient, "0");
+                using (ModalDialogCloser())
+                using (Form form = Host(panel))
+                {
+                    Box(panel, 7003).Text = "清醒";
+                    Click(panel, "btnSave_Click");
+                }
+                // saved again, the question 存在未填项，是否继续保存？ answered 否
+                panel = new CtrlFirstNursing(patient, "0");
+                using (DialogCloser closer = new DialogCloser { KeepWhen = form => !form.Modal, AnswerNo = true })
+                using (Form form = Host(panel))
+                {
+                    Box(panel, 7003).Text = "嗜睡";
+                    Click(panel, "btnSave_Click");
+                    Assert.NotEmpty(closer.Dialogs);
+                }
+                panel = new CtrlFirstNursing(patient, "0");
+                using (ModalDialogCloser())
+                using (Form form = Host(panel))
+                    Assert.Equal("清醒", Box(panel, 7003).Text);
+            }
+            finally
+            {
+                RemoveRecords(9003, "7");
+            }
+        }
+
+        [Fact]
         public void Job22AdmissionAssessmentIsSavedAndAnotherNursesRecordIsNotChangedWhereTheSheetForbidsIt()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
