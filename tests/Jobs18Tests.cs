@@ -577,6 +577,33 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job31PainSiteClearedInTheEntryFormIsNoLongerStored()
+        {
+            try
+            {
+                // the site written on an earlier day, shown on every day's form
+                string day = DateTime.Today.AddDays(-1).ToString("yyyyMMdd");
+                new ClininalNursingHandler().InsertBrtzxx(new ArrayList { new Bq_brtzxxDTO { Zyid00 = 9003, Tzlbid = 6524, Tznr00 = "右上腹", Xmzyid = "65240",
+                    Jlrq00 = day, Jlsj00 = "2", Lrr000 = 1001, Lrrq00 = day, Lrsj00 = "09:00:00" } });
+                using (var form = PainEntry())
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    Control site = form.Controls.Find("txt_ttbw_6524_65240", true).Single();
+                    Assert.Equal("右上腹", site.Text);
+                    site.Text = "";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                Assert.Empty(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 6524").Rows);
+            }
+            finally
+            {
+                RemoveRows("65");
+            }
+        }
+
+        [Fact]
         public void Job31PainScoreOutsideZeroToTenIsRefused()
         {
             try
