@@ -479,11 +479,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         innerList.Add(brtzxx);
                     }
                 }
-                else if (measureMode.Equals("5"))
+                else if (measureMode.Equals("5") && innerList.Count > 0)
                 {
                     // Mode 5 copies date, time and author from the last row built above. If
-                    // nothing was filled in, those stay unset on the default object, but the
-                    // signature is still queued and saved.
+                    // nothing was filled in, no signature is queued.
                     com.obvivio.his.model.dto.Bq_brtzxxDTO brtzxx0 = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
 
 
