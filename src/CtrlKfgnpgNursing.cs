@@ -362,9 +362,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                 string RYCWH= "";
                 ArrayList ldxxList = handler.GetBrldxxList(patient.Zyid00);
-                // At least one transfer record is needed here. An empty list throws, and the error
-                // is reported by the catch below.
-                string patientDate = ((Bq_brldxxDTO)ldxxList[0]).Qsrq00;
+                // The first transfer record gives the start date; with none it is empty.
+                string patientDate = ldxxList.Count > 0 ? ((Bq_brldxxDTO)ldxxList[0]).Qsrq00 : "";
                 string KsChMess = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), patientDate, ldxxList, hldlb0, 1, Convert.ToString(patient.Zyid00));
                 RYCWH = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), patientDate, ldxxList, hldlb0, 1, Convert.ToString(patient.Zyid00));
                 // When no bed transfer text is produced, the admission bed number is shown
