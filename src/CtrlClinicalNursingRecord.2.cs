@@ -658,10 +658,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             dd.Clm4007 = " 自" + qsrq00.Substring(0, 4) + "-" + qsrq00.Substring(4, 2) + "-" + qsrq00.Substring(6, 2) + " " + qssj00.Substring(0, 5) + "至" + System.Convert.ToDateTime(beginranage.Substring(0, 4) + "-" + beginranage.Substring(4, 2) + "-" + beginranage.Substring(6, 2)).AddDays(1).ToString("yyyy-MM-dd") + " 07:00 " + SumHour(qsrq00, qssj00, xx, "07:00:00") + "小时总入量：" + sunSpan + "ml 总出量：" + urineSpan + "ml" + (estimatez == "" ? "" : " 其中" + estimatez);
                             lst.Add(dd);
                         }
-                        // A new window starts at the date of this record. Totals and the per-item
-                        // output table are reset for it.
-                        beginranage = zz.Jlrq00;
-                        qsrq00 = zz.Jlrq00;
+                        // A new window starts at the date of this record, or the day before for a
+                        // record at or before 07:00. Totals and the per-item output table are reset
+                        // for it.
+                        beginranage = zz.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0 ? System.Convert.ToDateTime(zz.Jlrq00.Substring(0, 4) + "-" + zz.Jlrq00.Substring(4, 2) + "-" + zz.Jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd") : zz.Jlrq00;
+                        qsrq00 = beginranage;
                         qssj00 = "07:00";
                         sunSpan = 0;
                         urineSpan = 0;
