@@ -106,6 +106,32 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job20AdmissionDiagnosisSyncWithOneSavedCategoryRewritesThatOne()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                " VALUES (9003, 3703, '20261208', '11:00:00', '-', '370301', 1001, '20261208', '11:00:00')");
+            Db.Execute("INSERT INTO BQ_BRZDXX VALUES (90, 9003, 'h', 'K35.9', @p0, 1)", "急性阑尾炎");
+            try
+            {
+                CtrlFirstNursingRecord sheet = new CtrlFirstNursingRecord(patient);
+                using (DialogCloser closer = ModalDialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    Click(sheet, "btnzdtb_Click", Field<DevComponents.DotNetBar.ButtonItem>(sheet, "btnRyzdtb"));
+                    Assert.Contains(closer.Dialogs, text => text.Contains("同步成功"));
+                }
+                DataTable rows = Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (3703, 3704)");
+                Assert.Equal(new[] { "急性阑尾炎" }, rows.Rows.Cast<DataRow>().Select(row => Convert.ToString(row[0])));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRZDXX WHERE ID0000 = 90");
+                RemoveRecords(9003, "37");
+            }
+        }
+
+        [Fact]
         public void Job20SectionButtonsOfTheVariantsOpenTheirSectionsItems()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
