@@ -362,6 +362,35 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job2IntensiveSheetKeepsAnEditedRowWhenItsOutputLacksAName()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlIntensiveNursing", "2", "9003"))
+                {
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                    Func<string, int> column = tag => grid.Columns.Cast<DataGridViewColumn>().First(c => Convert.ToString(c.Tag) == tag).Index;
+                    run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                    ClickWithSender(run.Screen, "btnAdd_Click");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly).Cells[column("2001")].Value = "37.3";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    // 修改 the row, an output (2020) without its name (2018), 保存: refused, the stored row stays
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "2099-01-01 08:00").Cells["clmDateTime"];
+                    ClickWithSender(run.Screen, "btnUpdate_Click");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly).Cells[column("2020")].Value = "100";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal(new[] { "保存: 保存成功！", "保存: 请填写出量名称！" }, run.Dialogs);
+                    Assert.Equal(new[] { "2001:37.3", "2022:李护士" }, Db.Select("SELECT TZLBID, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 ORDER BY TZLBID",
+                        TestDate).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1]));
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job3OperationSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlOperationNursing", "5", 9003));
