@@ -314,6 +314,36 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job43EditSettingsAddedBesideChangedOnesAreAllSaved()
+        {
+            CtrlHldxgpz screen = new CtrlHldxgpz();
+            try
+            {
+                using (Form form = Host(screen))
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    DataGridView grid = Field<DataGridView>(screen, "dgv");
+                    Click(screen, "btnAdd_Click");
+                    // a new row for sheet 77 beside a changed flag of sheet 2's setting
+                    DataGridViewRow added = grid.Rows[grid.Rows.Add(1)];
+                    added.Cells["HLDLB0"].Value = "77";
+                    added.Cells["SFYXSQ"].Value = true;
+                    added.Cells["SFYXXG"].Value = false;
+                    RowOf(grid, "HLDLB0", "2").Cells["SFYXSQ"].Value = true;
+                    Click(screen, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                Assert.Equal("1", Convert.ToString(Db.Select("SELECT SFYXSQ FROM BQ_HLXGPZ WHERE HLDLB0 = '2'").Rows[0][0]));
+                Assert.Equal("1", Convert.ToString(Db.Select("SELECT SFYXSQ FROM BQ_HLXGPZ WHERE HLDLB0 = '77'").Rows[0][0]));
+            }
+            finally
+            {
+                Db.Execute("UPDATE BQ_HLXGPZ SET SFYXSQ = '0' WHERE HLDLB0 = '2'");
+                Db.Execute("DELETE FROM BQ_HLXGPZ WHERE HLDLB0 = '77'");
+            }
+        }
+
+        [Fact]
         public void Job44HeadNurseEditorAndListTickTheHeadNurseAndTheListFindsANewEntry()
         {
             using (FrmNursezfwh editor = new FrmNursezfwh())
