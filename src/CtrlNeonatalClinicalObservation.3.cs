@@ -151,6 +151,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     Bq_tzlb00DTO dto1 = new Bq_tzlb00DTO();
                     dto1.Hldlb0 = this.pubHldlb0;
                     dto1.Dw0000 = Convert.ToString(this.patient.Zyid00);
+                    dto1.Tzlbmc = this.yexm00;
                     ArrayList arr1 = this.handler.GetBrtzxxNewByDateTime(dto1, this.oldDateTime);
                     // Equal counts mean all rows of the entry are already on this page and nothing
                     // has to be added.
