@@ -725,10 +725,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // The grid moves down one row on Enter. Sending Up and then Tab cancels that move, so
             // Enter steps to the next cell in the same row. On the last row there is no row to
             // move down to, so only Tab is sent.
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && dgvList.CurrentCell != null)
             {
-                // This assumes a current cell exists. If there is none, pressing Enter here
-                // throws.
                 if (dgvList.CurrentCell.RowIndex == dgvList.Rows.Count - 1)
                 {
                     System.Windows.Forms.SendKeys.Send("{Tab}");
