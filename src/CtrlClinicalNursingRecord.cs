@@ -414,16 +414,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                 #endregion
 
-                if (this.opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO eTzxxParameter = new Bq_brtzxxExtDTO();
-                    eTzxxParameter.Zyid00 = this.patient.Zyid00;
-                    eTzxxParameter.Hldlb0 = this.pubHldlb0;
-                    eTzxxParameter.Jlrq00 = this.oldDateTime.Split(' ')[0];
-                    eTzxxParameter.Jlsj00 = this.oldDateTime.Split(' ')[1];
-                    //删除原来的数据
-                    handler.DeleteBrtzxxByHldlb0(eTzxxParameter);
-                }
                 if (this.pubHldlb0 == "26" || this.pubHldlb0 == "85")//常规护理记录单
                 {
                     inputdbList = new ArrayList();
@@ -548,6 +538,16 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 if (inputdbList != null && inputdbList.Count > 0)
                 {
+                    if (this.opFlag == "UPDATE")
+                    {
+                        Bq_brtzxxExtDTO eTzxxParameter = new Bq_brtzxxExtDTO();
+                        eTzxxParameter.Zyid00 = this.patient.Zyid00;
+                        eTzxxParameter.Hldlb0 = this.pubHldlb0;
+                        eTzxxParameter.Jlrq00 = this.oldDateTime.Split(' ')[0];
+                        eTzxxParameter.Jlsj00 = this.oldDateTime.Split(' ')[1];
+                        //删除原来的数据
+                        handler.DeleteBrtzxxByHldlb0(eTzxxParameter);
+                    }
                     handler.InsertBrtzxx(inputdbList);
                     MessageBox.Show("保存成功！", "保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.GetPubList();
