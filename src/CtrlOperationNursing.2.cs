@@ -464,17 +464,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                 }
 
-                //根据编辑时日期、设置日期删除数据
-                if (opFlag == "UPDATE")
-                {
-                    Bq_brtzxxExtDTO inDto = new Bq_brtzxxExtDTO();
-                    inDto.Zyid00 = (long?)patient.Zyid00;
-                    inDto.Hldlb0 = this.pubHldlb0;
-                    inDto.Jlrq00 = oldDateTime.Split(' ')[0];
-                    inDto.Jlsj00 = oldDateTime.Split(' ')[1];
-                    handler.DeleteBrtzxxByHldlb0(inDto);
-                }
-
                 ArrayList coll = new ArrayList();
                 Bq_brtzxxDTO InputDto = new Bq_brtzxxDTO();
                 string dt = DateTime.Now.ToString("yyyyMMdd");
@@ -585,6 +574,16 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 if (coll != null && coll.Count > 0)
                 {
+                    //根据编辑时日期、设置日期删除数据
+                    if (opFlag == "UPDATE")
+                    {
+                        Bq_brtzxxExtDTO inDto = new Bq_brtzxxExtDTO();
+                        inDto.Zyid00 = (long?)patient.Zyid00;
+                        inDto.Hldlb0 = this.pubHldlb0;
+                        inDto.Jlrq00 = oldDateTime.Split(' ')[0];
+                        inDto.Jlsj00 = oldDateTime.Split(' ')[1];
+                        handler.DeleteBrtzxxByHldlb0(inDto);
+                    }
                     handler.InsertBrtzxx(coll);
                     // When called with a null sender or null args, the control saves without the
                     // success message.
