@@ -455,6 +455,37 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job5TransferRecordEditStoppedForAMissingOutputNameKeepsTheSavedRecord()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlNursingRecord", "52", "9003"))
+                {
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                    Func<int> saved = () => Db.Select("SELECT TZLBID FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = @p0 AND TZLBID = 5201",
+                        TestDate).Rows.Count;
+                    Func<DataGridViewRow> record = () => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "2099-01-01 08:00");
+                    run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                    ClickWithSender(run.Screen, "btnAdd_Click");
+                    grid.Rows.Cast<DataGridViewRow>().First(r => !r.ReadOnly).Cells["clmDefind01"].Value = "36.8";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal(1, saved());
+                    // 修改: an output volume without its name (出量名称) stops the save
+                    grid.CurrentCell = record().Cells["clmDateTime"];
+                    ClickWithSender(run.Screen, "btnUpdate_Click");
+                    record().Cells["clmDefind11"].Value = "100";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Contains(run.Dialogs, text => text.Contains("请填写出量名称"));
+                    Assert.Equal(1, saved());
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job6GynaecologySheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlJchlNursing", "66", 9003));
