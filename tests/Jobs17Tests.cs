@@ -132,6 +132,31 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job20DiagnosisSyncOfTheAssessmentSheetKeepsTheSavedRowWhenTheOtherCategoryIsNotSavedYet()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            // only the admission diagnosis (3703) is saved, not its traditional-medicine row (3704)
+            Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                " VALUES (9003, 3703, '20261208', '11:00:00', @p0, '370301', 1001, '20261208', '11:00:00')", "急性阑尾炎");
+            try
+            {
+                CtrlNursingRecordSS sheet = new CtrlNursingRecordSS(patient);
+                using (DialogCloser closer = ModalDialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    Click(sheet, "btnzdtb_Click", Field<DevComponents.DotNetBar.ButtonItem>(sheet, "btnRyzdtb"));
+                    Assert.Contains(closer.Dialogs, text => text.Contains("病人数据尚未保存"));
+                }
+                DataTable rows = Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (3703, 3704)");
+                Assert.Equal(new[] { "急性阑尾炎" }, rows.Rows.Cast<DataRow>().Select(row => Convert.ToString(row[0])));
+            }
+            finally
+            {
+                RemoveRecords(9003, "37");
+            }
+        }
+
+        [Fact]
         public void Job20SectionButtonsOfTheVariantsOpenTheirSectionsItems()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
@@ -278,6 +303,30 @@ namespace NursingStation.Tests
                     Assert.Equal("36.7", Box(sheet, 1703).Text);
                     Assert.Equal("3.2kg", Box(sheet, 1706).Text);
                     Assert.Empty(closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9004, "17", "21");
+            }
+        }
+
+
+        [Fact]
+        public void Job23NeonatalDischargeChecklistOfOnePatientIsNotShownForTheNextPatient()
+        {
+            Vw_bq_zybrlb_ydhlDTO newborn = Patient(9004);
+            try
+            {
+                CtrlNeonatalNursing sheet = new CtrlNeonatalNursing(newborn);
+                using (DialogCloser closer = ModalDialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    Box(sheet, 2101).Text = "3.1kg";
+                    Click(sheet, "btnOutHos_Click");
+                    // the sheet switched to a patient without a discharge checklist shows none
+                    sheet.RebindData(Patient(9003));
+                    Assert.Equal("", Box(sheet, 2101).Text);
                 }
             }
             finally
