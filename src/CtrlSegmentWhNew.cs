@@ -17,6 +17,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private int lbid00 = 0;
         private string flag;
         private string lbflag;
+        private long editId;
 
         ClininalNursingHandler handler = null;
 
@@ -131,6 +132,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ControlEnable(true);
 
                 flag = "2";
+                editId = Convert.ToInt64(this.dgvList.CurrentRow.Cells["ID0000"].Value);
             }
             catch (Exception ex)
             {
@@ -226,7 +228,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     Zs_wbpdmbExtDTO objExt = new Zs_wbpdmbExtDTO();
                     objExt.Opflag = "2";
 
-                    objExt.Id0000 = Convert.ToInt64(this.dgvList.CurrentRow.Cells["ID0000"].Value);
+                    objExt.Id0000 = editId;
                     objExt.Lbid00 = lbid00;
                     objExt.Mc0000 = txtMc.Text.Trim();
                     if (txtMc.Text.Trim() == "")
@@ -290,6 +292,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
+                if (this.btnSave.Enabled) return;
                 if (this.dgvList.CurrentRow != null)
                 {
                     this.txtMc.Text = Convert.ToString(this.dgvList.CurrentRow.Cells["MC0000"].Value);
