@@ -196,6 +196,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
+                InitDataSource();
                 InitPatientData();
                 InitVitalSignData();
             }
@@ -413,7 +414,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         public void ReBind(com.obvivio.his.model.dto.Vw_bq_zybrlb_ydhlDTO currInpatient)
         {
             this.m_inpatient = currInpatient;
-            this.m_inHospitalId = (int)currInpatient.Zyid00;
+            this.m_inHospitalId = currInpatient.Zyid00;
             try
             {
                 // 初始化数据
