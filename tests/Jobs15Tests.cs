@@ -611,6 +611,42 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job11RenalTherapyEditSavesTheEntryPickedForEditAfterAnotherRowIsClicked()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlRenalTherapyRecordQx", null, null))
+                {
+                    CtrlRenalTherapyRecord record = Field<CtrlRenalTherapyRecord>(run.Screen, "frm");
+                    UcTextBox box = null;
+                    foreach (int hour in new[] { 8, 9 })
+                    {
+                        ClickWithSender(record, "btnAdd_Click");
+                        box = Field<Control>(record, "panelInput").Controls.OfType<UcTextBox>().First(b => b.Visible && b.Name != "ucTxtDate");
+                        Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(record, "uc_DateTime").Value = new DateTime(2099, 1, 1, hour, 0, 0);
+                        box.TextBoxText = hour + "点";
+                        ClickWithSender(record, "btnSave_Click");
+                    }
+                    DataGridView grid = Field<DataGridView>(record, "dgvList");
+                    int date = Field<DataGridViewColumn>(record, "clmDate").Index;
+                    DataGridViewRow Row(string time) => grid.Rows.Cast<DataGridViewRow>().Single(row => Convert.ToString(row.Cells[date].Value) == TestDate + " " + time);
+                    // 修改 on the 08:00 entry, a click on the 09:00 row, 保存
+                    grid.CurrentCell = Row("08:00").Cells[date];
+                    ClickWithSender(record, "btnUpdate_Click");
+                    box.TextBoxText = "8点改";
+                    grid.CurrentCell = Row("09:00").Cells[date];
+                    ClickWithSender(record, "btnSave_Click");
+                    Assert.Equal(new[] { "08:00:00 8点改", "09:00:00 9点" }, Db.Select("SELECT JLSJ00, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND JLRQ00 = @p0 AND TZLBID = @p1 ORDER BY JLSJ00",
+                        TestDate, Convert.ToInt32(box.Tag)).Rows.Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1]));
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job12TurnOutEntryBuildsTheSheetOfEachTabForTheTransferredPatient()
         {
             using (OpenedScreen run = new OpenedScreen("CtrlTurnOutPatientNursingEntry", null, null))
