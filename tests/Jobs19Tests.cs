@@ -154,6 +154,23 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job33DeliveryRecordKeepsTheZerosOfTheSecondBabysWeight()
+        {
+            long before = LastRowId();
+            try
+            {
+                List<string> dialogs = FillAndSave(new FrmDaySurgeryEntry("分娩记录", "9003", 958, 700, "20261208", "", "58"),
+                    "btnSave_Click", new Dictionary<int, string> { { 5839, "3050" } });
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                Assert.Equal("3050", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 5839 AND ID0000 > @p0", before).Rows[0][0]));
+            }
+            finally
+            {
+                RemoveRows(9003, "58", before);
+            }
+        }
+
+        [Fact]
         public void Job34OperationPatientNursingIsSavedAndShown()
         {
             long before = LastRowId();
