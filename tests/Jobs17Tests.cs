@@ -185,6 +185,35 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job20FeatureNursingNoteMovedOntoATakenMinuteIsRefusedAndKept()
+        {
+            const string note = "INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, LRSJ00)" +
+                " VALUES (9003, 3745, '20261208', @p0, @p1, 1001, '20261208', @p0)";
+            Db.Execute(note, "10:00:00", "$$$$甲");
+            Db.Execute(note, "11:00:00", "$$$$乙");
+            try
+            {
+                // CtrlFirstNursingRecord 中医特色护理: 编辑 the 10:00 note, its time moved to 11:00, 确定
+                using (FrmFeatureNursingEntry entry = new FrmFeatureNursingEntry("9003", "3745"))
+                using (DialogCloser closer = ModalDialogCloser())
+                {
+                    Show(entry);
+                    Field<ComboBox>(entry, "cmbList").SelectedValue = "2026120810:00";
+                    Click(entry, "btnEdit_Click", Field<Control>(entry, "btnEdit"));
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2026, 12, 8, 11, 0, 0);
+                    Click(entry, "btnOk_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("已存在该时间段数据"));
+                }
+                Assert.Equal(new[] { "10:00:00 $$$$甲", "11:00:00 $$$$乙" }, Db.Select("SELECT JLSJ00, TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 3745 ORDER BY JLSJ00")
+                    .Rows.Cast<DataRow>().Select(row => row[0] + " " + row[1]));
+            }
+            finally
+            {
+                RemoveRecords(9003, "37");
+            }
+        }
+
+        [Fact]
         public void Job21FirstNursingPanelSavesItsItemsAndShowsThemWhenOpenedAgain()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
