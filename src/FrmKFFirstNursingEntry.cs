@@ -751,7 +751,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                         // The category id is recorded once per category. InitDate and the save
                         // logic use this list.
-                        if (!tzlbids.Contains(System.Convert.ToString(tzlbid)))
+                        if (!("," + tzlbids + ",").Contains("," + System.Convert.ToString(tzlbid) + ","))
                         {
                             if (tzlbids == "")
                                 tzlbids = System.Convert.ToString(tzlbid);
@@ -866,10 +866,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // duplicates of the same tzlbid are ignored when filling controls.
                     if (!ht.ContainsKey(dto.Tzlbid)) ht.Add(dto.Tzlbid, dto);
 
-                    // tzlbids is a comma-joined string and this test is a substring test on it.
+                    // tzlbids is a comma-joined string and this test matches a whole entry of it.
                     // Only records whose category passes are gathered into id0000s for deletion on
                     // save.
-                    if (tzlbids.Contains(System.Convert.ToString(dto.Tzlbid))) //只编辑本界面所属类别的体征内容
+                    if (("," + tzlbids + ",").Contains("," + System.Convert.ToString(dto.Tzlbid) + ",")) //只编辑本界面所属类别的体征内容
                     {
                         if (id0000s == "")
                             id0000s = dto.Id0000.ToString();
@@ -977,7 +977,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (dto.Tzlbid != tzlbid)
                     {
                         tzlbid = System.Convert.ToInt32(dto.Tzlbid);
-                        if (!tzlbids.Contains(System.Convert.ToString(tzlbid)))
+                        if (!("," + tzlbids + ",").Contains("," + System.Convert.ToString(tzlbid) + ","))
                         {
                             if (tzlbids == "")
                                 tzlbids = System.Convert.ToString(tzlbid);
