@@ -577,7 +577,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // tzlbids is a comma-separated list of the categories shown, for example
                         // "3701,3702". InitDate uses it to decide which saved records belong to
                         // this form.
-                        if (!tzlbids.Contains(Convert.ToString(tzlbid)))
+                        if (!("," + tzlbids + ",").Contains("," + Convert.ToString(tzlbid) + ","))
                         {
                             if (tzlbids == "")
                             {
@@ -706,7 +706,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (!ht.ContainsKey(dto.Tzlbid)) ht.Add(dto.Tzlbid, dto);
                     // Ids gathered here are the records that Save deletes before it inserts the
                     // new set.
-                    if (tzlbids.Contains(Convert.ToString(dto.Tzlbid)))
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(dto.Tzlbid) + ","))
                     {
                         if (id0000s == "")
                             id0000s = dto.Id0000.ToString();
