@@ -774,16 +774,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 bool flag = false;
-                if (!string.IsNullOrEmpty(id0000s))
-                {
-                    Bq_brtzxxExtDTO dto = new Bq_brtzxxExtDTO();
-                    dto.Zyid00 = Convert.ToInt64(zyid00);
-                    dto.Id0000s = id0000s;
-                    dto.Hldlb0 = "37";
-                    // The deletion happens before the empty-field prompts below. If the user
-                    // answers No to a prompt, the old records are already gone.
-                    handler.DeleteBrtzxxByHldlb0(dto);
-                }
                 Bq_brtzxxDTO BrtzxxDTO = new Bq_brtzxxDTO();
 
                 ArrayList list = new ArrayList();
@@ -881,6 +871,16 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     BrtzxxDTO.Tznr00 = tznr00;
                     BrtzxxDTO.Xmzyid = xmzyid;
                     list.Add(BrtzxxDTO);
+                }
+                if (!string.IsNullOrEmpty(id0000s))
+                {
+                    Bq_brtzxxExtDTO dto = new Bq_brtzxxExtDTO();
+                    dto.Zyid00 = Convert.ToInt64(zyid00);
+                    dto.Id0000s = id0000s;
+                    dto.Hldlb0 = "37";
+                    // The deletion comes after the empty-field prompts, so answering No to a
+                    // prompt keeps the old records.
+                    handler.DeleteBrtzxxByHldlb0(dto);
                 }
                 if (list != null) handler.InsertBrtzxx(list);
                 MessageBox.Show("保存成功", "保存按钮事件", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
