@@ -114,7 +114,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         pnlControl.Controls.Add(label1);
                         label1.Location = new Point(x + 0, y);
                         x = x + label1.Size.Width;
-                        if (!tzlbids.Contains(Convert.ToString(n)))
+                        if (!("," + tzlbids + ",").Contains("," + Convert.ToString(n) + ","))
                         {
                             if (tzlbids == "")
                                 tzlbids = Convert.ToString(n);
@@ -233,7 +233,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // the save handler deletes all of them.
                     if (!ht.ContainsKey(brtzxxExtDTO.Tzlbid))
                         ht.Add(brtzxxExtDTO.Tzlbid, brtzxxExtDTO);
-                    if (tzlbids.Contains(Convert.ToString(brtzxxExtDTO.Tzlbid)))
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(brtzxxExtDTO.Tzlbid) + ","))
                     {
                         if (id0000s == "")
                             id0000s = brtzxxExtDTO.Id0000.ToString();
