@@ -292,18 +292,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 Boolean flag = false;
-                #region 先删除之前的数据
-                // Replaces the earlier records: the records loaded in InitDate are deleted first,
-                // then the current state is inserted as new rows.
-                if (!string.IsNullOrEmpty(id0000s))
-                {
-                    Bq_brtzxxExtDTO bxde = new Bq_brtzxxExtDTO();
-                    bxde.Zyid00 = Convert.ToInt64(zyid00);
-                    bxde.Id0000s = id0000s;
-                    bxde.Hldlb0 = pubHldlb0;
-                    handler.DeleteBrtzxxByHldlb0(bxde);
-                }
-                #endregion
                 #region 新增数据
                 Bq_brtzxxDTO brtzxxDTO = new Bq_brtzxxDTO();
                 ArrayList arr = new ArrayList();
@@ -398,6 +386,18 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     brtzxxDTO.Xmzyid = xmzyid;
                     arr.Add(brtzxxDTO);
                 }
+                #region 先删除之前的数据
+                // Replaces the earlier records: the records loaded in InitDate are deleted once
+                // the prompts have passed, then the current state is inserted as new rows.
+                if (!string.IsNullOrEmpty(id0000s))
+                {
+                    Bq_brtzxxExtDTO bxde = new Bq_brtzxxExtDTO();
+                    bxde.Zyid00 = Convert.ToInt64(zyid00);
+                    bxde.Id0000s = id0000s;
+                    bxde.Hldlb0 = pubHldlb0;
+                    handler.DeleteBrtzxxByHldlb0(bxde);
+                }
+                #endregion
                 if (arr != null)
                     handler.InsertBrtzxx(arr);
                 #endregion
