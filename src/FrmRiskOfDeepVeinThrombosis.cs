@@ -132,10 +132,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         transverse += label.Size.Width;
                         length++;
                         // tzlbids is a comma-joined list of the category ids shown on this form.
-                        // InitDate uses it to pick which stored rows to replace on save. The check
-                        // is a substring test, so an id that is part of a longer one already
-                        // listed is not added again.
-                        if (!tzlbids.Contains(Convert.ToString(tzlbid)))
+                        // InitDate uses it to pick which stored rows to replace on save. Each id
+                        // is matched whole, so an id is skipped only when it is already listed.
+                        if (!("," + tzlbids + ",").Contains("," + Convert.ToString(tzlbid) + ","))
                         {
                             if (tzlbids == "")
                                 tzlbids = Convert.ToString(tzlbid);
@@ -299,7 +298,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // id0000s collects the ids of every stored row whose category is on this form.
                     // On save, these rows are deleted before the new rows are written, so the save
                     // replaces them instead of adding duplicates.
-                    if (tzlbids.Contains(Convert.ToString(dto.Tzlbid)))
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(dto.Tzlbid) + ","))
                     {
                         if (id0000s == "")
                             id0000s = dto.Id0000.ToString();
