@@ -152,6 +152,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // InitFirstDate and btnSave_Click all split it on '|' and read parts 0 and
                         // 1, so the order of the parts must stay.
                         checkBox.Tag = dto.Tzlbid + "|" + dto.Xmzyid + "|" + dto.Value0;
+                        if (dto.Kjbm00.Trim() == "radio") checkBox.CheckedChanged += new EventHandler(checkBox_CheckedChanged);
                         pnlControl.Controls.Add(checkBox);
                         checkBox.Location = new System.Drawing.Point(transverse + 10, vertical);
                         transverse = transverse + 10 + checkBox.Size.Width;
