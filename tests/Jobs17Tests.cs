@@ -391,6 +391,23 @@ namespace NursingStation.Tests
                     Assert.Equal("家属", Box(entry, 6029).Text);
                     Assert.Empty(closer.Dialogs);
                 }
+                // changed to the time of another record (10:30): refused, and the record stays as it was
+                using (FrmHealthEduEntry entry = new FrmHealthEduEntry(9003, "1", "", patient.Ryrq00))
+                using (ModalDialogCloser())
+                {
+                    Show(entry);
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 25, 10, 30, 0);
+                    Box(entry, 6029).Text = "本人";
+                    Click(entry, "btnOk_Click");
+                }
+                using (FrmHealthEduEntry entry = new FrmHealthEduEntry(9003, "2", "20991225 10:00:00", patient.Ryrq00))
+                using (DialogCloser closer = ModalDialogCloser())
+                {
+                    Show(entry);
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(entry, "dttTime").Value = new DateTime(2099, 12, 25, 10, 30, 0);
+                    Click(entry, "btnOk_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("该时间段的记录已存在"));
+                }
                 CtrlHealthEduNursing sheet = new CtrlHealthEduNursing(patient);
                 using (DialogCloser closer = ModalDialogCloser())
                 using (Form form = Host(sheet))
