@@ -181,6 +181,17 @@ namespace NursingStation.Tests
                 Assert.Contains(dialogs, text => text.Contains("保存成功"));
                 OpenScreen("CtrlOperNursing", "63", "9003", screen =>
                     Assert.Equal("阑尾切除术", Registered(screen, "dt1").Rows[0]["CLM63081"]));
+                // opened again, the operation emptied, No to 存在未填项，是否继续保存？: the saved record stays
+                using (FrmOperNurse form = new FrmOperNurse("手术情况", "9003", 908, 150, "20261208", "手术情况", "63"))
+                using (DialogCloser closer = new DialogCloser(form) { AnswerNo = true })
+                {
+                    form.Show();
+                    Input(Field<Control>(form, "pnlControl"), 6308).Text = "";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("存在未填项"));
+                }
+                OpenScreen("CtrlOperNursing", "63", "9003", screen =>
+                    Assert.Equal("阑尾切除术", Registered(screen, "dt1").Rows[0]["CLM63081"]));
             }
             finally
             {
