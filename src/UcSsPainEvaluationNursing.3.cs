@@ -663,8 +663,21 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             try
             {
                 // Rebuilds the whole entry area from scratch. Bound values are lost, so
-                // BindPainEvaluationBaseItemData has to run after this.
+                // BindPainEvaluationBaseItemData has to run after this. The removed controls and
+                // their own fonts are disposed.
+                Control[] oldRows = new Control[this.pnlTTPG_JBX.Controls.Count];
+                this.pnlTTPG_JBX.Controls.CopyTo(oldRows, 0);
                 this.pnlTTPG_JBX.Controls.Clear();
+                foreach (Control oldRow in oldRows)
+                {
+                    List<Font> oldFonts = new List<Font>();
+                    foreach (Control oldChild in oldRow.Controls)
+                    {
+                        if (!ReferenceEquals(oldChild.Font, oldRow.Font)) oldFonts.Add(oldChild.Font);
+                    }
+                    oldRow.Dispose();
+                    foreach (Font oldFont in oldFonts) oldFont.Dispose();
+                }
                 Dictionary<string, PainTzlb> dictionary = new Dictionary<string, PainTzlb>();
                 if (list != null && list.Count > 0)
                 {
