@@ -96,11 +96,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // item's column.
                 if (dto.Tznr00 == null) dto.Tznr00 = "";
                 // Xmzyid and Tznr00 are parallel '#'-separated lists paired by position, e.g.
-                // "3#5" with "2#7" sets CLM3="2" and CLM5="7". Xmzyid needs at least as many parts
-                // as Tznr00, and each id needs a column from xhlist.
+                // "3#5" with "2#7" sets CLM3="2" and CLM5="7". Values beyond the parts of Xmzyid
+                // are dropped, and each id needs a column from xhlist.
                 string[] xh = dto.Xmzyid.Split('#');
                 string[] tennr = dto.Tznr00.Split('#');
-                for (int j = 0; j < tennr.Length; j++)
+                for (int j = 0; j < tennr.Length && j < xh.Length; j++)
                 {
                     dr["CLM" + xh[j]] = tennr[j];
                 }
