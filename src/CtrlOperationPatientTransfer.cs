@@ -191,11 +191,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 if (brtzxx.Tznr00 == null) brtzxx.Tznr00 = "";
                 xmzyid = brtzxx.Xmzyid.Split('#');
                 string[] tznr00 = brtzxx.Tznr00.Split('#');
-                for (int tznrIndex = 0; tznrIndex < tznr00.Length; tznrIndex++)
+                for (int tznrIndex = 0; tznrIndex < tznr00.Length && tznrIndex < xmzyid.Length; tznrIndex++)
                 {
-                        // Item ids and contents are '#'-joined in parallel; a content list with
-                        // more parts than the id list throws IndexOutOfRange, and a missing column
-                        // name throws ArgumentException, both ending in the warning box.
+                        // Item ids and contents are '#'-joined in parallel; contents beyond the
+                        // id list are dropped, and a missing column name throws
+                        // ArgumentException, ending in the warning box.
                         row2["CLM" + xmzyid[tznrIndex]] = tznr00[tznrIndex];
                     }
             }
