@@ -214,7 +214,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // of Tznr00 belongs to item j of Xmzyid.
                     String[] id0000s = obj.Xmzyid.Split('#');
                     String[] values = obj.Tznr00.Split('#');
-                    for (int j = 0; j < values.Length; j++)
+                    for (int j = 0; j < values.Length && j < id0000s.Length; j++)
                     {
                         // Only items that belong to this form's category get a "CLM" column, so
                         // other ids are skipped here.
