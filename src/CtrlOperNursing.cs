@@ -242,11 +242,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
 					string[] xmzbidArray = brtzxxDTO.Xmzyid.Split('#');
 					string[] tznrArray = brtzxxDTO.Tznr00.Split('#');
-					for (int j = 0; j < tznrArray.Length; j++)
+					for (int j = 0; j < tznrArray.Length && j < xmzbidArray.Length; j++)
 					{
 						// Columns exist only for item ids that belong to this hldlb0, so ids from
-						// other categories are skipped. Xmzyid must split into at least as many
-						// parts as Tznr00, or xmzbidArray[j] goes out of range.
+						// other categories are skipped. Parts of Tznr00 beyond the parts of
+						// Xmzyid are dropped.
 						if (dt1.Columns.Contains("CLM" + xmzbidArray[j]))
 						{
 							r1["CLM" + xmzbidArray[j]] = tznrArray[j];
