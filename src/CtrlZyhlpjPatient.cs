@@ -149,10 +149,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                     // Xmzyid and Tznr00 are parallel '#'-separated lists. Item j of the values
                     // goes into column "CLM" + item j of the ids. For example, Xmzyid
-                    // "72011#72021" with Tznr00 "a#b" sets CLM72011 = "a" and CLM72021 = "b". The
-                    // two lists have to hold the same number of items, and each id needs a column
-                    // built from bq_xmzyb0.
-                    for (int j = 0; j < val.Length; j++)
+                    // "72011#72021" with Tznr00 "a#b" sets CLM72011 = "a" and CLM72021 = "b".
+                    // Values beyond the ids are dropped, and each id needs a column built from
+                    // bq_xmzyb0.
+                    for (int j = 0; j < val.Length && j < strzs.Length; j++)
                     {
                         drOne["CLM" + strzs[j]] = val[j];
                         // For form type "72", each of ten specific item ids that has a non-blank
