@@ -616,9 +616,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // An empty first value is stored as a single space. Later empty values
                             // add nothing between their '#' separators.
                             if (currValue == "")
-                                currValue = ((System.Windows.Forms.TextBox)control).Text == "" ? " " : ((TextBox)control).Text;
+                                currValue = ((System.Windows.Forms.TextBox)control).Text == "" ? " " : ((TextBox)control).Text.Replace("#", "＃");
                             else
-                                currValue = currValue + "#" + ((TextBox)control).Text;
+                                currValue = currValue + "#" + ((TextBox)control).Text.Replace("#", "＃");
                         }
                         else if (control is DevComponents.Editors.DateTimeAdv.DateTimeInput)
                         {
