@@ -849,9 +849,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (ch is TextBox)
                         {
                             if (tznr00 == "")
-                                tznr00 = ((TextBox)ch).Text;
+                                tznr00 = ((TextBox)ch).Text.Replace("#", "＃");
                             else
-                                tznr00 = tznr00 + "#" + ((TextBox)ch).Text;
+                                tznr00 = tznr00 + "#" + ((TextBox)ch).Text.Replace("#", "＃");
                         }
                     }
                 }
