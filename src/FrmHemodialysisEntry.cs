@@ -364,9 +364,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (_c is System.Windows.Forms.TextBox)
                         {
                             if (tznr00 == "")
-                                tznr00 = ((TextBox)_c).Text;
+                                tznr00 = ((TextBox)_c).Text.Replace("#", "＃");
                             else
-                                tznr00 = tznr00 + "#" + ((TextBox)_c).Text;
+                                tznr00 = tznr00 + "#" + ((TextBox)_c).Text.Replace("#", "＃");
                         }
                     }
                 }
