@@ -167,6 +167,32 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job1ConditionSearchListsALongNoteOfTheChosenDay()
+        {
+            const string note = "患者诉右上腹疼痛，程度中等，呈阵发性胀痛，伴恶心未吐，遵医嘱予解痉止痛治疗后疼痛缓解，继续观察";
+            try
+            {
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, LRSJ00)" +
+                    " VALUES (9003, 4014, @p0, '08:00:00', @p1, 1001, @p0, '08:00:00')", TestDate, note);
+                // 病情措施查询 of the sheet's 病情及护理措施 column, for 2099-01-01
+                using (FrmSegmentSearch search = new FrmSegmentSearch(new Bq_tzlb00DTO { Tzlbid = 4014, Hldlb0 = "4", Dw0000 = "9003" }))
+                using (DialogCloser closer = new DialogCloser(search))
+                {
+                    search.Show();
+                    Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(search, "uc_DateTime").Value = new DateTime(2099, 1, 1);
+                    Click(search, "btnSearch_Click");
+                    Assert.Empty(closer.Dialogs);
+                    DataGridViewRow row = Assert.Single(Field<DataGridView>(search, "dgvList").Rows.Cast<DataGridViewRow>());
+                    Assert.Equal(note, row.Cells["clmSegment"].Value);
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
+        [Fact]
         public void Job1ClinicalSheetKeepsAnEditedRowWhenSigningGivesNoSignature()
         {
             try
