@@ -661,5 +661,33 @@ namespace NursingStation.Tests
                 RemoveRows("28");
             }
         }
+
+        [Fact]
+        public void Job32PainSiteTypedWithAHashIsShownAndLoadedWhole()
+        {
+            try
+            {
+                using (FrmPainRecord form = new FrmPainRecord(Patient9003, 900, 600))
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    Inputs(Field<Control>(form, "pnlControl"), 2801).OfType<TextBox>().Single().Text = "右上腹#左下腹";
+                    Click(form, "btnSave_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("保存成功"));
+                }
+                DataRow sheet = OpenReport("CtrlPainRecord", null, "9003", out List<string> dialogs).Rows[0];
+                Assert.Empty(dialogs);
+                Assert.Equal("右上腹＃左下腹", sheet["CLM28010"]);
+                using (FrmPainRecord form = new FrmPainRecord(Patient9003, 900, 600))
+                {
+                    form.Show();
+                    Assert.Equal("右上腹＃左下腹", Inputs(Field<Control>(form, "pnlControl"), 2801).OfType<TextBox>().Single().Text);
+                }
+            }
+            finally
+            {
+                RemoveRows("28");
+            }
+        }
     }
 }
