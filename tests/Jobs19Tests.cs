@@ -277,6 +277,45 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job36TransferRecordIsShownBesideAnEarlierOneWhoseTextHoldsAHash()
+        {
+            long before = LastRowId();
+            try
+            {
+                // an earlier transfer-out record whose skin note was stored with a '#' in it
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                    " VALUES (9003, 8307, '20200101', '08:00:00', '完好#无压疮', '83071', 1001, '20200101', '08:00:00')");
+                using (DialogCloser closer = new DialogCloser { KeepWhen = form => form is FrmOperNurse })
+                using (Timer entry = new Timer { Interval = 100 })
+                {
+                    bool saved = false;
+                    entry.Tick += (sender, e) =>
+                    {
+                        FrmOperNurse section = Application.OpenForms.OfType<FrmOperNurse>().FirstOrDefault(form => form.Visible);
+                        if (section == null || saved)
+                            return;
+                        saved = true;
+                        Control panel = Field<Control>(section, "pnlControl");
+                        foreach (TextBox box in panel.Controls.OfType<TextBox>())
+                            box.Text = "-";
+                        Input(panel, 8301).Text = "内科";
+                        Click(section, "btnSave_Click");
+                    };
+                    entry.Start();
+                    using (FrmZkRecord record = new FrmZkRecord(Patient(9003), "83"))
+                    {
+                        Assert.True(saved);
+                        Assert.Equal("内科", Registered(record, "tableChild").Rows[0]["CLM83011"]);
+                    }
+                }
+            }
+            finally
+            {
+                RemoveRows(9003, "83", before);
+            }
+        }
+
+        [Fact]
         public void Job36OperationHandoverCheckListsTheSavedHandover()
         {
             long before = LastRowId();
