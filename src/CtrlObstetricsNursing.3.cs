@@ -21,6 +21,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     {
         #region 产科护理记录单列表DataGridViewRow单元格格式化
 
+        private static readonly Font editRowFont = new Font("宋体", 9f, FontStyle.Bold);
         /// <summary>
         /// 单元格绘制前处理事件
         /// </summary>
@@ -34,8 +35,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // default blue.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush gridBrush = new SolidBrush(Color.Green);
-                    this.dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9f, FontStyle.Bold);
+                    this.dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
                     if (afterInput)
                         this.dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else
