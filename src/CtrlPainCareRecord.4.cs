@@ -682,6 +682,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             }
         }
 
+        private static readonly Font editRowFont = new Font("宋体", 9, FontStyle.Bold);
         /// <summary>
         /// 描述相同的单元格合并
         /// </summary>
@@ -695,9 +696,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // editing get the bold font and highlight without extra code.
                 if (dgvList.Rows[e.RowIndex].ReadOnly == false)
                 {
-                    Brush bush = new SolidBrush(Color.Green);
-                    
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, FontStyle.Bold);
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
                     if (this.afterInput)
                         dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else
