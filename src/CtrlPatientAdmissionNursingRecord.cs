@@ -471,9 +471,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         {
                             //上述StrTag不能像else if那样判断，因为上述StrTag值随循环而循环。
                             if ((xmzyid.IndexOf('#') < 0) && ((Convert.ToString(item.Tag).Split('|')[1] != "109") && (Convert.ToString(item.Tag).Split('|')[1] != "110") && (Convert.ToString(item.Tag).Split('|')[1] != "111")))
-                                tznr = ((TextBox)item).Text;
+                                tznr = ((TextBox)item).Text.Replace("#", "＃");
                             else
-                                tznr = tznr + "#" + ((TextBox)item).Text;
+                                tznr = tznr + "#" + ((TextBox)item).Text.Replace("#", "＃");
                         }
                         else if (item is ComboBox)
                         {
