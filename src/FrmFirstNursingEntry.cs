@@ -848,7 +848,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         }
                         else if (ch is TextBox)
                         {
-                            if (tznr00 == "")
+                            if (xmzyid.IndexOf('#') < 0)
                                 tznr00 = ((TextBox)ch).Text.Replace("#", "＃");
                             else
                                 tznr00 = tznr00 + "#" + ((TextBox)ch).Text.Replace("#", "＃");
