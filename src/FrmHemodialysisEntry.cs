@@ -363,7 +363,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         }
                         else if (_c is System.Windows.Forms.TextBox)
                         {
-                            if (tznr00 == "")
+                            if (xmzyid.IndexOf('#') < 0)
                                 tznr00 = ((TextBox)_c).Text.Replace("#", "＃");
                             else
                                 tznr00 = tznr00 + "#" + ((TextBox)_c).Text.Replace("#", "＃");
