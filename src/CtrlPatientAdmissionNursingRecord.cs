@@ -503,8 +503,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         }
 
         /// <summary>
-        /// Reloads saved answers into the controls. Only the first row per category id is kept. The
-        /// first row overall supplies the assessment time and the author for permission checks.
+        /// Reloads saved answers into the controls. Only the first row with item ids per category id
+        /// is kept. The first row overall supplies the assessment time and the author for permission
+        /// checks.
         /// </summary>
         private void InitData()
         {
@@ -525,7 +526,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 for (int i = 0; i < extdbbqablbbrlyzlEntityhasttable.Count; i++)
                 {
                     extdbbqablbbrlyzlEntity = (Bq_brtzxxExtDTO)extdbbqablbbrlyzlEntityhasttable[i];
-                    if (!ht.ContainsKey(extdbbqablbbrlyzlEntity.Tzlbid))
+                    if (!ht.ContainsKey(extdbbqablbbrlyzlEntity.Tzlbid) && !string.IsNullOrEmpty(extdbbqablbbrlyzlEntity.Xmzyid))
                         ht.Add(extdbbqablbbrlyzlEntity.Tzlbid, extdbbqablbbrlyzlEntity);
                     if (i == 0)
                     {
