@@ -312,6 +312,39 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job22AdmissionAssessmentLoadsAndPrintsBesideARoutineMeasuresEntryOfItsSheet()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                CtrlPatientAdmissionNursingRecord sheet = new CtrlPatientAdmissionNursingRecord(patient, "26");
+                using (ModalDialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    sheet.ReBindData(patient, "26");
+                    Box(sheet, 2603).Text = "36.8";
+                    Click(sheet, "btnSave_Click");
+                }
+                // the routine-measures sheet (CtrlClinicalNursingRecord) on the same sheet code stores no item ids
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, LRSJ00)" +
+                    " VALUES (9003, 2603, '20261208', '08:00:00', '36.5', 1001, '20261208', '08:00:00')");
+                sheet = new CtrlPatientAdmissionNursingRecord(patient, "26");
+                using (DialogCloser closer = ModalDialogCloser())
+                using (Form form = Host(sheet))
+                {
+                    sheet.ReBindData(patient, "26");
+                    Assert.Equal("36.8", Box(sheet, 2603).Text);
+                    Click(sheet, "btnPrint_Click");
+                    Assert.Equal(new[] { "患者入院护理评估单.frx: " }, closer.Dialogs);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9003, "26");
+            }
+        }
+
+        [Fact]
         public void Job23NeonatalAdmissionChecklistIsSavedAndShownWhenOpenedAgain()
         {
             Vw_bq_zybrlb_ydhlDTO newborn = Patient(9004);
