@@ -132,6 +132,35 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job33To36HandoverFillsInTheLatestWeightAndAnRhPositiveResultInSimplifiedCharacters()
+        {
+            long before = LastRowId();
+            try
+            {
+                // a weight of 9001 entered on a later day, and the Rh result as a simplified-Chinese lab system stores it
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                    " VALUES (9001, 42, '20261203', '13:00:00', '60', NULL, 1001, '20261203', '13:05:00')");
+                Db.Execute("UPDATE JY_JYJG00_DZBL SET BGJYJG = @p0 WHERE BGXMMC = @p1", "阳性", "Rh(D)血型");
+                using (Form host = new Form())
+                using (new DialogCloser(host))
+                {
+                    CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
+                    host.Controls.Add(screen);
+                    host.Show();
+                    Click(screen, "btnAdd_Click");
+                    Dictionary<string, string> values = Prefilled(Field<Control>(screen, "pnlControl"));
+                    Assert.Equal("60kg", values["身高体重"]);
+                    Assert.Equal("A型 Rh(D)+", values["血型"]);
+                }
+            }
+            finally
+            {
+                Db.Execute("UPDATE JY_JYJG00_DZBL SET BGJYJG = @p0 WHERE BGXMMC = @p1", "陽性", "Rh(D)血型");
+                Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND ID0000 > @p0", before);
+            }
+        }
+
+        [Fact]
         public void Job33DeliveryRecordIsSavedAndShownOnTheFirstPage()
         {
             long before = LastRowId();
@@ -427,6 +456,34 @@ namespace NursingStation.Tests
                     Assert.Equal("2", Field<TextBox>(input, "txtYc").Text);
                     Assert.Equal("1", Field<TextBox>(input, "txtCc").Text);
                 }
+                screen.Dispose();
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = 9002 AND ID0000 > @p0", before);
+            }
+        }
+
+        [Fact]
+        public void Job39PartogramDrawsNoFetalHeadDescentForACaesareanAfterACheckWithoutOne()
+        {
+            long before = LastRowId();
+            try
+            {
+                // a check of 9002 with only the dilation, then the caesarean drawn at that check's values
+                Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, LRSJ00) VALUES" +
+                    " (9002, 8600, '20261205', '19:00:00', '1001', 1001, '20261205', '19:00:00')," +
+                    " (9002, 8603, '20261205', '19:00:00', '8', 1001, '20261205', '19:00:00')," +
+                    " (9002, 8600, '20261205', '20:00:00', '1001', 1001, '20261205', '20:00:00')," +
+                    " (9002, 8604, '20261205', '20:00:00', @p0, 1001, '20261205', '20:00:00')", "剖宫产");
+                CtrlPartogramReport screen = new CtrlPartogramReport(Patient(9002));
+                using (DialogCloser closer = new DialogCloser())
+                {
+                    screen.ReBind(Patient(9002));
+                    Assert.Empty(closer.Dialogs);
+                }
+                // the descents of the two seeded checks only: none is made up for the caesarean
+                Assert.Equal(2, Field<System.Collections.IList>(Field<Control>(screen, "partogramReport1"), "fetalHeadPoints").Count);
                 screen.Dispose();
             }
             finally
