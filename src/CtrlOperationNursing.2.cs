@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using com.obvivio.his.model.extdto;
 using Com.Obvivio.NursingStation.Common.Handler;
@@ -311,7 +312,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 //配置中对应的自定义列表头改为临时列名
                 foreach (DataGridViewColumn col in dgvList.Columns)
                 {
-                    if (col.Tag != null && userHeaderList.Contains(Convert.ToString(col.Tag)))
+                    if (col.Tag != null && Regex.IsMatch(userHeaderList, @"(?<!\d)" + Regex.Escape(Convert.ToString(col.Tag)) + @"(?!\d)"))
                     {
                         // Tag 5016 gets a fixed placeholder, and other configured custom columns
                         // get a generic one, until a saved header replaces it below.
