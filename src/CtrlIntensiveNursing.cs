@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Com.Obvivio.NursingStation.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
@@ -212,9 +213,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 if (reset) headList = handler.GetBqbrhlbtList(patient.Zyid00, tzlbidStr);
                 foreach (DataGridViewColumn item in dgvList.Columns)
                 {
-                    // Matching is a substring test on the id list, so tag 1 also matches a list
-                    // containing "12".
-                    if (item.Tag != null && tzlbidStr.Contains(Convert.ToString(item.Tag)))
+                    // The tag matches only as a whole id of the list, so tag 1 does not match a
+                    // list containing only "12".
+                    if (item.Tag != null && Regex.IsMatch(tzlbidStr, @"(?<!\d)" + Regex.Escape(Convert.ToString(item.Tag)) + @"(?!\d)"))
                     {
                         item.HeaderText = Convert.ToString(ht[Convert.ToString(item.Tag)]);
                     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
@@ -378,9 +379,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 //显示自定义列引用名
                 foreach (DataGridViewColumn dgc in dgvList.Columns)
                 {
-                    // Contains is a substring test on the Tzlbid list, so a Tag whose text appears
-                    // anywhere inside that list is relabelled.
-                    if (dgc.Tag != null && tzlbids.Contains(Convert.ToString(dgc.Tag)))
+                    // A Tag whose id (its first field) is a whole id of the Tzlbid list is
+                    // relabelled.
+                    if (dgc.Tag != null && Regex.IsMatch(tzlbids, @"(?<!\d)" + Regex.Escape(Convert.ToString(dgc.Tag).Split(',')[0]) + @"(?!\d)"))
                         dgc.HeaderText = "自定义";
                 }
 

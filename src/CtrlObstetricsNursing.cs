@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.ResidentControl;
@@ -205,9 +206,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     headList = handler.GetBqbrhlbtList(this.patient.Zyid00, tzlbid);
                 foreach (DataGridViewColumn clm in dgvList.Columns)
                 {
-                    // Columns whose tag text appears inside the configured id string are reset to
+                    // Columns whose tag text is a whole id of the configured id string are reset to
                     // the placeholder header before saved headers for this page are applied.
-                    if (clm.Tag != null && (tzlbid).Contains(Convert.ToString(clm.Tag)))
+                    if (clm.Tag != null && Regex.IsMatch(tzlbid, @"(?<!\d)" + Regex.Escape(Convert.ToString(clm.Tag)) + @"(?!\d)"))
                         clm.HeaderText = "自定义";
                 }
                 if (headList != null && headList.Count > 0)
