@@ -87,7 +87,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // otherwise.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush gridBrush = new SolidBrush(Color.Green);
                     dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     //逐行缓录
                     if (afterInput)

@@ -662,6 +662,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
         #region 单元格自动合并（体温类别填写相同显示为一个单元格，体温也相同） 体温类别的条件：1、列信息里签名属性为 0-0-0-0 2、记录日期属性为 1（单元格合并）
 
+        private static readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         private void dgvList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             // Negative indices mean header cells. Those are skipped.
@@ -670,8 +671,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // Editable rows are shown in bold, and their background reflects afterInput.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush gridBrush = new SolidBrush(Color.Green);//网格线颜色
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, FontStyle.Bold);
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
 
                     if(afterInput)
                        dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249,204,226);  

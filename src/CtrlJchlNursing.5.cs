@@ -363,6 +363,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         #endregion
 
         #region 作废相关
+        private static readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         /// <summary>
         /// 合并同一列中值相同的相邻单元格
         /// </summary>
@@ -375,8 +376,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     // Editable rows are bold, with a pink background after input and light blue
                     // otherwise, so they stand apart from saved read-only rows.
-                    Brush brush = new SolidBrush(Color.Green);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, FontStyle.Bold);
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     if (afterInput)
                         dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else

@@ -621,6 +621,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         }
         #endregion
         #region 合并行背景颜色绘制等
+        private static readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         private void dgvList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
@@ -629,8 +630,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // mark the entry being edited.
                 if (!this.dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush brush = new SolidBrush(Color.Green);
-                    this.dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9, FontStyle.Bold);
+                    this.dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     if (afterInput)
                         this.dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else

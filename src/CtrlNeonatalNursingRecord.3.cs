@@ -274,6 +274,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             }
         }
 
+        private static readonly Font rowBoldFont = new Font("宋体", 9.0f, FontStyle.Bold);
         private void dgvList_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
@@ -282,8 +283,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // Editable rows are drawn bold. Their colour depends on afterInput.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush gridBrush = new SolidBrush(Color.Green);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9.0f, FontStyle.Bold);
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     if (afterInput)
                         dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else

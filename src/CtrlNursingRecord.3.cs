@@ -740,6 +740,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             }
         }
 
+        private static readonly Font rowBoldFont = new Font("宋体", 9.0f, FontStyle.Bold);
         /// <summary>
         /// 设置背景颜色
         /// </summary>
@@ -753,8 +754,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // and blue otherwise.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    Brush brush = new SolidBrush(Color.Green);
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = new Font("宋体", 9.0f, FontStyle.Bold);
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     if (afterInput)
                         dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else
