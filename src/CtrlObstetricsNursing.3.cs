@@ -21,7 +21,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
     {
         #region 产科护理记录单列表DataGridViewRow单元格格式化
 
-        private static readonly Font editRowFont = new Font("宋体", 9f, FontStyle.Bold);
+        private static readonly Font rowBoldFont = new Font("宋体", 9f, FontStyle.Bold);
         /// <summary>
         /// 单元格绘制前处理事件
         /// </summary>
@@ -35,7 +35,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // default blue.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    this.dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
+                    this.dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     if (afterInput)
                         this.dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else

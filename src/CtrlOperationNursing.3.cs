@@ -580,7 +580,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             }
 
         }
-        private static readonly Font editRowFont = new Font("宋体", 9, FontStyle.Bold);
+        private static readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         /// <summary>
         /// 设计DataGridView界面
         /// </summary>
@@ -595,7 +595,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     // Rows open for editing get bold text and a blue background to set them apart
                     // from locked rows.
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
                 }
                 // A date cell of "0000-00-00000000" marks a totals row; its cells are merged and

@@ -682,7 +682,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             }
         }
 
-        private static readonly Font editRowFont = new Font("宋体", 9, FontStyle.Bold);
+        private static readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         /// <summary>
         /// 描述相同的单元格合并
         /// </summary>
@@ -696,7 +696,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // editing get the bold font and highlight without extra code.
                 if (dgvList.Rows[e.RowIndex].ReadOnly == false)
                 {
-                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
+                    dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                     if (this.afterInput)
                         dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(249, 204, 226);
                     else

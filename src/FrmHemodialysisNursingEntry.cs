@@ -36,7 +36,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         private ArrayList pubList = new ArrayList();
         private ClininalNursingHandler handler = null;
         private string xmlbid = "";//项目类别ID
-        private static readonly Font editRowFont = new Font("宋体", 9, FontStyle.Bold);
+        private static readonly Font rowBoldFont = new Font("宋体", 9, FontStyle.Bold);
         public FrmHemodialysisNursingEntry(string xmlbid, string ID0000, Vw_bq_zybrlb_ydhlDTO patient, string hldlb0)
         {
             InitializeComponent();
@@ -723,7 +723,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     using (Brush myBrush = new SolidBrush(Color.Green))
                     {
-                        if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != editRowFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = editRowFont;
+                        if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != rowBoldFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
                         if (dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.FromArgb(187, 216, 255)) dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
                     }
                 }
