@@ -423,10 +423,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                     + (strOil == "" ? "" : " 其中" + strOil);
                                 arr.Add(newTotalIntake);
                             }
-                            // The new window starts at 07:00 on this record's date, whatever the
-                            // record's own time. Totals and per-drain sums restart at zero.
-                            jzrq00 = dto.Jlrq00;
-                            qsrq00 = dto.Jlrq00;
+                            // The new window starts at 07:00 on this record's date, or the day
+                            // before for a record at or before 07:00. Totals and per-drain sums
+                            // restart at zero.
+                            jzrq00 = dto.Jlrqsj.Substring(9, 5).CompareTo("07:00") <= 0 ? Convert.ToDateTime(dto.Jlrq00.Substring(0, 4) + "-" + dto.Jlrq00.Substring(4, 2) + "-" + dto.Jlrq00.Substring(6, 2)).AddDays(-1).ToString("yyyyMMdd") : dto.Jlrq00;
+                            qsrq00 = jzrq00;
                             qssj00 = "07:00";
                             sumIntake = 0;
                             sumOut = 0;
