@@ -213,14 +213,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         var stringList = s.Split(',');
                         // Item 0 is the column's category id, item 1 its width, item 2 its header
-                        // or type, and item 3 an extra value stored in Tag. A two-item entry fails
-                        // at index 2, and a three-item entry that is not a date or time fails at
-                        // index 3. Either way the catch ends the setup of all remaining columns.
+                        // or type, and item 3 an extra value stored in Tag. A two- or three-item
+                        // entry leaves the Tag's second part empty.
                         if (stringList.Length == 2 || stringList.Length == 3 || stringList.Length == 4)
                         {
                             // Date and time columns only become visible; they keep their designer
                             // width and Tag.
-                            if (stringList[2] == "日期" || stringList[2] == "时间")
+                            if (stringList.Length > 2 && (stringList[2] == "日期" || stringList[2] == "时间"))
                             {
                                 dataGridViewColumn.Visible = true;
                             }
@@ -229,7 +228,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 dataGridViewColumn.Visible = true;
                                 dataGridViewColumn.Width = Convert.ToInt32(stringList[1]);
                                 if(dataGridViewColumn!=clmDateTime)
-                                    dataGridViewColumn.Tag = Convert.ToString(stringList[0]) + "," + Convert.ToString(stringList[3]);
+                                    dataGridViewColumn.Tag = Convert.ToString(stringList[0]) + "," + (stringList.Length > 3 ? Convert.ToString(stringList[3]) : "");
                                 if (stringList.Length == 4)
                                     dataGridViewColumn.HeaderText = stringList[2];
                             }

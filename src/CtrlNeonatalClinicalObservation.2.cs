@@ -150,7 +150,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
 							clm.Width = System.Convert.ToInt32(pairs[1]);
 							// The Tag holds the item id and the field suffix as "id,suffix". Save
 							// splits part 0 and binding splits part 1.
-							if (clm != clmDateTime) clm.Tag = System.Convert.ToString(pairs[0]) + "," + System.Convert.ToString(pairs[3]);
+							if (clm != clmDateTime) clm.Tag = System.Convert.ToString(pairs[0]) + "," + (pairs.Length > 3 ? System.Convert.ToString(pairs[3]) : "");
                             if (pairs.Length == 4) clm.HeaderText = pairs[2];//更新表头
 						}
 					} else {
