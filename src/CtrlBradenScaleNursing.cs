@@ -368,9 +368,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 string currks = "";
                 string cwh = "";
                 // The first transfer record's start date anchors the lookup of the current
-                // department and bed. The list must therefore have at least one element.
+                // department and bed. With no record it is empty.
                 ArrayList currksal = handler.GetBrldxxList(patient.Zyid00);
-                string cwqsrq00 = ((Bq_brldxxDTO)currksal[0]).Qsrq00;
+                string cwqsrq00 = currksal.Count > 0 ? ((Bq_brldxxDTO)currksal[0]).Qsrq00 : "";
                 currks = handler.DisplayKsChangeMess(System.DateTime.Now.ToString("yyyyMMdd"), cwqsrq00, currksal, "8", 1, Convert.ToString(patient.Zyid00));
                 cwh = handler.DisplayCwldxx(System.DateTime.Now.ToString("yyyyMMdd"), cwqsrq00, currksal, "8", 1, Convert.ToString(patient.Zyid00));
                 // With no bed-move record found, the admission bed number is shown.

@@ -281,11 +281,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 string ks = "";
                 string beds = "";
                 ArrayList list3 = handler.GetBrldxxList(patient.Zyid00);
-                // list3 must hold at least one transfer record, since its first entry supplies the
-                // start date for both the ward text and the bed text; an empty list throws and the
-                // whole report is skipped.
-                ks = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), ((Bq_brldxxDTO)list3[0]).Qsrq00, list3, "37", 1,Convert.ToString(patient.Zyid00));
-                beds = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), ((Bq_brldxxDTO)list3[0]).Qsrq00, list3, "37", 1,Convert.ToString(patient.Zyid00));                
+                // The first transfer record of list3 supplies the start date for both the ward text
+                // and the bed text; with no record the start date is empty.
+                ks = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (list3.Count > 0 ? ((Bq_brldxxDTO)list3[0]).Qsrq00 : ""), list3, "37", 1,Convert.ToString(patient.Zyid00));
+                beds = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), (list3.Count > 0 ? ((Bq_brldxxDTO)list3[0]).Qsrq00 : ""), list3, "37", 1,Convert.ToString(patient.Zyid00));                
                 // With no bed transfer text, the admission bed number on the patient is shown
                 // instead.
                 if (beds == "")

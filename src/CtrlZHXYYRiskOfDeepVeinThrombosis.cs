@@ -208,8 +208,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList ldlist = handler.GetBrldxxList(patient.Zyid00);
 
                 // The first transfer record's start date is the start of the range for both the
-                // ward and bed texts.
-                string qsrq = ((Bq_brldxxDTO)ldlist[0]).Qsrq00;
+                // ward and bed texts; with no record it is empty.
+                string qsrq = ldlist.Count > 0 ? ((Bq_brldxxDTO)ldlist[0]).Qsrq00 : "";
                 string cwxx3 = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), qsrq, ldlist, HLDLB0, 1, Convert.ToString(patient.Zyid00));
                 cwxx2 = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), qsrq, ldlist, HLDLB0, 1, Convert.ToString(patient.Zyid00));
                 // If there is no bed-move text, the admission bed number is shown instead.

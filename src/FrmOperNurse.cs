@@ -532,7 +532,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // The returned text may hold a chain such as "A->B->C". Splitting on
                             // '>' gives "A-", "B-", "C", and the last two parts rejoin as "B->C",
                             // the latest move only.
-                            bc00 = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), ((com.obvivio.his.model.dto.Bq_brldxxDTO)ksArray[0]).Qsrq00, ksArray, hldlb0, 1, Convert.ToString(zyid00));
+                            bc00 = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (ksArray.Count > 0 ? ((com.obvivio.his.model.dto.Bq_brldxxDTO)ksArray[0]).Qsrq00 : ""), ksArray, hldlb0, 1, Convert.ToString(zyid00));
                             string[] vals = null;
                             if (bc00.Contains("->"))
                             {
