@@ -205,12 +205,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         entity.Tznr00 = "";
 
                     // Xmzyid and Tznr00 are parallel '#'-separated lists: the m-th id names column
-                    // "CLM"+id and takes the m-th content. The loop runs over the contents, so a
-                    // record with more contents than ids throws here and the outer catch leaves
-                    // the preview unprepared.
+                    // "CLM"+id and takes the m-th content. The loop stops at the shorter list, so
+                    // contents beyond the last id are dropped.
                     string[] XmlbidTemp = entity.Xmzyid.Split('#');     //项目ID
                     string[] TznrTemp = entity.Tznr00.Split('#');       //项目内容
-                    for (int m = 0; m < TznrTemp.Length; m++)
+                    for (int m = 0; m < TznrTemp.Length && m < XmlbidTemp.Length; m++)
                     {
                         // Ids with no matching column are dropped quietly, so only item ids under
                         // nursing category 37 reach the report; a later record for the same id
