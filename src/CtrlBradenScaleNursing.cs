@@ -270,11 +270,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         if (dto.Tznr00 == null) dto.Tznr00 = "";
                         // Multi-select entries store parallel '#'-separated lists. Xmzyid holds
-                        // the column ids and Tznr00 the values, matched by position. Xmzyid must
-                        // have at least as many parts as Tznr00.
+                        // the column ids and Tznr00 the values, matched by position. Values
+                        // beyond the last part of Xmzyid are dropped.
                         string[] BigtypesS = dto.Xmzyid.Split('#');
                         string[] itemvaluesS = dto.Tznr00.Split('#');
-                        for (int j = 0; j < itemvaluesS.Length; j++)
+                        for (int j = 0; j < itemvaluesS.Length && j < BigtypesS.Length; j++)
                         {
                             dr["CLM" + BigtypesS[j] + "_" + rowindex.ToString()] = itemvaluesS[j];
                         }
@@ -526,7 +526,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         //多选项目拼接列
                         string[] BigtypesS = dto.Xmzyid.Split('#');
                         string[] itemvaluesS = dto.Tznr00.Split('#');
-                        for (int j = 0; j < itemvaluesS.Length; j++)
+                        for (int j = 0; j < itemvaluesS.Length && j < BigtypesS.Length; j++)
                         {
                             dr["CLM" + BigtypesS[j] + "_" + rowindex.ToString()] = itemvaluesS[j];
                         }
@@ -710,7 +710,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         if (dto.Tznr00 == null) dto.Tznr00 = "";
                         string[] BigtypesS = dto.Xmzyid.Split('#');
                         string[] itemvaluesS = dto.Tznr00.Split('#');
-                        for (int j = 0; j < itemvaluesS.Length; j++)
+                        for (int j = 0; j < itemvaluesS.Length && j < BigtypesS.Length; j++)
                         {
                             dr["CLM" + BigtypesS[j] + "_" + rowindex.ToString()] = itemvaluesS[j];
                         }

@@ -558,7 +558,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (tempBrtzxx.Tznr00 == null) tempBrtzxx.Tznr00 = "";
                     Xmzyid = tempBrtzxx.Xmzyid.Split('#');
                     String[] tempTznr00 = tempBrtzxx.Tznr00.Split('#');
-                    for (int i = 0; i < tempTznr00.Length; i++)
+                    for (int i = 0; i < tempTznr00.Length && i < Xmzyid.Length; i++)
                         row["CLM" + Xmzyid[i]] = tempTznr00[i];
                 }
                 tablemx.Rows.Add(row);

@@ -110,11 +110,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (string.IsNullOrEmpty(dtoitem.Xmzyid)) continue;
                     if (dtoitem.Tznr00 == null) dtoitem.Tznr00 = "";
                     // Ids and values are parallel '#'-separated lists, e.g. "3#7" with "120#80"
-                    // puts 120 in CLM3 and 80 in CLM7. The loop runs over the values, so a values
-                    // list longer than the ids list throws IndexOutOfRange.
+                    // puts 120 in CLM3 and 80 in CLM7. The loop stops at the shorter list, so
+                    // values beyond the last id are dropped.
                     string[] xmzyid = dtoitem.Xmzyid.Split('#');
                     string[] tznr00 = dtoitem.Tznr00.Split('#');
-                    for (int j = 0; j < tznr00.Length; j++)
+                    for (int j = 0; j < tznr00.Length && j < xmzyid.Length; j++)
                     {
                         // Ids with no header column are dropped silently.
                         if(dtTransProj.Columns.Contains("CLM" + xmzyid[j])) drProj["CLM" + xmzyid[j]] = tznr00[j];

@@ -275,9 +275,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                     ext = (Bq_brtzxxExtDTO)valuelist[j];
                                     string[] strxs = ext.Xmzyid.Split('#');
                                     string[] strxvs = (ext.Tznr00 ?? "").Split('#');
-                                    // Here the loop is bounded by the values alone, and every id
+                                    // Here the loop stops at the last value or id, and every id
                                     // must already be a column of dtChild.
-                                    for (int k = 0; k < strxvs.Length; k++)
+                                    for (int k = 0; k < strxvs.Length && k < strxs.Length; k++)
                                     {
                                         drChild["CLM" + strxs[k]] = strxvs[k];
                                         if (dtChild.Rows.Count == 0) drChild["CLMS" + strxs[k]] = (strxvs[k] == null ? "0" : (strxvs[k].Trim() == "" ? "0" : strxvs[k]));

@@ -517,9 +517,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (bq_brtzxxDTO.Tznr00 == null) bq_brtzxxDTO.Tznr00 = "";
                     string[] str1 = bq_brtzxxDTO.Xmzyid.Split('#');
                     string[] str2 = bq_brtzxxDTO.Tznr00.Split('#');
-                    // This indexes ids by the value position, so a record with more values than
-                    // ids throws IndexOutOfRange.
-                    for (int k = 0; k < str2.Length; k++)
+                    // This indexes ids by the value position; values beyond the last id are
+                    // dropped.
+                    for (int k = 0; k < str2.Length && k < str1.Length; k++)
                         dr1["CLM" + str1[k]] = str2[k];
                 }
                 alList.Clear();
@@ -539,7 +539,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (bq_brtzxxDTO.Tznr00 == null) bq_brtzxxDTO.Tznr00 = "";
                     string[] str1 = bq_brtzxxDTO.Xmzyid.Split('#');
                     string[] str2 = bq_brtzxxDTO.Tznr00.Split('#');
-                    for (int k = 0; k < str2.Length; k++)
+                    for (int k = 0; k < str2.Length && k < str1.Length; k++)
                         dr1["CLM" + str1[k]] = str2[k];
                 }
                 dt1.Rows.Add(dr1);

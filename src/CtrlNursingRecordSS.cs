@@ -504,7 +504,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // belongs to the item id at position j.
                     string[] items = brtzxxEntity.Xmzyid.Split('#');
                     string[] values = brtzxxEntity.Tznr00.Split('#');
-                    for (int j = 0; j < values.Length; j++)
+                    for (int j = 0; j < values.Length && j < items.Length; j++)
                     {
                         // Item ids with no matching column are skipped rather than added.
                         if (tableChild.Columns.Contains("CLM" + items[j]))

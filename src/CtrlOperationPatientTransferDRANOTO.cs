@@ -158,11 +158,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         bEntity.Tznr00 = "";
                     var table = bEntity.Xmzyid.Split('#');
                     var tableVal = bEntity.Tznr00.Split('#');
-                    for (int k = 0; k < tableVal.Length; k++)
+                    for (int k = 0; k < tableVal.Length && k < table.Length; k++)
                     {
                         // Every id in Xmzyid must already be a column from the list loaded above,
-                        // or the indexer throws. Tznr00 must not have more '#' parts than Xmzyid,
-                        // or table[k] runs past the end.
+                        // or the indexer throws. '#' parts of Tznr00 beyond the last id of Xmzyid
+                        // are dropped.
                         dr["CLM" + table[k]] = tableVal[k];
                     }
                     //数据手术序号

@@ -85,14 +85,13 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                         recordEntity.Tznr00 = "";
                     // Xmzyid and Tznr00 are parallel '#'-separated lists: the n-th content belongs
-                    // to the n-th item id. If Tznr00 has more parts than Xmzyid, xmzyid[n] throws
-                    // and aborts printing.
+                    // to the n-th item id. Parts of Tznr00 beyond the last item id are dropped.
                     xmzyid = recordEntity.Xmzyid.Split('#');
                     infoArr = recordEntity.Tznr00.Split('#');
                     // Maximum characters of item 944 on its first printed line; e.g. a
                     // 50-character value prints 38 in CLM944 and the remaining 12 in CLM944_1.
                     int yl = 38;
-                    for (int n = 0; n < infoArr.Length; n++)
+                    for (int n = 0; n < infoArr.Length && n < xmzyid.Length; n++)
                     {
                         // Matching against ",944," with commas on both sides keeps ids such as
                         // "94" or "9440" from matching.

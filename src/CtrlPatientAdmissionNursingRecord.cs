@@ -685,7 +685,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // DataRow indexer throws.
                     string[] xmzyids = entityhasTable.Xmzyid.Split('#');
                     string[] tznrs = entityhasTable.Tznr00.Split('#');
-                    for (int f = 0; f < tznrs.Length; f++)
+                    for (int f = 0; f < tznrs.Length && f < xmzyids.Length; f++)
                     {
                         if (xmzyids[f] == "232" || xmzyids[f] == "233")
                         {
