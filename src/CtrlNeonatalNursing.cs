@@ -626,9 +626,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (ctr is TextBox)
                         {
                             if (listValue == "")
-                                listValue = (((TextBox)ctr).Text == "" ? " " : ((TextBox)ctr).Text);
+                                listValue = (((TextBox)ctr).Text == "" ? " " : ((TextBox)ctr).Text.Replace("#", "＃"));
                             else
-                                listValue = listValue + "#" + ((TextBox)ctr).Text;
+                                listValue = listValue + "#" + ((TextBox)ctr).Text.Replace("#", "＃");
                         }
                     }
                 }
@@ -746,9 +746,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (ctr is TextBox)
                         {
                             if (listValue == "")
-                                listValue = (((TextBox)ctr).Text == "" ? " " : ((TextBox)ctr).Text);
+                                listValue = (((TextBox)ctr).Text == "" ? " " : ((TextBox)ctr).Text.Replace("#", "＃"));
                             else
-                                listValue = listValue + "#" + ((TextBox)ctr).Text;
+                                listValue = listValue + "#" + ((TextBox)ctr).Text.Replace("#", "＃");
                         }
                     }
                 }

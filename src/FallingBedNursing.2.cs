@@ -510,7 +510,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             }
                         }
                         else if (c is System.Windows.Forms.TextBox)
-                            tznr00 = tznr00 == "" ? (((System.Windows.Forms.TextBox)c).Text == "" ? " " : ((System.Windows.Forms.TextBox)c).Text) : tznr00 + "#" + ((System.Windows.Forms.TextBox)c).Text;
+                            tznr00 = tznr00 == "" ? (((System.Windows.Forms.TextBox)c).Text == "" ? " " : ((System.Windows.Forms.TextBox)c).Text.Replace("#", "＃")) : tznr00 + "#" + ((System.Windows.Forms.TextBox)c).Text.Replace("#", "＃");
                         else if (c is System.Windows.Forms.DateTimePicker)
                         {
                             // The picker overwrites the content, so a DateTimePicker should be the

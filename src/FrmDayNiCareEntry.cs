@@ -583,9 +583,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else if (ct is TextBox)
                         {
                             if (Tznr00 == "")
-                                Tznr00 = ((TextBox)ct).Text == "" ? " " : ((TextBox)ct).Text;
+                                Tznr00 = ((TextBox)ct).Text == "" ? " " : ((TextBox)ct).Text.Replace("#", "＃");
                             else
-                                Tznr00 = Tznr00 + "#" + ((TextBox)ct).Text;
+                                Tznr00 = Tznr00 + "#" + ((TextBox)ct).Text.Replace("#", "＃");
                         }
                         else if (ct is DevComponents.Editors.DateTimeAdv.DateTimeInput)
                         {

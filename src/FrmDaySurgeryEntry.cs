@@ -584,9 +584,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // Otherwise the next value would be taken as the first one and its '#'
                             // separator dropped, which would shift the positions against Xmzyid.
                             if (tztxj0 == "")
-                                tztxj0 = ((TextBox)cntl).Text == "" ? " " : ((TextBox)cntl).Text;
+                                tztxj0 = ((TextBox)cntl).Text == "" ? " " : ((TextBox)cntl).Text.Replace("#", "＃");
                             else
-                                tztxj0 = tztxj0 + "#" + ((TextBox)cntl).Text;
+                                tztxj0 = tztxj0 + "#" + ((TextBox)cntl).Text.Replace("#", "＃");
                         }
                         else if (cntl is DateTimeInput)
                         {

@@ -1470,8 +1470,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // An empty first textbox is stored as a single space, so tznr00 is no
                             // longer "" and the next value gets its '#' separator. An empty later
                             // textbox adds nothing after its '#', so "a##c" keeps three positions.
-                            if (tznr00 == "") tznr00 = ((TextBox)c).Text == "" ? " " : ((TextBox)c).Text;
-                            else tznr00 = tznr00 + "#" + ((TextBox)c).Text;
+                            if (tznr00 == "") tznr00 = ((TextBox)c).Text == "" ? " " : ((TextBox)c).Text.Replace("#", "＃");
+                            else tznr00 = tznr00 + "#" + ((TextBox)c).Text.Replace("#", "＃");
                         }
                     }
                 }

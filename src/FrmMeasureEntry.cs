@@ -207,7 +207,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                     else if (ctrl is TextBox)
                     {
-                        tznr = value0 == "" ? ((TextBox)ctrl).Text : tznr + "#" + ((TextBox)ctrl).Text;
+                        tznr = value0 == "" ? ((TextBox)ctrl).Text.Replace("#", "＃") : tznr + "#" + ((TextBox)ctrl).Text.Replace("#", "＃");
                     }
                     value0 = value0 == "" ? value : value0 + "#" + value;
                 }

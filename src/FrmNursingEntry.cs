@@ -398,8 +398,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // the next control look like the first one and drop its '#'. For
                             // example, inputs "" and "abc" give " #abc", keeping two positions
                             // instead of collapsing to "abc".
-                            if (tznr00 == "") tznr00 = ((TextBox)one).Text == "" ? " " : ((TextBox)one).Text;
-                            else tznr00 = tznr00 + "#" + ((TextBox)one).Text;
+                            if (tznr00 == "") tznr00 = ((TextBox)one).Text == "" ? " " : ((TextBox)one).Text.Replace("#", "＃");
+                            else tznr00 = tznr00 + "#" + ((TextBox)one).Text.Replace("#", "＃");
                         }
                     }
                 }

@@ -736,9 +736,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             // item, so an empty string would drop the next '#' and shift every
                             // later value to the wrong item id.
                             if (tznr == "")
-                                tznr = ((TextBox)control).Text == "" ? " " : ((TextBox)control).Text;
+                                tznr = ((TextBox)control).Text == "" ? " " : ((TextBox)control).Text.Replace("#", "＃");
                             else
-                                tznr = tznr + "#" + ((TextBox)control).Text;
+                                tznr = tznr + "#" + ((TextBox)control).Text.Replace("#", "＃");
                         }
                         else if (control is DevComponents.Editors.DateTimeAdv.DateTimeInput)
                         {
