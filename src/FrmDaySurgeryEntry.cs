@@ -160,9 +160,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // width.
                         y += lbl.Size.Width;
 
-                        // The id is added to the comma list only once. The check is a substring
-                        // test on the joined string.
-                        if (!tzlbids.Contains(Convert.ToString(tzlbfid)))
+                        // The id is added to the comma list only once. The check matches the id
+                        // whole against the joined string.
+                        if (!("," + tzlbids + ",").Contains("," + Convert.ToString(tzlbfid) + ","))
                         {
                             if (tzlbids == "")
                             {
@@ -377,9 +377,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 {
                     tzxx = (Bq_brtzxxExtDTO)blist[i];
                     if (!htb.ContainsKey(tzxx.Tzlbid)) htb.Add(tzxx.Tzlbid, tzxx);
-                    // Collects the ids to delete on save. The test is a substring match against
+                    // Collects the ids to delete on save. The test is a whole-id match against
                     // the comma list.
-                    if (tzlbids.Contains(Convert.ToString(tzxx.Tzlbid)))
+                    if (("," + tzlbids + ",").Contains("," + Convert.ToString(tzxx.Tzlbid) + ","))
                     {
                         if (id0000s == "") id0000s = tzxx.Id0000.ToString();
                         else id0000s = id0000s + "," + tzxx.Id0000.ToString();
