@@ -167,6 +167,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                     int ks = System.Convert.ToInt32(cmbYm.Text);
                     int js = System.Convert.ToInt32(cmbJzym.Text);
+                    if (js < ks)
+                    {
+                        MessageBox.Show("截止页码不能小于起始页码", "确定", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     // Every header row found in the page range is removed, with Opflag 3, before
                     // the new rows are written.
                     System.Collections.ArrayList list = CommonHandler.getComboxList("BTNR00", "ID0000", "BQ_BRHLBT", " WHERE YM0000>=" + Convert.ToString(ks) + " AND YM0000<=" + Convert.ToString(js) + " AND TZLBID=" + Convert.ToString(System.Convert.ToInt16(tzlbids)) + " AND ZYID00=" + Convert.ToString(zyid00), null, null, -1);
@@ -178,9 +183,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         para1.Id0000 = System.Convert.ToInt64(id0000chzy);
                         diccl.BqBrhlbtWh(para1);
                     }
-                    // One header row is inserted with Opflag 1 per page, bounds included; if the
-                    // start page is after the end page nothing is inserted, yet SFDBT is still
-                    // set.
+                    // One header row is inserted with Opflag 1 per page, bounds included.
                     for (int i = ks; i <= js; i++)
                     {
                         var para = new Bq_brhlbtExtDTO();
