@@ -229,6 +229,30 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void Job34OperationNameTypedWithAHashIsShownAndLoadedWhole()
+        {
+            long before = LastRowId();
+            try
+            {
+                List<string> dialogs = FillAndSave(new FrmOperNurse("手术情况", "9003", 908, 150, "20261208", "手术情况", "63"),
+                    "btnSave_Click", new Dictionary<int, string> { { 6308, "阑尾切除术#二次" } });
+                Assert.Contains(dialogs, text => text.Contains("保存成功"));
+                OpenScreen("CtrlOperNursing", "63", "9003", screen =>
+                    Assert.Equal("阑尾切除术＃二次", Registered(screen, "dt1").Rows[0]["CLM63081"]));
+                using (FrmOperNurse form = new FrmOperNurse("手术情况", "9003", 908, 150, "20261208", "手术情况", "63"))
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    form.Show();
+                    Assert.Equal("阑尾切除术＃二次", Input(Field<Control>(form, "pnlControl"), 6308).Text);
+                }
+            }
+            finally
+            {
+                RemoveRows(9003, "63", before);
+            }
+        }
+
+        [Fact]
         public void Job35HandoverRecordIsAddedSavedAndListed()
         {
             long before = LastRowId();
