@@ -14,11 +14,11 @@ using static NursingStation.Tests.ScreenAccess;
 namespace NursingStation.Tests
 {
     /// <summary>
-    /// Jobs 13-19 (glucose, ketone, blood pressure and ward batch entry) and 41-44 (maintenance screens): the screens
+    /// Glucose, ketone, blood pressure and ward batch entry, and the maintenance screens: the screens
     /// load what the handler layer stored, and the ward batch screens save through their own save buttons. Records go
     /// on far-future dates (2099-12-2x) or on patient 9003 and are removed again.
     /// </summary>
-    public class Jobs16Tests
+    public class MonitoringAndMaintenanceTests
     {
         private readonly ClininalNursingHandler handler = new ClininalNursingHandler();
 
@@ -36,7 +36,7 @@ namespace NursingStation.Tests
             grid.Columns.Cast<DataGridViewColumn>().Single(column => Convert.ToString(column.Tag).StartsWith(tag + "|")).Index;
 
         [Fact]
-        public void Job13GlucoseSheetShowsADaysReadingsInOneRowAndTheEntryDialogFindsThem()
+        public void GlucoseSheetShowsADaysReadingsInOneRowAndTheEntryDialogFindsThem()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             handler.InsertBrtzxx(new ArrayList { Reading(9003, 3000, "20991220", "00:00:00", "6.5"), Reading(9003, 3001, "20991220", "00:00:00", "8.1") });
@@ -67,7 +67,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job14RealTimeGlucoseShowsGlucoseAndKetoneOfOneTimeInOneRowAndDeletesThemByTheRowsTime()
+        public void RealTimeGlucoseShowsGlucoseAndKetoneOfOneTimeInOneRowAndDeletesThemByTheRowsTime()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             handler.InsertBrtzxx(new ArrayList { Reading(9003, 1800, "20991221", "10:20:00", "7.2"), Reading(9003, 1801, "20991221", "10:20:00", "0.4") });
@@ -96,7 +96,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job15KetoneSheetShowsTheKetoneReadingsOfTheDay()
+        public void KetoneSheetShowsTheKetoneReadingsOfTheDay()
         {
             handler.InsertBrtzxx(new ArrayList { Reading(9003, 7700, "20991222", "00:00:00", "0.6"), Reading(9003, 7707, "20991222", "00:00:00", "复测") });
             try
@@ -116,7 +116,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job16WardGlucoseBatchEntrySavesChangesAndDeletesTheDaysValues()
+        public void WardGlucoseBatchEntrySavesChangesAndDeletesTheDaysValues()
         {
             CtrlBloodBatchEntry screen = new CtrlBloodBatchEntry();
             try
@@ -153,7 +153,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job17WardBloodPressureEntrySavesAValuePerTimeColumn()
+        public void WardBloodPressureEntrySavesAValuePerTimeColumn()
         {
             // started from another folder (build.sh run starts it from the checkout root): the start finds the settings
             string started = Environment.CurrentDirectory;
@@ -193,7 +193,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job18BloodPressureListKeepsThePatientsOfTheTickedFrequency()
+        public void BloodPressureListKeepsThePatientsOfTheTickedFrequency()
         {
             CtrlBloodPressureManage screen = new CtrlBloodPressureManage();
             using (Form form = Host(screen))
@@ -210,7 +210,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job19WardMonitoringBatchShowsAndSavesTheValuesOfOneTimePoint()
+        public void WardMonitoringBatchShowsAndSavesTheValuesOfOneTimePoint()
         {
             handler.InsertBrtzxx(new ArrayList { Reading(9001, 7401, "20991225", "08:00:00", "36.8") });
             jsbMonitorRecordBatchEntry screen = new jsbMonitorRecordBatchEntry();
@@ -235,7 +235,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job41SnippetTemplatesOfACategoryAreListedAfterSaveAndGoneAfterDelete()
+        public void SnippetTemplatesOfACategoryAreListedAfterSaveAndGoneAfterDelete()
         {
             handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "1", Lbid00 = 1, Mc0000 = "测试模板", Pysm00 = "CSMB", Pdwb00 = "测试内容", Plxh00 = 9, Cjry00 = "1001", Cjrq00 = "20991226", Cjsj00 = "08:00:00" });
             CtrlSegmentWhNew screen = new CtrlSegmentWhNew("0");
@@ -264,7 +264,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job42DictionaryTreeComesFromTheSheetSettingsAndListsTheColumnsValues()
+        public void DictionaryTreeComesFromTheSheetSettingsAndListsTheColumnsValues()
         {
             using (CtrlNursingDictionaryMaintain screen = new CtrlNursingDictionaryMaintain())
             {
@@ -288,7 +288,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job43EditSettingsShowTheStoredFlagsAndListANewSheetsSetting()
+        public void EditSettingsShowTheStoredFlagsAndListANewSheetsSetting()
         {
             CtrlHldxgpz screen = new CtrlHldxgpz();
             using (Form form = Host(screen))
@@ -314,7 +314,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job43EditSettingsAddedBesideChangedOnesAreAllSaved()
+        public void EditSettingsAddedBesideChangedOnesAreAllSaved()
         {
             CtrlHldxgpz screen = new CtrlHldxgpz();
             try
@@ -344,7 +344,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job44HeadNurseEditorAndListTickTheHeadNurseAndTheListFindsANewEntry()
+        public void HeadNurseEditorAndListTickTheHeadNurseAndTheListFindsANewEntry()
         {
             using (FrmNursezfwh editor = new FrmNursezfwh())
             {

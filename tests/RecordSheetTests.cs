@@ -13,12 +13,12 @@ using static NursingStation.Tests.ScreenAccess;
 namespace NursingStation.Tests
 {
     /// <summary>
-    /// Jobs 1-12, the time-row nursing record sheets, opened from the start window the way a double-click in its job
+    /// The time-row nursing record sheets, opened from the start window the way a double-click in its job
     /// tree opens them (constructor with patient and sheet type, then the rebind method), against the seed.
     /// Rows written here are dated 2099-01-01 or hold <see cref="TestValue"/> (or, for a past time, are of patient 9003)
     /// and are removed again.
     /// </summary>
-    public class Jobs15Tests
+    public class RecordSheetTests
     {
         private const string TestDate = "20990101";
 
@@ -119,7 +119,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ClinicalSheetAddsEditsAndDeletesARowAtAChosenTime()
+        public void ClinicalSheetAddsEditsAndDeletesARowAtAChosenTime()
         {
             try
             {
@@ -167,7 +167,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ConditionSearchListsALongNoteOfTheChosenDay()
+        public void ConditionSearchListsALongNoteOfTheChosenDay()
         {
             const string note = "患者诉右上腹疼痛，程度中等，呈阵发性胀痛，伴恶心未吐，遵医嘱予解痉止痛治疗后疼痛缓解，继续观察";
             try
@@ -193,7 +193,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ClinicalSheetKeepsAnEditedRowWhenSigningGivesNoSignature()
+        public void ClinicalSheetKeepsAnEditedRowWhenSigningGivesNoSignature()
         {
             try
             {
@@ -223,7 +223,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ClinicalSheetPagesItsRows()
+        public void ClinicalSheetPagesItsRows()
         {
             try
             {
@@ -257,7 +257,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ClinicalSheetTotalsIntakeAndOutputOfTheDayFromSevenOClock()
+        public void ClinicalSheetTotalsIntakeAndOutputOfTheDayFromSevenOClock()
         {
             using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursing", "4", "9001"))
             {
@@ -280,7 +280,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1ClinicalSheetArchiveStartsANewRecordPeriodTheSheetThenOffers()
+        public void ClinicalSheetArchiveStartsANewRecordPeriodTheSheetThenOffers()
         {
             try
             {
@@ -315,7 +315,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1LegacyClinicalSheetOpensOnRowsWithRecordedColumnTitles()
+        public void LegacyClinicalSheetOpensOnRowsWithRecordedColumnTitles()
         {
             // the 24-hour totals carry a title in BZ0000 ("clm4006" ...), which renames the grid column "CLM4006"
             using (OpenedScreen run = new OpenedScreen("CtrlClininalNursing", "4", "9001"))
@@ -326,7 +326,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job1LegacyClinicalSheetSavesOnlyTheFieldsFilledIn()
+        public void LegacyClinicalSheetSavesOnlyTheFieldsFilledIn()
         {
             try
             {
@@ -352,13 +352,13 @@ namespace NursingStation.Tests
         private static readonly string[] Saved = { "保存: 保存成功！" };
 
         [Fact]
-        public void Job2IntensiveSheetSavesAnAddedRow()
+        public void IntensiveSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlIntensiveNursing", "2", 9003));
         }
 
         [Fact]
-        public void Job2IntensiveSheetKeepsOneSignatureWhenARowIsEdited()
+        public void IntensiveSheetKeepsOneSignatureWhenARowIsEdited()
         {
             try
             {
@@ -388,7 +388,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job2IntensiveSheetKeepsAnEditedRowWhenItsOutputLacksAName()
+        public void IntensiveSheetKeepsAnEditedRowWhenItsOutputLacksAName()
         {
             try
             {
@@ -417,13 +417,13 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job3OperationSheetSavesAnAddedRow()
+        public void OperationSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlOperationNursing", "5", 9003));
         }
 
         [Fact]
-        public void Job3OperationSheetSavesItsOperationHeaderAndShowsItAfterReload()
+        public void OperationSheetSavesItsOperationHeaderAndShowsItAfterReload()
         {
             try
             {
@@ -446,7 +446,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job4RoutineMeasuresSheetRefusesAFutureTimeAndSavesAPastOne()
+        public void RoutineMeasuresSheetRefusesAFutureTimeAndSavesAPastOne()
         {
             Assert.Equal(new[] { "保存: 您录入的数据日期超前，请修改！" }, AddAndSave("CtrlClinicalNursingRecord", "26", 9003, expectSaved: false));
             DateTime now = DateTime.Now;
@@ -462,7 +462,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job4ClinicalRecordVariantOpensOnARowWithADrugAndMeasuresText()
+        public void ClinicalRecordVariantOpensOnARowWithADrugAndMeasuresText()
         {
             // the 14:30 record carries a one-line drug and the measures text; it used to be met again endlessly
             using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9001"))
@@ -475,13 +475,13 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job5IcuTreatmentRecordSavesAnAddedRow()
+        public void IcuTreatmentRecordSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlNursingRecord", "54", 9003));
         }
 
         [Fact]
-        public void Job5TransferRecordEditStoppedForAMissingOutputNameKeepsTheSavedRecord()
+        public void TransferRecordEditStoppedForAMissingOutputNameKeepsTheSavedRecord()
         {
             try
             {
@@ -512,19 +512,19 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job6GynaecologySheetSavesAnAddedRow()
+        public void GynaecologySheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlJchlNursing", "66", 9003));
         }
 
         [Fact]
-        public void Job7ObstetricSheetSavesAnAddedRowOfTheMother()
+        public void ObstetricSheetSavesAnAddedRowOfTheMother()
         {
             Assert.Equal(Saved, AddAndSave("CtrlObstetricsNursing", "23", 9002));
         }
 
         [Fact]
-        public void Job8NeonatalObservationSavesAnAddedRowUnderTheMothersBaby()
+        public void NeonatalObservationSavesAnAddedRowUnderTheMothersBaby()
         {
             // the row is kept on the mother's stay under the baby picked in the screen's mother/baby list
             Assert.Equal(Saved, AddAndSave("CtrlNeonatalClinicalObservation", "22", 9002, checkSaved: () =>
@@ -532,7 +532,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job9NeonatalRecordSavesAnAddedRowOfTheNewborn()
+        public void NeonatalRecordSavesAnAddedRowOfTheNewborn()
         {
             // on the mother's stay the row is kept under the baby picked in the screen's mother/baby list
             Assert.Equal(Saved, AddAndSave("CtrlNeonatalNursingRecord", "41", 9002, checkSaved: () =>
@@ -540,7 +540,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job9NeonatalRecordSignsEditsAndDeletesARecordOfTheNewborn()
+        public void NeonatalRecordSignsEditsAndDeletesARecordOfTheNewborn()
         {
             try
             {
@@ -577,13 +577,13 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job10PainCareSheetSavesAnAddedRow()
+        public void PainCareSheetSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlPainCareRecord", "59", 9003));
         }
 
         [Fact]
-        public void Job11RenalTherapyRecordOfThePatientPickedInTheTreeSavesAnEntry()
+        public void RenalTherapyRecordOfThePatientPickedInTheTreeSavesAnEntry()
         {
             try
             {
@@ -609,7 +609,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job11RenalTherapyValuesAreStoredUnderTheNamesOfTheirFields()
+        public void RenalTherapyValuesAreStoredUnderTheNamesOfTheirFields()
         {
             try
             {
@@ -637,7 +637,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job11RenalTherapyEditSavesTheEntryPickedForEditAfterAnotherRowIsClicked()
+        public void RenalTherapyEditSavesTheEntryPickedForEditAfterAnotherRowIsClicked()
         {
             try
             {
@@ -673,7 +673,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job12TurnOutEntryBuildsTheSheetOfEachTabForTheTransferredPatient()
+        public void TurnOutEntryBuildsTheSheetOfEachTabForTheTransferredPatient()
         {
             using (OpenedScreen run = new OpenedScreen("CtrlTurnOutPatientNursingEntry", null, null))
             {

@@ -13,12 +13,12 @@ using static NursingStation.Tests.ScreenAccess;
 namespace NursingStation.Tests
 {
     /// <summary>
-    /// Jobs 20-24 (first nursing records, admission/discharge assessments, neonatal checklists, health education): a
+    /// First nursing records, admission/discharge assessments, neonatal checklists and health education: a
     /// section filled in its entry form or screen and saved by the form's own save button is there again when the form
     /// is opened anew, and in the report. Records go on patient 9003 (the neonatal checklists on the newborn 9004) and are
     /// removed again.
     /// </summary>
-    public class Jobs17Tests
+    public class FirstNursingRecordTests
     {
         /// <summary>Closes the modal forms (message boxes) only: the entry forms and screen hosts the tests show stay open.</summary>
         private static DialogCloser ModalDialogCloser() => new DialogCloser { KeepWhen = form => !form.Modal };
@@ -37,7 +37,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job20AdmissionAssessmentSavedInItsEntryFormIsInTheFirstNursingReportAndTheReopenedForm()
+        public void AdmissionAssessmentSavedInItsEntryFormIsInTheFirstNursingReportAndTheReopenedForm()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             // the entry form tags each box with the item's option id and reads the saved ids back: every item needs one
@@ -78,7 +78,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job20AdmissionDiagnosisSyncWritesThePatientsDiagnosesIntoTheAssessment()
+        public void AdmissionDiagnosisSyncWritesThePatientsDiagnosesIntoTheAssessment()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             const string record = "INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
@@ -106,7 +106,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job20AdmissionDiagnosisSyncWithOneSavedCategoryRewritesThatOne()
+        public void AdmissionDiagnosisSyncWithOneSavedCategoryRewritesThatOne()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
@@ -132,7 +132,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job20DiagnosisSyncOfTheAssessmentSheetKeepsTheSavedRowWhenTheOtherCategoryIsNotSavedYet()
+        public void DiagnosisSyncOfTheAssessmentSheetKeepsTheSavedRowWhenTheOtherCategoryIsNotSavedYet()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             // only the admission diagnosis (3703) is saved, not its traditional-medicine row (3704)
@@ -157,7 +157,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job20SectionButtonsOfTheVariantsOpenTheirSectionsItems()
+        public void SectionButtonsOfTheVariantsOpenTheirSectionsItems()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             using (DialogCloser closer = ModalDialogCloser())
@@ -185,7 +185,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job20FeatureNursingNoteMovedOntoATakenMinuteIsRefusedAndKept()
+        public void FeatureNursingNoteMovedOntoATakenMinuteIsRefusedAndKept()
         {
             const string note = "INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, LRR000, LRRQ00, LRSJ00)" +
                 " VALUES (9003, 3745, '20261208', @p0, @p1, 1001, '20261208', @p0)";
@@ -214,7 +214,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job21FirstNursingPanelSavesItsItemsAndShowsThemWhenOpenedAgain()
+        public void FirstNursingPanelSavesItsItemsAndShowsThemWhenOpenedAgain()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try
@@ -243,7 +243,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job21FirstNursingPanelKeepsItsSavedRecordWhenSavingWithEmptyItemsIsNotContinued()
+        public void FirstNursingPanelKeepsItsSavedRecordWhenSavingWithEmptyItemsIsNotContinued()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try
@@ -276,7 +276,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job22AdmissionAssessmentIsSavedAndAnotherNursesRecordIsNotChangedWhereTheSheetForbidsIt()
+        public void AdmissionAssessmentIsSavedAndAnotherNursesRecordIsNotChangedWhereTheSheetForbidsIt()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try
@@ -312,7 +312,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job22AdmissionAssessmentLoadsAndPrintsBesideARoutineMeasuresEntryOfItsSheet()
+        public void AdmissionAssessmentLoadsAndPrintsBesideARoutineMeasuresEntryOfItsSheet()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try
@@ -345,7 +345,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job23NeonatalAdmissionChecklistIsSavedAndShownWhenOpenedAgain()
+        public void NeonatalAdmissionChecklistIsSavedAndShownWhenOpenedAgain()
         {
             Vw_bq_zybrlb_ydhlDTO newborn = Patient(9004);
             try
@@ -375,7 +375,7 @@ namespace NursingStation.Tests
 
 
         [Fact]
-        public void Job23NeonatalDischargeChecklistOfOnePatientIsNotShownForTheNextPatient()
+        public void NeonatalDischargeChecklistOfOnePatientIsNotShownForTheNextPatient()
         {
             Vw_bq_zybrlb_ydhlDTO newborn = Patient(9004);
             try
@@ -398,7 +398,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job24EducationTickedInTheEntryFormIsInTheHealthEducationRecordAndInTheFormOpenedToChangeIt()
+        public void EducationTickedInTheEntryFormIsInTheHealthEducationRecordAndInTheFormOpenedToChangeIt()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try
@@ -459,7 +459,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job24RehabilitationEducationSavedUnderItsTabIsInThatTabsReport()
+        public void RehabilitationEducationSavedUnderItsTabIsInThatTabsReport()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
             try

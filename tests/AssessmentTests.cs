@@ -17,11 +17,11 @@ using static NursingStation.Tests.ScreenAccess;
 namespace NursingStation.Tests
 {
     /// <summary>
-    /// Jobs 25-32, the risk and pain assessments: each entry form is filled and saved the way its buttons do, and the
+    /// The risk and pain assessments: each entry form is filled and saved the way its buttons do, and the
     /// sheet opened from the start window shows the assessment with the totals and levels the code computes.
     /// Rows written here belong to patient 9003 and are removed again.
     /// </summary>
-    public class Jobs18Tests
+    public class AssessmentTests
     {
         private static readonly Vw_bq_zybrlb_ydhlDTO Patient9003 = Patient(9003);
 
@@ -139,7 +139,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job25FallAssessmentIsSavedShownOnTheSheetEditedAndDeleted()
+        public void FallAssessmentIsSavedShownOnTheSheetEditedAndDeleted()
         {
             try
             {
@@ -184,7 +184,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job27SixItemScaleOnTheFallSheetLeavesUntickedItemsAtNoneForTheFallSheet()
+        public void SixItemScaleOnTheFallSheetLeavesUntickedItemsAtNoneForTheFallSheet()
         {
             // CtrlKfgnpgNursing(9) with only 年龄≥65岁 ticked: the unticked boxes are stored as 0, which the fall sheet counts
             try
@@ -202,7 +202,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job25FallTotalWeighsMobilityVisionAndEliminationAboveTheOtherItems()
+        public void FallTotalWeighsMobilityVisionAndEliminationAboveTheOtherItems()
         {
             // 9003 and 9005 count 3, 9006 counts 2, every other item of 9000-9009 its value; 9010 on does not count
             ArrayList rows = new ArrayList();
@@ -223,7 +223,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job25LegacyFallSheetListsTheSeededAssessmentWithItsTotal()
+        public void LegacyFallSheetListsTheSeededAssessmentWithItsTotal()
         {
             using (MainForm main = new MainForm())
             using (DialogCloser closer = new DialogCloser(main))
@@ -238,7 +238,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job26BradenAssessmentIsAddedBesideTheEarlierOneWithItsTotalAndLevel()
+        public void BradenAssessmentIsAddedBesideTheEarlierOneWithItsTotalAndLevel()
         {
             try
             {
@@ -258,7 +258,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job26BradenLevelFallsAsTheScoreRises()
+        public void BradenLevelFallsAsTheScoreRises()
         {
             // ≤9 极度危险, ≤12 高度, ≤14 中度, ≤18 轻度, above 18 none (and the second signature is then left blank)
             try
@@ -279,7 +279,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job27PaediatricFallScaleIsSavedAndShownWithItsTotalAndLevel()
+        public void PaediatricFallScaleIsSavedAndShownWithItsTotalAndLevel()
         {
             try
             {
@@ -296,7 +296,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job27RehabilitationAssessmentIsAddedBesideTheEarlierOneAndBandedByTotal()
+        public void RehabilitationAssessmentIsAddedBesideTheEarlierOneAndBandedByTotal()
         {
             // 91: ≤40 重度依赖, ≤60 中度, ≤99 轻度, 100 无需依赖
             try
@@ -317,7 +317,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job27HopkinsCellsShowTheNamesAndScoresOfTheChosenOptions()
+        public void HopkinsCellsShowTheNamesAndScoresOfTheChosenOptions()
         {
             try
             {
@@ -340,7 +340,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job27ScaleSavedWithAnEmptyItemShowsItsAssessment()
+        public void ScaleSavedWithAnEmptyItemShowsItsAssessment()
         {
             // 94000 left empty is stored as " " and scores nothing (the 存在未填项 question, closed, is not a No)
             try
@@ -358,7 +358,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job28DvtAssessmentTotalsTheTickedRiskFactorsAndLeavesTheAdmissionAssessment()
+        public void DvtAssessmentTotalsTheTickedRiskFactorsAndLeavesTheAdmissionAssessment()
         {
             try
             {
@@ -388,7 +388,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job29AdmissionRiskAssessmentIsSavedReopenedAndDeleted()
+        public void AdmissionRiskAssessmentIsSavedReopenedAndDeleted()
         {
             try
             {
@@ -428,7 +428,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job29EveryRiskItemLiesInsideItsGroupBox()
+        public void EveryRiskItemLiesInsideItsGroupBox()
         {
             using (MainForm main = new MainForm())
             using (DialogCloser closer = new DialogCloser(main))
@@ -443,7 +443,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job30EvaluationReportShowsTheRiskTableAndTheTechniqueDays()
+        public void EvaluationReportShowsTheRiskTableAndTheTechniqueDays()
         {
             ArrayList rows = new ArrayList
             {
@@ -477,7 +477,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job31PainScoreEnteredForTodayIsSavedAndShownAgainOnBothCharts()
+        public void PainScoreEnteredForTodayIsSavedAndShownAgainOnBothCharts()
         {
             try
             {
@@ -509,7 +509,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job31PainChartsShowTheBaseItemsAndTheSleepAndDietPickedInTheEntryForm()
+        public void PainChartsShowTheBaseItemsAndTheSleepAndDietPickedInTheEntryForm()
         {
             // the seeded base items of 9001: cause, frequency and method ticked, the site written
             foreach (string chart in new[] { "CtrlPainEvaluationNursing", "CtrlSsPainEvaluationNursing" })
@@ -549,7 +549,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job31PainChartPrintPageShowsTheChart()
+        public void PainChartPrintPageShowsTheChart()
         {
             foreach (string chart in new[] { "CtrlPainEvaluationNursing", "CtrlSsPainEvaluationNursing" })
                 using (MainForm main = new MainForm())
@@ -577,7 +577,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job31PainSiteClearedInTheEntryFormIsNoLongerStored()
+        public void PainSiteClearedInTheEntryFormIsNoLongerStored()
         {
             try
             {
@@ -604,7 +604,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job31PainScoreOutsideZeroToTenIsRefused()
+        public void PainScoreOutsideZeroToTenIsRefused()
         {
             try
             {
@@ -625,7 +625,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job32PainScoreSheetIsSavedShownAndLoadedAgain()
+        public void PainScoreSheetIsSavedShownAndLoadedAgain()
         {
             try
             {
@@ -663,7 +663,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job32PainSiteTypedWithAHashIsShownAndLoadedWhole()
+        public void PainSiteTypedWithAHashIsShownAndLoadedWhole()
         {
             try
             {

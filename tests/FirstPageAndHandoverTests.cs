@@ -14,12 +14,12 @@ using static NursingStation.Tests.ScreenAccess;
 namespace NursingStation.Tests
 {
     /// <summary>
-    /// Jobs 33-40: operation, delivery and handover first pages, dialysis, ICU day/night care, partogram and
+    /// Operation, delivery and handover first pages, dialysis, ICU day/night care, partogram and
     /// consultation. Each section form is filled and saved the way its button opens it, and the screen opened from
     /// the start window shows the saved record. Rows are written for patient 9003 (dialysis and ICU care for the
     /// seeded session 1 of patient 9001) and removed again.
     /// </summary>
-    public class Jobs19Tests
+    public class FirstPageAndHandoverTests
     {
         /// <summary>The text box of an item (Tag "Tzlbid|..." or, on the IV rows, "order|Tzlbid|...").</summary>
         private static TextBox Input(Control panel, int tzlbid)
@@ -97,7 +97,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job33To36NewEntriesShowWhatTheFormsFillInUnderTheItemsTheyFillItInto()
+        public void NewEntriesShowWhatTheFormsFillInUnderTheItemsTheyFillItInto()
         {
             // the day surgery's admission time and diagnosis, the delivery record's baby (BQ_JSXX00 of 9002)
             Dictionary<string, string> values = PrefilledBy(new FrmDaySurgeryEntry("入院评估", "9001", 850, 380, "20261201", "", "55"));
@@ -132,7 +132,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job33To36HandoverFillsInTheLatestWeightAndAnRhPositiveResultInSimplifiedCharacters()
+        public void HandoverFillsInTheLatestWeightAndAnRhPositiveResultInSimplifiedCharacters()
         {
             long before = LastRowId();
             try
@@ -161,7 +161,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job33DeliveryRecordIsSavedAndShownOnTheFirstPage()
+        public void DeliveryRecordIsSavedAndShownOnTheFirstPage()
         {
             long before = LastRowId();
             try
@@ -183,7 +183,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job33DeliveryRecordKeepsTheZerosOfTheSecondBabysWeight()
+        public void DeliveryRecordKeepsTheZerosOfTheSecondBabysWeight()
         {
             long before = LastRowId();
             try
@@ -200,7 +200,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job34OperationPatientNursingIsSavedAndShown()
+        public void OperationPatientNursingIsSavedAndShown()
         {
             long before = LastRowId();
             try
@@ -229,7 +229,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job34OperationNameTypedWithAHashIsShownAndLoadedWhole()
+        public void OperationNameTypedWithAHashIsShownAndLoadedWhole()
         {
             long before = LastRowId();
             try
@@ -253,7 +253,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job35HandoverRecordIsAddedSavedAndListed()
+        public void HandoverRecordIsAddedSavedAndListed()
         {
             long before = LastRowId();
             try
@@ -290,7 +290,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job36TransferOutHandoverIsEnteredAndShownOnTheTransferRecord()
+        public void TransferOutHandoverIsEnteredAndShownOnTheTransferRecord()
         {
             long before = LastRowId();
             try
@@ -330,7 +330,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job36TransferRecordIsShownBesideAnEarlierOneWhoseTextHoldsAHash()
+        public void TransferRecordIsShownBesideAnEarlierOneWhoseTextHoldsAHash()
         {
             long before = LastRowId();
             try
@@ -369,7 +369,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job36OperationHandoverCheckListsTheSavedHandover()
+        public void OperationHandoverCheckListsTheSavedHandover()
         {
             long before = LastRowId();
             try
@@ -390,7 +390,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job36SafetyCheckOfSheet27IsEnteredAndShownUnderTheGeneralSiteCode()
+        public void SafetyCheckOfSheet27IsEnteredAndShownUnderTheGeneralSiteCode()
         {
             long before = LastRowId();
             // sheets 27/78/83 are the screen's own entry only where the site code is "N"; elsewhere it is the sheet-25 form
@@ -412,7 +412,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job37PreDialysisStateIsSavedForTheSessionAndShown()
+        public void PreDialysisStateIsSavedForTheSessionAndShown()
         {
             long before = LastRowId();
             try
@@ -430,7 +430,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job38DayVitalsAreSavedAndShownOnTheDayNightSheet()
+        public void DayVitalsAreSavedAndShownOnTheDayNightSheet()
         {
             long before = LastRowId();
             try
@@ -451,7 +451,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job39PartogramGravidaAndParaAreSavedAndReadBack()
+        public void PartogramGravidaAndParaAreSavedAndReadBack()
         {
             long before = LastRowId();
             try
@@ -489,7 +489,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job39PartogramDrawsNoFetalHeadDescentForACaesareanAfterACheckWithoutOne()
+        public void PartogramDrawsNoFetalHeadDescentForACaesareanAfterACheckWithoutOne()
         {
             long before = LastRowId();
             try
@@ -517,7 +517,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void Job40ConsultationRequestIsPreviewed()
+        public void ConsultationRequestIsPreviewed()
         {
             OpenScreen("CtrlDocConsultationApply", null, "9001", screen =>
             {
