@@ -1,6 +1,6 @@
 -- Options (BQ_XMZYB0) of the assessment-form items of sheets 37 (first nursing record), 7 (first nursing record
--- panel), 26 (admission assessment; those of 27, the discharge assessment, are in db/30_jobs19.sql), 17/21 (neonatal
--- admission/discharge) and of the text items of the health education record (sheet 6), issue 17.
+-- panel), 26 (admission assessment; those of 27, the discharge assessment, are in db/30_handover_sheets.sql), 17/21 (neonatal
+-- admission/discharge) and of the text items of the health education record (sheet 6).
 -- Their entry forms build one control per option row of VW_BQ_HLBLPZ and tag it "TZLBID|XMZYID|VALUE0"; saving
 -- writes the '#' list of those XMZYIDs with the values, and reading splits BQ_BRTZXX.XMZYID again, so an item
 -- without an option row is saved without ids and its record can't be read back. Each item here gets one text

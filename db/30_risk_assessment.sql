@@ -1,4 +1,4 @@
--- Layout of the risk-assessment sheets (jobs 25-28) as their entry forms and reports read it, on top of the items of
+-- Layout of the risk-assessment sheets as their entry forms and reports read it, on top of the items of
 -- db/10_observation.sql. Loaded after db/25_master_seed.sql.
 --
 -- 9 fall risk: FrmFallingBedNursingEntry draws one checkbox per option and saves a ticked box as "1"; the report

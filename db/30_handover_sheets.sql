@@ -1,4 +1,4 @@
--- Entry-form layout of the first-page and handover sheets (jobs 33-36): the sections (BQ_WSXMLB) the section
+-- Entry-form layout of the first-page and handover sheets: the sections (BQ_WSXMLB) the section
 -- buttons open by name, the sheets' items (BQ_TZLB00 of db/10) put into them, and one option (BQ_XMZYB0) per item,
 -- which the forms' controls carry and the reports' "CLM" + XMZYID columns read.
 -- Option ids are TZLBID * 10 + 1, except those of sheet 58 that FrmDaySurgeryEntry fills (below), and those of the
