@@ -276,8 +276,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 importText1 = Convert.ToString(dgvList.Rows[k].Cells[DrugImport1].Value).Replace("\r\n", "&");
                                 // Splitting on "&" after replacing CRLF gives one more piece than
                                 // there are line breaks, so repeatNum equals the number of line
-                                // breaks. With "A\r\nB\r\nC", repeatNum is 2 and the loop below
-                                // inserts only piece 1 ("B"). The last piece is not inserted.
+                                // breaks. The save ends every line with a line break, so the last
+                                // piece is empty: with "A\r\nB\r\nC\r\n", repeatNum is 3 and the
+                                // loop below inserts pieces 1 and 2 ("B" and "C").
                                 repeatNum = importText1.Split('&').Length - 1;
                                 dgvList.Rows[k].Cells[DrugImport1].Value = importText1.Split('&')[0];
                                 importText2 = Convert.ToString(dgvList.Rows[k].Cells[DrugImport2].Value).Replace("\r\n", "&");
