@@ -492,9 +492,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList brchxxList = handler.GetBrldxxList(patient.Zyid00);
                 // The start date of the first transfer record (empty with none), together with
                 // today's date, bounds the department text.
-                ZZYSXM = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (brchxxList.Count > 0 ? ((Bq_brldxxDTO)brchxxList[0]).Qsrq00 : ""), brchxxList, hldlb0, 1, Convert.ToString(patient.Zyid00));
+                string startDate = brchxxList.Count > 0 ? ((Bq_brldxxDTO)brchxxList[0]).Qsrq00 : "";
+                ZZYSXM = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), startDate, brchxxList, hldlb0, 1, Convert.ToString(patient.Zyid00));
 
-                CWH = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), (brchxxList.Count > 0 ? ((Bq_brldxxDTO)brchxxList[0]).Qsrq00 : ""), brchxxList, hldlb0, 1, Convert.ToString(patient.Zyid00));
+                CWH = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), startDate, brchxxList, hldlb0, 1, Convert.ToString(patient.Zyid00));
                 // With no bed transfer text, the admission bed number is used.
                 if (CWH == "") CWH = patient.Rycwh0;
 

@@ -362,8 +362,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 al2 = handler.GetBrldxxList(this.patient.Zyid00);
                 // The first movement record's Qsrq00 is the start date for both the department
                 // text and the bed text. With no movement row the start date is empty.
-                string sql7 = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (al2.Count > 0 ? ((Bq_brldxxDTO)al2[0]).Qsrq00 : ""), al2, "37", 1, Convert.ToString(patient.Zyid00));
-                sCwh = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), (al2.Count > 0 ? ((Bq_brldxxDTO)al2[0]).Qsrq00 : ""), al2, "37", 1, Convert.ToString(patient.Zyid00));
+                string startDate = al2.Count > 0 ? ((Bq_brldxxDTO)al2[0]).Qsrq00 : "";
+                string sql7 = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), startDate, al2, "37", 1, Convert.ToString(patient.Zyid00));
+                sCwh = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), startDate, al2, "37", 1, Convert.ToString(patient.Zyid00));
                 // If no bed-move text comes back, the admission bed number is shown.
                 if (sCwh == "") sCwh = this.patient.Rycwh0;
 

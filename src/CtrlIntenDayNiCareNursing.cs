@@ -368,8 +368,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 string rycwh = "";
                 ArrayList list1 = this.handler.GetBrldxxList(patient.Zyid00);
                 // The first Qsrq00 of list1 is the start date; with no record it is empty.
-                string kbmc = this.handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (list1.Count > 0 ? ((Bq_brldxxDTO)list1[0]).Qsrq00 : ""), list1, pubhldlb0, 1, Convert.ToString(patient.Zyid00));
-                rycwh = handler.DisplayCwldxx(System.DateTime.Now.ToString("yyyyMMdd"), (list1.Count > 0 ? ((Bq_brldxxDTO)list1[0]).Qsrq00 : ""), list1, pubhldlb0, 1, Convert.ToString(patient.Zyid00));
+                string startDate = list1.Count > 0 ? ((Bq_brldxxDTO)list1[0]).Qsrq00 : "";
+                string kbmc = this.handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), startDate, list1, pubhldlb0, 1, Convert.ToString(patient.Zyid00));
+                rycwh = handler.DisplayCwldxx(System.DateTime.Now.ToString("yyyyMMdd"), startDate, list1, pubhldlb0, 1, Convert.ToString(patient.Zyid00));
                 // If no bed change is found, the bed number from the patient record is used
                 // instead.
                 if (rycwh == "") rycwh = patient.Rycwh0;

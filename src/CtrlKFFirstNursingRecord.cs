@@ -282,8 +282,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList list3 = handler.GetBrldxxList(patient.Zyid00);
                 // The first transfer record of list3 supplies the start date for both the ward text
                 // and the bed text; with no record the start date is empty.
-                ks = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (list3.Count > 0 ? ((Bq_brldxxDTO)list3[0]).Qsrq00 : ""), list3, "37", 1,Convert.ToString(patient.Zyid00));
-                beds = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), (list3.Count > 0 ? ((Bq_brldxxDTO)list3[0]).Qsrq00 : ""), list3, "37", 1,Convert.ToString(patient.Zyid00));                
+                string startDate = list3.Count > 0 ? ((Bq_brldxxDTO)list3[0]).Qsrq00 : "";
+                ks = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), startDate, list3, "37", 1,Convert.ToString(patient.Zyid00));
+                beds = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), startDate, list3, "37", 1,Convert.ToString(patient.Zyid00));                
                 // With no bed transfer text, the admission bed number on the patient is shown
                 // instead.
                 if (beds == "")

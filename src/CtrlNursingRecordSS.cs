@@ -562,8 +562,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             string cwh0 = "";
             ArrayList brldBdList = handler.GetBrldxxList(patient.Zyid00);
             // Reads the first transfer record's start date; with an empty list it is empty.
-            string ksDes = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (brldBdList.Count > 0 ? ((Bq_brldxxDTO)brldBdList[0]).Qsrq00 : ""), brldBdList, "37", 1, Convert.ToString(patient.Zyid00));
-            cwh0 = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), (brldBdList.Count > 0 ? ((Bq_brldxxDTO)brldBdList[0]).Qsrq00 : ""), brldBdList, "37", 1, Convert.ToString(patient.Zyid00));
+            string startDate = brldBdList.Count > 0 ? ((Bq_brldxxDTO)brldBdList[0]).Qsrq00 : "";
+            string ksDes = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), startDate, brldBdList, "37", 1, Convert.ToString(patient.Zyid00));
+            cwh0 = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), startDate, brldBdList, "37", 1, Convert.ToString(patient.Zyid00));
             // With no bed found in the transfer history, the admission bed number is used.
             if (cwh0 == "")
                 cwh0 = patient.Rycwh0;

@@ -476,8 +476,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 				ArrayList brldList = handler.GetBrldxxList(patient.Zyid00);
 				// The first item of brldList, if any, gives the start date for both the
 				// department and bed text.
-				string kbh = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), (brldList.Count > 0 ? ((Bq_brldxxDTO)brldList[0]).Qsrq00 : ""), brldList, hldlb0, 1, Convert.ToString(patient.Zyid00));
-				chengwei = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), (brldList.Count > 0 ? ((Bq_brldxxDTO)brldList[0]).Qsrq00 : ""), brldList, hldlb0, 1, Convert.ToString(patient.Zyid00));
+				string startDate = brldList.Count > 0 ? ((Bq_brldxxDTO)brldList[0]).Qsrq00 : "";
+				string kbh = handler.DisplayKsChangeMess(DateTime.Now.ToString("yyyyMMdd"), startDate, brldList, hldlb0, 1, Convert.ToString(patient.Zyid00));
+				chengwei = handler.DisplayCwldxx(DateTime.Now.ToString("yyyyMMdd"), startDate, brldList, hldlb0, 1, Convert.ToString(patient.Zyid00));
 				// If no bed transfer text comes back, the admission bed number is used.
 				if (chengwei == "")
 					chengwei = patient.Rycwh0;

@@ -292,8 +292,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 ArrayList alKsChange = handler.GetBrldxxList(inpatientEntity.Zyid00);
                 // With no ward-transfer records the start date is empty.
-                string ksName = handler.DisplayKsChangeMess(System.DateTime.Now.ToString("yyyyMMdd"), (alKsChange.Count > 0 ? ((Bq_brldxxDTO)alKsChange[0]).Qsrq00 : ""), alKsChange, "8", 1, System.Convert.ToString(inpatientEntity.Zyid00));
-                string cwName = handler.DisplayCwldxx(System.DateTime.Now.ToString("yyyyMMdd"), (alKsChange.Count > 0 ? ((Bq_brldxxDTO)alKsChange[0]).Qsrq00 : ""), alKsChange, "8", 1, System.Convert.ToString(inpatientEntity.Zyid00));
+                string startDate = alKsChange.Count > 0 ? ((Bq_brldxxDTO)alKsChange[0]).Qsrq00 : "";
+                string ksName = handler.DisplayKsChangeMess(System.DateTime.Now.ToString("yyyyMMdd"), startDate, alKsChange, "8", 1, System.Convert.ToString(inpatientEntity.Zyid00));
+                string cwName = handler.DisplayCwldxx(System.DateTime.Now.ToString("yyyyMMdd"), startDate, alKsChange, "8", 1, System.Convert.ToString(inpatientEntity.Zyid00));
                 DataTable dtPatient = new DataTable();
                 dtPatient.Columns.Add("XM0000", typeof(string));
                 dtPatient.Columns.Add("KS0000", typeof(string));
