@@ -721,11 +721,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // edited.
                 if (!dgvList.Rows[e.RowIndex].ReadOnly)
                 {
-                    using (Brush myBrush = new SolidBrush(Color.Green))
-                    {
-                        if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != rowBoldFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
-                        if (dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.FromArgb(187, 216, 255)) dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
-                    }
+                    if (dgvList.Rows[e.RowIndex].DefaultCellStyle.Font != rowBoldFont) dgvList.Rows[e.RowIndex].DefaultCellStyle.Font = rowBoldFont;
+                    if (dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.FromArgb(187, 216, 255)) dgvList.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 216, 255);
                 }
             }
         }
