@@ -399,12 +399,6 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     extDTO.Jlrq00 = inDate.Substring(0, 8);
                     extDTO.Jlsj00 = inDate.Substring(9, 5);
 
-                    // The old entry is deleted and logged with type "3" before the new items are
-                    // built. These calls sit outside the try, so an exception from them is not
-                    // shown by the message box below.
-                    handler.DeleteBrtzxxByHldlb0(extDTO);
-                    handler.insertBqhlczrz(Convert.ToString(inHospitalId), pubHldlb0, "", "", "", "3", "删除临床护理记录单", "", Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()));
-
                     try
                     {
                         ArrayList arList = new ArrayList();
@@ -622,6 +616,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             }
                         }
 
+                        // The old entry is deleted and logged with type "3" only now, after the
+                        // blood-pressure check and the building of the new items, so a refused or
+                        // failed build keeps it.
+                        handler.DeleteBrtzxxByHldlb0(extDTO);
+                        handler.insertBqhlczrz(Convert.ToString(inHospitalId), pubHldlb0, "", "", "", "3", "删除临床护理记录单", "", Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()));
                         if (arList != null && arList.Count > 0)
                             handler.InsertBrtzxx(arList);
 

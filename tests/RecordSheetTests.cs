@@ -349,6 +349,35 @@ namespace NursingStation.Tests
             }
         }
 
+        [Fact]
+        public void LegacyClinicalSheetKeepsAnEditedEntryWhenItsBloodPressureIsRefused()
+        {
+            try
+            {
+                using (OpenedScreen run = new OpenedScreen("CtrlClininalNursing", "4", "9001"))
+                {
+                    Click(run.Screen, "btnAdd_Click", Field<ToolStripButton>(run.Screen, "btnAdd"));
+                    Field<UcDateTimeInput>(run.Screen, "Udti_Time").uc_DateTime.Value = new DateTime(2099, 1, 1, 8, 0, 0);
+                    Field<UcNumericUpDown>(run.Screen, "Unud_Temperature").Uc_NumericUpDown.Text = "36.6";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    // 修改 the entry, a systolic value below the diastolic one, 保存: refused, the stored entry stays
+                    DataGridView grid = Field<DataGridView>(run.Screen, "dgvAnimalHeat");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmTime"].Value) == TestDate + " 08:00").Cells["clmTime"];
+                    Click(run.Screen, "btnUpdate_Click", Field<ToolStripButton>(run.Screen, "btnUpdate"));
+                    Field<UcNumericUpDown>(run.Screen, "Unud_MaxBloodPressure").Uc_NumericUpDown.Text = "60";
+                    Field<UcNumericUpDown>(run.Screen, "Unud_MinBloodPressure").Uc_NumericUpDown.Text = "80";
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Contains(run.Dialogs, text => text.Contains("您输入血压的格式有错"));
+                    Assert.Contains("36.6", Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND JLRQ00 = @p0", TestDate)
+                        .Rows.Cast<System.Data.DataRow>().Select(row => (string)row[0]));
+                }
+            }
+            finally
+            {
+                RemoveTestRows();
+            }
+        }
+
         private static readonly string[] Saved = { "保存: 保存成功！" };
 
         [Fact]
