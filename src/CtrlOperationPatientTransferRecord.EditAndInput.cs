@@ -380,7 +380,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     else if (control is TextBox && Convert.ToString(control.Tag).Contains("2502")) ((TextBox)control).Text = xmnr;
                     else if (control is TextBox && Convert.ToString(control.Tag).Contains("2504")) ((TextBox)control).Text = height + "kg"; //包含2504 身高体重
                     else if (control is TextBox && Convert.ToString(control.Tag).Contains("2520")) ((TextBox)control).Text = xmyl;
-                    else if (control is TextBox && Convert.ToString(control.Tag).Contains("2521")) ((TextBox)control).Text = xmyl;
+                    else if (control is TextBox && Convert.ToString(control.Tag).Contains("2521")) ((TextBox)control).Text = cspg;
                     else if (control is TextBox && Convert.ToString(control.Tag).Contains("2534")) ((TextBox)control).Text = pg;
                     else if (control is TextBox && Convert.ToString(control.Tag).Contains("2524")) ((TextBox)control).Text = jrxx;
                     else if (control is TextBox && Convert.ToString(control.Tag).Contains("2538")) ((TextBox)control).Text = jcxx;

@@ -118,8 +118,8 @@ namespace NursingStation.Tests
                 values = Prefilled(panel);
                 Assert.Equal(new[] { "胆囊结石伴胆囊炎 腹腔镜胆囊切除术后", "腹腔镜胆囊切除术", "62kg", "A型 Rh(D)+", "李护士", "王护士", "王护士", "王护士" },
                     new[] { "术前诊断", "手术名称", "身高体重", "血型", "交班者", "接班者", "手术室交班者", "手术室护士" }.Select(item => values[item]));
-                // the items it fills with the drug orders of the last three days (all, 术后) and the ward's nurses
-                Assert.Equal(new[] { "术前用药", "药品", "术后用药", "病区接班者", "病区护士" },
+                // the items it fills with the drug orders of the last three days (all, 术前, 术后) and the ward's nurses
+                Assert.Equal(new[] { "药品", "术前用药", "术后用药", "病区接班者", "病区护士" },
                     new[] { 2520, 2521, 2534, 2539, 2541 }.Select(id => Convert.ToString(Input(panel, id).Tag).Split('|')[3]));
                 Assert.Equal(new DateTime(2026, 12, 3, 8, 20, 0), Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime2").Value);
                 Assert.True(Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime3").Visible);  // the return time 2543
@@ -157,6 +157,33 @@ namespace NursingStation.Tests
             {
                 Db.Execute("UPDATE JY_JYJG00_DZBL SET BGJYJG = @p0 WHERE BGXMMC = @p1", "陽性", "Rh(D)血型");
                 Db.Execute("DELETE FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND ID0000 > @p0", before);
+            }
+        }
+
+        [Fact]
+        public void HandoverFillsInTheDrugsOfTheLastThreeDaysAndTheirPreOperativeOnes()
+        {
+            try
+            {
+                // two drug orders of 9001 started today, one of them remarked 术前
+                Db.Execute("UPDATE BQ_YPYZ00 SET YYRQ00 = @p0 WHERE YZID00 IN (2001, 2004)", DateTime.Now.ToString("yyyyMMdd"));
+                Db.Execute("UPDATE BQ_YPYZ00 SET BZ0000 = @p0 WHERE YZID00 = 2004", "术前");
+                using (Form host = new Form())
+                using (new DialogCloser(host))
+                {
+                    CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
+                    host.Controls.Add(screen);
+                    host.Show();
+                    Click(screen, "btnAdd_Click");
+                    Control panel = Field<Control>(screen, "pnlControl");
+                    Assert.Equal("0.9%氯化钠注射液(100ml) 100ml;注射用头孢呋辛钠(0.75g) 1.5g;熊去氧胆酸片(250mg) 250mg", Input(panel, 2520).Text);
+                    Assert.Equal("熊去氧胆酸片(250mg) 250mg", Input(panel, 2521).Text);
+                }
+            }
+            finally
+            {
+                Db.Execute("UPDATE BQ_YPYZ00 SET YYRQ00 = '20261201' WHERE YZID00 = 2001");
+                Db.Execute("UPDATE BQ_YPYZ00 SET YYRQ00 = '20261202', BZ0000 = NULL WHERE YZID00 = 2004");
             }
         }
 
