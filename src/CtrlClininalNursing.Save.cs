@@ -632,7 +632,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // does not keep its old value in the grid.
                         foreach (DataGridViewColumn strDe in this.dgvAnimalHeat.Columns)
                         {
-                            dgvAnimalHeat.Rows[selectRowIndex].Cells[strDe.Name].Value = "";
+                            dgvAnimalHeat.Rows[selectRowIndex].Cells[strDe.Name].Value = DBNull.Value;
                         }
 
                         foreach (DictionaryEntry strDe in ht)

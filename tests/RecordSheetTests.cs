@@ -350,7 +350,7 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void LegacyClinicalSheetKeepsAnEditedEntryWhenItsBloodPressureIsRefused()
+        public void LegacyClinicalSheetKeepsAnEditedEntryWhenItsBloodPressureIsRefusedAndSavesItCorrected()
         {
             try
             {
@@ -369,6 +369,12 @@ namespace NursingStation.Tests
                     ClickWithSender(run.Screen, "btnSave_Click");
                     Assert.Contains(run.Dialogs, text => text.Contains("您输入血压的格式有错"));
                     Assert.Contains("36.6", Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND JLRQ00 = @p0", TestDate)
+                        .Rows.Cast<System.Data.DataRow>().Select(row => (string)row[0]));
+                    // the systolic value corrected, 保存: saved and reported as saved
+                    Field<UcNumericUpDown>(run.Screen, "Unud_MaxBloodPressure").Value = 125;
+                    ClickWithSender(run.Screen, "btnSave_Click");
+                    Assert.Equal("护理记录单: 修改成功", run.Dialogs.Last());
+                    Assert.Contains("125/80", Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9001 AND JLRQ00 = @p0", TestDate)
                         .Rows.Cast<System.Data.DataRow>().Select(row => (string)row[0]));
                 }
             }
