@@ -104,8 +104,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     tbaleChild.Columns.Add("Author_" + j.ToString(), typeof(string));
                 }
 
-                // The whole record goes into a single row; each assessment fills its own slot
-                // columns rather than adding a row.
+                // Each row holds the slots of one page; each assessment fills its own slot columns,
+                // and an assessment past the last slot starts the next row at slot 0.
                 ArrayList list = handler.GetBrtzxx(HLDLB0, patient.Zyid00, "", "");
 
                 String jlrq_jlsj = "";
@@ -130,6 +130,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             row["Total_" + (scoreindex - 1)] = point;
 
                         point = 0;
+                        if (scoreindex > datacol)
+                        {
+                            row = tbaleChild.NewRow();
+                            tbaleChild.Rows.Add(row);
+                            scoreindex = 0;
+                        }
 
                         // The joined value is yyyyMMdd followed directly by HH:mm:ss, which
                         // matches the exact format "yyyyMMddHH:mm:ss".

@@ -388,6 +388,27 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void DvtSheetPutsTheEighthAssessmentOnTheNextPage()
+        {
+            try
+            {
+                for (int day = 1; day <= 8; day++)
+                    Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
+                        " VALUES (9003, 2590, @p0, '08:00:00', '1#0#0', '259001#259002#259003', 1001, '20200101', '08:00:00')", "2020010" + day);
+                DataTable sheet = OpenReport("CtrlZHXYYRiskOfDeepVeinThrombosis", null, "9003", out List<string> dialogs);
+                Assert.Empty(dialogs);
+                Assert.Equal(2, sheet.Rows.Count);
+                Assert.Equal("1", Convert.ToString(sheet.Rows[0]["Total_6"]));
+                Assert.Equal("1", Convert.ToString(sheet.Rows[1]["CLM259001_0"]));
+                Assert.Equal("1", Convert.ToString(sheet.Rows[1]["Total_0"]));
+            }
+            finally
+            {
+                RemoveRows("26");
+            }
+        }
+
+        [Fact]
         public void AdmissionRiskAssessmentIsSavedReopenedAndDeleted()
         {
             try
