@@ -542,14 +542,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
 
                                 if (currTzlbid == "5839")
                                 {
-                                    if (IsNull.TrimEnd() != "")
+                                    if (currValue.TrimEnd() != "")
                                     {
                                         // Category 5839's text is split by DisplayText with a size
                                         // of 16, and each piece is written as its own row. The
                                         // seconds of the time become the piece index. For example,
                                         // "14:05:37" gives "14:05:00", "14:05:01" and so on. An
                                         // empty value for this category writes no row.
-                                        List<string> subStrVal = CommonHelper.DisplayText(IsNull.TrimEnd(), 16);
+                                        List<string> subStrVal = CommonHelper.DisplayText(currValue.TrimEnd(), 16);
                                         for (int h = 0; h < subStrVal.Count; h++)
                                         {
                                             dto = new Bq_brtzxxDTO();
@@ -641,11 +641,42 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             return;
                         msg = true;
                     }
-                    tempsj = jlsj00;
-                    dto.Jlsj00 = tempsj;
-                    dto.Tznr00 = currValue;
-                    dto.Xmzyid = currfields;
-                    list.Add(dto);
+                    // The last group is stored as in the loop: a 5839 group split into pieces, the
+                    // others as one row.
+                    if (currTzlbid == "5839")
+                    {
+                        if (currValue.TrimEnd() != "")
+                        {
+                            List<string> subStrVal = CommonHelper.DisplayText(currValue.TrimEnd(), 16);
+                            for (int h = 0; h < subStrVal.Count; h++)
+                            {
+                                dto = new Bq_brtzxxDTO();
+                                tempsj = tempsj.Substring(0, 5) + ":" + h.ToString().PadLeft(2, '0');
+                                dto.Tznr00 = subStrVal[h];
+                                dto.Xmzyid = currfields;
+                                dto.Jlsj00 = tempsj;
+                                dto.Zyid00 = Convert.ToInt64(zyid00);
+                                dto.Tzlbid = Convert.ToInt32(currTzlbid);
+                                dto.Jlrq00 = jlrq00;
+                                dto.Lrr000 = lrr000;
+                                dto.Lrrq00 = lrrq00;
+                                dto.Lrsj00 = lrsj00;
+                                list.Add(dto);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        tempsj = jlsj00;
+                        dto.Jlsj00 = tempsj;
+                        dto.Tznr00 = currValue;
+                        dto.Xmzyid = currfields;
+                        if (hldlb0 == "61")
+                        {
+                            dto.Bz0000 = xmlbid.ToString();
+                        }
+                        list.Add(dto);
+                    }
                 }
 
                 if (!string.IsNullOrEmpty(id0000s))

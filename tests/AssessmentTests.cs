@@ -387,6 +387,38 @@ namespace NursingStation.Tests
             }
         }
 
+        /// <summary>Opens the entry form on item group xmlbmc of sheet hldlb0 for 9003, types the text into the item's box and saves.</summary>
+        private static void SaveEntry(string xmlbmc, string hldlb0, int tzlbid, string text)
+        {
+            using (FrmRiskOfDeepVeinThrombosis form = new FrmRiskOfDeepVeinThrombosis(xmlbmc, Patient9003, hldlb0, 1200, 600))
+            using (DialogCloser closer = new DialogCloser(form))
+            {
+                form.Show();
+                Inputs(Field<Control>(form, "pnlControl"), tzlbid).OfType<TextBox>().Single().Text = text;
+                Click(form, "btnSave_Click");
+                Assert.Contains(closer.Dialogs, dialog => dialog.Contains("保存成功"));
+            }
+        }
+
+        [Fact]
+        public void EntryFormStoresTheTypedTextAndTheLastGroupAsTheOthers()
+        {
+            try
+            {
+                // 5839's text is stored as typed, zeros and all
+                SaveEntry("分娩记录", "58", 5839, "3050克");
+                Assert.Equal("3050克", Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 5839").Rows[0][0]));
+                // 评估结果 is the last (only) item of its group on sheet 61: it carries the group id as the others do
+                SaveEntry("评估结果", "61", 6140, "低危");
+                Assert.Equal("6102", Convert.ToString(Db.Select("SELECT BZ0000 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID = 6140").Rows[0][0]));
+            }
+            finally
+            {
+                RemoveRows("58");
+                RemoveRows("61");
+            }
+        }
+
         [Fact]
         public void DvtSheetPutsTheEighthAssessmentOnTheNextPage()
         {
