@@ -345,8 +345,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         // A blank row is inserted when the target is past the end or is a saved
                         // read-only row. Saved rows are never overwritten.
-                        if (rowIndex == dgvList.Rows.Count)
-                            dgvList.Rows.Insert(rowIndex, 1);
+                        if (rowIndex + 1 == dgvList.Rows.Count)
+                            dgvList.Rows.Insert(rowIndex + 1, 1);
                         else if (dgvList.Rows[rowIndex].ReadOnly)
                             dgvList.Rows.Insert(rowIndex, 1);
                         else if (rowIndex == dgvList.Rows.Count - 1 && dgvList.Rows[rowIndex].ReadOnly)
@@ -525,8 +525,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             if (rowIndex > dgvList.Rows.Count - 5) dgvList.Rows.Insert(rowIndex + 1, 5);//如果是最后5行追加5行
                             for (int i = 0; i < lst.Count; i++)
                             {
-                                if (rowIndex == dgvList.Rows.Count)
-                                    dgvList.Rows.Insert(rowIndex, 1);
+                                if (rowIndex + 1 == dgvList.Rows.Count)
+                                    dgvList.Rows.Insert(rowIndex + 1, 1);
                                 else if (dgvList.Rows[rowIndex].ReadOnly)
                                     dgvList.Rows.Insert(rowIndex, 1);
                                 else if (rowIndex == dgvList.Rows.Count - 1 && dgvList.Rows[rowIndex].ReadOnly)

@@ -475,6 +475,44 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void ClinicalRecordVariantLaysOutAndReEditsAPassageLongerThanTheSpareRows()
+        {
+            // 文本片段 on a new row, then editing the passage (opens the segment dialog); 9003 has no records, nothing is saved
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9003"))
+            {
+                DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                string answer = null;
+                run.WorkDialog = form =>
+                {
+                    if (!(form is FrmSegmentImport) || answer == null)
+                        return false;
+                    Field<Control>(form, "txtNr").Text = answer;
+                    ClickWithSender(form, "btnImport_Click");
+                    return true;
+                };
+                Func<IEnumerable<DataGridViewRow>> narrative = () => grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "0000-00-00000000");
+                Func<string> passage = () => string.Concat(narrative().Select(r => Convert.ToString(r.Cells["clmDefind07"].Value)));
+                Action edit = () =>
+                {
+                    grid.CurrentCell = narrative().Last().Cells["clmDefind07"];
+                    Click(run.Screen, "dgvList_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                };
+                string text = string.Concat(Enumerable.Repeat("患者神志清楚，精神可，", 60));
+                run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                ClickWithSender(run.Screen, "btnAdd_Click");
+                // about 23 lines of 30 below the new first row of 20
+                answer = text;
+                ClickWithSender(run.Screen, "btnSegmentImport_Click");
+                Assert.Equal("    " + text, passage());
+                // 引用 of a longer passage lays it out in full again
+                answer = text + text;
+                edit();
+                Assert.Equal("    " + text + text, passage());
+                Assert.DoesNotContain(run.Dialogs, dialog => dialog.Contains("事件"));
+            }
+        }
+
+        [Fact]
         public void IcuTreatmentRecordSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlNursingRecord", "54", 9003));
