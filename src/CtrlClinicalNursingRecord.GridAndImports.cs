@@ -491,9 +491,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (dgvList.CurrentRow.Cells[DrugImport1].Value != null)
                     {
                         string texts = "";
-                        // The text of all editable narrative rows is joined in grid order and
-                        // those rows are removed. The edited passage is then laid out again as
-                        // fresh rows.
+                        // The text of all editable narrative rows is joined in grid order. Only
+                        // when the editor returns the edited passage are those rows removed and
+                        // the passage laid out again as fresh rows.
                         foreach (DataGridViewRow dr in dgvList.Rows)
                         {
                             if (!dr.ReadOnly && Convert.ToString(dr.Cells[clmDateTime.Index].Value) == "0000-00-00000000")//病情措施且非只读
@@ -501,17 +501,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 texts += Convert.ToString(dr.Cells[DrugImport1].Value);
                             }
                         }
-                        for (int i = 0; i < dgvList.Rows.Count; i++)
-                        {
-                            if (!dgvList.Rows[i].ReadOnly && Convert.ToString(dgvList.Rows[i].Cells[clmDateTime.Index].Value) == "0000-00-00000000")
-                            {
-                                dgvList.Rows.RemoveAt(i);
-                                i--;
-                            }
-                        }
                         FrmSegmentImport frm = new FrmSegmentImport(1, texts);
                         if (frm.ShowDialog() == DialogResult.Yes)
                         {
+                            for (int i = 0; i < dgvList.Rows.Count; i++)
+                            {
+                                if (!dgvList.Rows[i].ReadOnly && Convert.ToString(dgvList.Rows[i].Cells[clmDateTime.Index].Value) == "0000-00-00000000")
+                                {
+                                    dgvList.Rows.RemoveAt(i);
+                                    i--;
+                                }
+                            }
                             texts = "    " + frm.GetSegment();
                             List<string> lst = DisplayText(texts);
                             int rowIndex = -1;
@@ -539,8 +539,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             }
                             dgvList.Rows[rowIndex].Cells[clmUserName].Value = CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00();//当前操作人
                         }
-                        // The in-cell edit is always cancelled, because the rows have already been
-                        // rebuilt from the dialog.
+                        // The in-cell edit is always cancelled, because the passage is edited only
+                        // in the dialog.
                         e.Cancel = true;
                         return;
                     }

@@ -504,6 +504,10 @@ namespace NursingStation.Tests
                 answer = text;
                 ClickWithSender(run.Screen, "btnSegmentImport_Click");
                 Assert.Equal("    " + text, passage());
+                // the segment dialog closed without 引用 keeps the passage
+                answer = null;
+                edit();
+                Assert.Equal("    " + text, passage());
                 // 引用 of a longer passage lays it out in full again
                 answer = text + text;
                 edit();
