@@ -719,15 +719,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // added. Only a one-day difference is handled.
             span = qsrq00 == jzrq00 ? jzhour - qshour : jzhour - qshour + 24;
             // A whole number of hours is returned unchanged. Any other fraction rounds up to the
-            // next quarter hour, and exactly 15, 30 or 45 minutes also moves up one quarter. For
-            // example, 07:30 to 07:00 the next day gives span 23.5, minutes 30, and the result
-            // "23.75".
+            // next quarter hour, and exactly 15, 30 or 45 minutes stays as it is. For example,
+            // 07:30 to 07:00 the next day gives span 23.5, minutes 30, and the result "23.5".
             if (span == Convert.ToInt32(span)) return Convert.ToString(span);
             int hours = (int)Math.Floor(span);
             decimal minutes = (span - hours) * 60;
-            if (minutes < 15) return Convert.ToString(hours + 0.25);
-            if (minutes < 30) return Convert.ToString(hours + 0.5);
-            if (minutes < 45) return Convert.ToString(hours + 0.75);
+            if (minutes <= 15) return Convert.ToString(hours + 0.25);
+            if (minutes <= 30) return Convert.ToString(hours + 0.5);
+            if (minutes <= 45) return Convert.ToString(hours + 0.75);
             return Convert.ToString(hours + 1);
         }
         #endregion

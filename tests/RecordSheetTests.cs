@@ -517,6 +517,20 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void ClinicalRecordVariantCountsWholeQuarterHoursOfADayOnce()
+        {
+            // the hours of an intake/output day from an admission at 07:30, 07:45 or 07:50 to 07:00 the next morning
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9003"))
+            {
+                Func<string, object> hours = start => run.Screen.GetType().GetMethod("SumHour", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(run.Screen, new object[] { "20261201", start, "20261202", "07:00:00" });
+                Assert.Equal("23.5", hours("07:30"));
+                Assert.Equal("23.25", hours("07:45"));
+                Assert.Equal("23.25", hours("07:50"));
+            }
+        }
+
+        [Fact]
         public void IcuTreatmentRecordSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlNursingRecord", "54", 9003));
