@@ -501,7 +501,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 texts += Convert.ToString(dr.Cells[DrugImport1].Value);
                             }
                         }
-                        FrmSegmentImport frm = new FrmSegmentImport(1, texts);
+                        FrmSegmentImport frm = new FrmSegmentImport(0, texts);
                         if (frm.ShowDialog() == DialogResult.Yes)
                         {
                             for (int i = 0; i < dgvList.Rows.Count; i++)

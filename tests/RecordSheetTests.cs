@@ -486,7 +486,8 @@ namespace NursingStation.Tests
                 {
                     if (!(form is FrmSegmentImport) || answer == null)
                         return false;
-                    Field<Control>(form, "txtNr").Text = answer;
+                    if (answer != "")
+                        Field<Control>(form, "txtNr").Text = answer;
                     ClickWithSender(form, "btnImport_Click");
                     return true;
                 };
@@ -506,6 +507,10 @@ namespace NursingStation.Tests
                 Assert.Equal("    " + text, passage());
                 // the segment dialog closed without 引用 keeps the passage
                 answer = null;
+                edit();
+                Assert.Equal("    " + text, passage());
+                // the segment dialog opens on the passage: 引用 of it unchanged ("" leaves the dialog's text) keeps it
+                answer = "";
                 edit();
                 Assert.Equal("    " + text, passage());
                 // 引用 of a longer passage lays it out in full again
