@@ -345,8 +345,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     {
                         // A blank row is inserted when the target is past the end or is a saved
                         // read-only row. Saved rows are never overwritten.
-                        if (rowIndex == dgvList.Rows.Count)
-                            dgvList.Rows.Insert(rowIndex, 1);
+                        if (rowIndex + 1 == dgvList.Rows.Count)
+                            dgvList.Rows.Insert(rowIndex + 1, 1);
                         else if (dgvList.Rows[rowIndex].ReadOnly)
                             dgvList.Rows.Insert(rowIndex, 1);
                         else if (rowIndex == dgvList.Rows.Count - 1 && dgvList.Rows[rowIndex].ReadOnly)
@@ -491,9 +491,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     if (dgvList.CurrentRow.Cells[DrugImport1].Value != null)
                     {
                         string texts = "";
-                        // The text of all editable narrative rows is joined in grid order and
-                        // those rows are removed. The edited passage is then laid out again as
-                        // fresh rows.
+                        // The text of all editable narrative rows is joined in grid order. Only
+                        // when the editor returns the edited passage are those rows removed and
+                        // the passage laid out again as fresh rows.
                         foreach (DataGridViewRow dr in dgvList.Rows)
                         {
                             if (!dr.ReadOnly && Convert.ToString(dr.Cells[clmDateTime.Index].Value) == "0000-00-00000000")//病情措施且非只读
@@ -501,17 +501,17 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 texts += Convert.ToString(dr.Cells[DrugImport1].Value);
                             }
                         }
-                        for (int i = 0; i < dgvList.Rows.Count; i++)
-                        {
-                            if (!dgvList.Rows[i].ReadOnly && Convert.ToString(dgvList.Rows[i].Cells[clmDateTime.Index].Value) == "0000-00-00000000")
-                            {
-                                dgvList.Rows.RemoveAt(i);
-                                i--;
-                            }
-                        }
-                        FrmSegmentImport frm = new FrmSegmentImport(1, texts);
+                        FrmSegmentImport frm = new FrmSegmentImport(0, texts);
                         if (frm.ShowDialog() == DialogResult.Yes)
                         {
+                            for (int i = 0; i < dgvList.Rows.Count; i++)
+                            {
+                                if (!dgvList.Rows[i].ReadOnly && Convert.ToString(dgvList.Rows[i].Cells[clmDateTime.Index].Value) == "0000-00-00000000")
+                                {
+                                    dgvList.Rows.RemoveAt(i);
+                                    i--;
+                                }
+                            }
                             texts = "    " + frm.GetSegment();
                             List<string> lst = DisplayText(texts);
                             int rowIndex = -1;
@@ -525,8 +525,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             if (rowIndex > dgvList.Rows.Count - 5) dgvList.Rows.Insert(rowIndex + 1, 5);//如果是最后5行追加5行
                             for (int i = 0; i < lst.Count; i++)
                             {
-                                if (rowIndex == dgvList.Rows.Count)
-                                    dgvList.Rows.Insert(rowIndex, 1);
+                                if (rowIndex + 1 == dgvList.Rows.Count)
+                                    dgvList.Rows.Insert(rowIndex + 1, 1);
                                 else if (dgvList.Rows[rowIndex].ReadOnly)
                                     dgvList.Rows.Insert(rowIndex, 1);
                                 else if (rowIndex == dgvList.Rows.Count - 1 && dgvList.Rows[rowIndex].ReadOnly)
@@ -539,8 +539,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             }
                             dgvList.Rows[rowIndex].Cells[clmUserName].Value = CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00();//当前操作人
                         }
-                        // The in-cell edit is always cancelled, because the rows have already been
-                        // rebuilt from the dialog.
+                        // The in-cell edit is always cancelled, because the passage is edited only
+                        // in the dialog.
                         e.Cancel = true;
                         return;
                     }
@@ -719,15 +719,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             // added. Only a one-day difference is handled.
             span = qsrq00 == jzrq00 ? jzhour - qshour : jzhour - qshour + 24;
             // A whole number of hours is returned unchanged. Any other fraction rounds up to the
-            // next quarter hour, and exactly 15, 30 or 45 minutes also moves up one quarter. For
-            // example, 07:30 to 07:00 the next day gives span 23.5, minutes 30, and the result
-            // "23.75".
+            // next quarter hour, and exactly 15, 30 or 45 minutes stays as it is. For example,
+            // 07:30 to 07:00 the next day gives span 23.5, minutes 30, and the result "23.5".
             if (span == Convert.ToInt32(span)) return Convert.ToString(span);
             int hours = (int)Math.Floor(span);
             decimal minutes = (span - hours) * 60;
-            if (minutes < 15) return Convert.ToString(hours + 0.25);
-            if (minutes < 30) return Convert.ToString(hours + 0.5);
-            if (minutes < 45) return Convert.ToString(hours + 0.75);
+            if (minutes <= 15) return Convert.ToString(hours + 0.25);
+            if (minutes <= 30) return Convert.ToString(hours + 0.5);
+            if (minutes <= 45) return Convert.ToString(hours + 0.75);
             return Convert.ToString(hours + 1);
         }
         #endregion

@@ -510,6 +510,67 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void ClinicalRecordVariantLaysOutAndReEditsAPassageLongerThanTheSpareRows()
+        {
+            // 文本片段 on a new row, then editing the passage (opens the segment dialog); 9003 has no records, nothing is saved
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9003"))
+            {
+                DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                string answer = null;
+                run.WorkDialog = form =>
+                {
+                    if (!(form is FrmSegmentImport) || answer == null)
+                        return false;
+                    if (answer != "")
+                        Field<Control>(form, "txtNr").Text = answer;
+                    ClickWithSender(form, "btnImport_Click");
+                    return true;
+                };
+                Func<IEnumerable<DataGridViewRow>> narrative = () => grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "0000-00-00000000");
+                Func<string> passage = () => string.Concat(narrative().Select(r => Convert.ToString(r.Cells["clmDefind07"].Value)));
+                Action edit = () =>
+                {
+                    grid.CurrentCell = narrative().Last().Cells["clmDefind07"];
+                    Click(run.Screen, "dgvList_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                };
+                string text = string.Concat(Enumerable.Repeat("患者神志清楚，精神可，", 60));
+                run.AnswerTime = new DateTime(2099, 1, 1, 8, 0, 0);
+                ClickWithSender(run.Screen, "btnAdd_Click");
+                // about 23 lines of 30 below the new first row of 20
+                answer = text;
+                ClickWithSender(run.Screen, "btnSegmentImport_Click");
+                Assert.Equal("    " + text, passage());
+                // the segment dialog closed without 引用 keeps the passage
+                answer = null;
+                edit();
+                Assert.Equal("    " + text, passage());
+                // the segment dialog opens on the passage: 引用 of it unchanged ("" leaves the dialog's text) keeps it
+                answer = "";
+                edit();
+                Assert.Equal("    " + text, passage());
+                // 引用 of a longer passage lays it out in full again
+                answer = text + text;
+                edit();
+                Assert.Equal("    " + text + text, passage());
+                Assert.DoesNotContain(run.Dialogs, dialog => dialog.Contains("事件"));
+            }
+        }
+
+        [Fact]
+        public void ClinicalRecordVariantCountsWholeQuarterHoursOfADayOnce()
+        {
+            // the hours of an intake/output day from an admission at 07:30, 07:45 or 07:50 to 07:00 the next morning
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9003"))
+            {
+                Func<string, object> hours = start => run.Screen.GetType().GetMethod("SumHour", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(run.Screen, new object[] { "20261201", start, "20261202", "07:00:00" });
+                Assert.Equal("23.5", hours("07:30"));
+                Assert.Equal("23.25", hours("07:45"));
+                Assert.Equal("23.25", hours("07:50"));
+            }
+        }
+
+        [Fact]
         public void IcuTreatmentRecordSavesAnAddedRow()
         {
             Assert.Equal(Saved, AddAndSave("CtrlNursingRecord", "54", 9003));
