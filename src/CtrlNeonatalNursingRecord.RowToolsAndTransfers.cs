@@ -33,21 +33,21 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 return num.ToString();
             }
-            // Rounds any leftover minutes up to the next quarter hour. For 08:10 to 10:40 the span
-            // is 2.5 h; the leftover 30 minutes is not under 30, so the result is "2.75".
-            if ((num - whole) * 60 < new decimal(15))
+            // Rounds any leftover minutes up to the next quarter hour; a leftover of exactly a
+            // quarter stays. For 08:10 to 10:40 the span is 2.5 h and the result is "2.5".
+            if ((num - whole) * 60 <= new decimal(15))
             {
                 return Convert.ToString((double)(whole + 0.25));
             }
-            if ((num - whole) * 60 < new decimal(30))
+            if ((num - whole) * 60 <= new decimal(30))
             {
                 return Convert.ToString((double)(whole + 0.5));
             }
-            if ((num - whole) * 60 < new decimal(45))
+            if ((num - whole) * 60 <= new decimal(45))
             {
                 return Convert.ToString((double)(whole + 0.75));
             }
-            // Reached when the leftover is 45 minutes or more, which rounds up to the next whole
+            // Reached when the leftover is more than 45 minutes, which rounds up to the next whole
             // hour.
             return Convert.ToString(whole + 1);
         }

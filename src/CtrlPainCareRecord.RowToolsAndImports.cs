@@ -33,15 +33,15 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 return decHour.ToString();
             }
-            else if ((decHour - (int)decHour) * 60 < 15)
+            else if ((decHour - (int)decHour) * 60 <= 15)
             {
                 return Convert.ToString((int)decHour + 0.25);
             }
-            else if ((decHour - (int)decHour) * 60 < 30)
+            else if ((decHour - (int)decHour) * 60 <= 30)
             {
                 return Convert.ToString((int)decHour + 0.5);
             }
-            else if ((decHour - (int)decHour) * 60 < 45)
+            else if ((decHour - (int)decHour) * 60 <= 45)
             {
                 return Convert.ToString((int)decHour + 0.75);
 
