@@ -273,7 +273,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     this.cmbList.ValueMember = "Value";
                     this.cmbList.Visible = true;
                     this.cmbList.SelectedIndexChanged += new System.EventHandler(this.cmbList_SelectedIndexChanged);
-                    this.yexm00 = this.cmbList.Text;
+                    this.yexm00 = this.cmbList.GetItemText(this.cmbList.SelectedItem);
                 }
                 else
                 {
