@@ -360,15 +360,12 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 else
                 {
-                    // This maps the picked date to a 1-based week. Whole weeks are counted, and
-                    // one more is added when the span is not a whole number of days, which covers
-                    // any picked time of day.
+                    // This maps the picked date to a 1-based week as InitPatientData counts
+                    // maxWeekNumber: whole weeks since admission plus one for the week the date
+                    // falls in, also for a date a whole number of days after admission.
                     int minute = CommonHandler.GetCompareMinutes(this.dtInHospital, dtSelect);
                     int curWeekNum = minute / (7 * 24 * 60);
-                    if (minute % (24 * 60) != 0)
-                    {
-                        curWeekNum++;
-                    }
+                    curWeekNum++;
                     // The result is clamped so the navigation buttons never move beyond the last
                     // week computed in InitPatientData.
                     if (curWeekNum > this.maxWeekNumber)

@@ -395,13 +395,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                     this.weekNumber = 1;
                 } else {
                     int compareMinutes = CommonHandler.GetCompareMinutes(this.dtInHospital, time);
-                    // Whole weeks between admission and the picked date. The remainder test uses
-                    // 0x5a0, which is 1440 minutes or one day, not the week length. The result is
-                    // then capped at maxWeekNumber.
+                    // Whole weeks between admission and the picked date plus one, as
+                    // maxWeekNumber is counted, also for a date a whole number of days after
+                    // admission. The result is then capped at maxWeekNumber.
                     int num2 = compareMinutes / 0x2760;
-                    if ((compareMinutes % 0x5a0) != 0) {
-                        num2++;
-                    }
+                    num2++;
                     if (num2 > this.maxWeekNumber) {
                         this.weekNumber = this.maxWeekNumber;
                     } else {

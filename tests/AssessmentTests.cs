@@ -625,6 +625,27 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void PainChartDatePickedWholeDaysAfterAdmissionShowsTheWeekOfThatDay()
+        {
+            // 9001 came on 2026-12-01: day 3 is in week 1, day 7 starts week 2
+            foreach (string chart in new[] { "CtrlPainEvaluationNursing", "CtrlSsPainEvaluationNursing" })
+                using (MainForm main = new MainForm())
+                using (DialogCloser closer = new DialogCloser(main))
+                {
+                    main.Show();
+                    Control screen = main.OpenScreen(chart, null, "9001");
+                    DateTime admission = Field<DateTime>(screen, "dtInHospital");
+                    foreach (int days in new[] { 3, 7 })
+                    {
+                        Field<DateTimePicker>(screen, "dateTimePicker1").Value = admission.AddDays(days);
+                        Click(screen, "dateTimePicker1_CloseUp");
+                        Assert.Equal(days / 7 + 1, Field<int>(screen, "weekNumber"));
+                    }
+                    Assert.Empty(closer.Dialogs);
+                }
+        }
+
+        [Fact]
         public void PainScoreSheetIsSavedShownAndLoadedAgain()
         {
             try
