@@ -625,6 +625,31 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void PainEntryStaysOnTheDayWhenTheSaveBeforeMovingIsRefused()
+        {
+            try
+            {
+                foreach (string move in new[] { "btnPrev_Click", "btnNext_Click" })
+                    using (var form = PainEntry())
+                    using (DialogCloser closer = new DialogCloser(form) { AnswerYes = true })
+                    {
+                        form.Show();
+                        form.Controls.Find("txt_tt_6500_6", true).Single().Text = "11";
+                        // 是否保存当前页数据？ answered 是: the score is refused, so the day and the entry stay
+                        Click(form, move);
+                        Assert.Contains(closer.Dialogs, text => text.Contains("0-10"));
+                        Assert.Equal(DateTime.Today, Field<DateTimePicker>(form, "dtStart").Value.Date);
+                        Assert.Equal("11", form.Controls.Find("txt_tt_6500_6", true).Single().Text);
+                    }
+                Assert.Equal(0, RowCount("65"));
+            }
+            finally
+            {
+                RemoveRows("65");
+            }
+        }
+
+        [Fact]
         public void PainChartDatePickedWholeDaysAfterAdmissionShowsTheWeekOfThatDay()
         {
             // 9001 came on 2026-12-01: day 3 is in week 1, day 7 starts week 2

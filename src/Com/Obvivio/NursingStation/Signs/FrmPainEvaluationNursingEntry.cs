@@ -86,6 +86,10 @@ namespace Com.Obvivio.NursingStation.Signs
         /// 当前用户上下文
         /// </summary>
         private UserContext user;
+        /// <summary>
+        /// 上次保存是否完成（分值非法或出错时为 false）
+        /// </summary>
+        private bool saved;
 
         #endregion
 
@@ -1060,6 +1064,7 @@ namespace Com.Obvivio.NursingStation.Signs
         /// <param name="e">事件封装对象</param>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            saved = false;
             try
             {
                 ArrayList al = new ArrayList();
@@ -1223,6 +1228,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 GetOutPutDataFromService.GetOutPutData("HS_BACK_VITAL_0001", htlog);
                 signhandler.insertBqhlczrz(currInpatient.Zyid00.ToString(), HLDLB0, "", dtStart.Value.ToString("yyyyMMdd"), "",
                     "1", "疼痛评估与护理", "体征保存");
+                saved = true;
                 //提示保存成功
                 MessageBox.Show("保存成功", "病人体征", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Rebinding shows the stored result, including the merged signature strings.
@@ -1277,9 +1283,10 @@ namespace Com.Obvivio.NursingStation.Signs
                 if (MessageBox.Show("是否保存当前页数据？", "上一日", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // Saving happens before the date changes, because the controls still hold the
-                    // current day's entries. If a score is invalid, the save stops and the move
-                    // still happens.
+                    // current day's entries. If a score is invalid, the save stops and the day
+                    // stays, so the entries are kept.
                     btnSave_Click(null, null);
+                    if (!saved) return;
                 }
                 // Changing the value also raises dtStart_ValueChanged, which shows the week and
                 // binds as well.
@@ -1308,6 +1315,7 @@ namespace Com.Obvivio.NursingStation.Signs
                 if (MessageBox.Show("是否保存当前页数据？", "下一日", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     btnSave_Click(null, null);
+                    if (!saved) return;
                 }
                 dtStart.Value = dtStart.Value.AddDays(1);
                 ShowWeek();
