@@ -73,10 +73,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 labelX8.Visible = false;
                 panelEx3.Visible = false;
 
-                // Every patient change resets both import buttons to Import. While
-                // btnAnimalHeatImport still holds that tag, add and save take the body-temperature
-                // path until BtnAnimalHeatImport switches it to Using.
-                btnAnimalHeatImport.Tag = Btn_Tag.Import;
+                // Every patient change leaves body-temperature import mode (Using), which only
+                // BtnAnimalHeatImport enters after confirmation; btnDrugImport is reset to Import.
+                btnAnimalHeatImport.Tag = Btn_Tag.Using;
                 btnDrugImport.Tag = Btn_Tag.Import;
 
                 //防止打开窗口时显示焦点
