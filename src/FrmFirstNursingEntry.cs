@@ -1178,13 +1178,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             string mzmc = "";
 
             FrmOperationInfoDRANOTO frm = new FrmOperationInfoDRANOTO(zyid00, 1);
-            // If the dialog does not return OK, both names remain empty strings and are still
-            // written into the matching boxes below.
+            // If the dialog does not return OK, the boxes keep what they hold.
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 ssmc = frm.ssssmc;
                 mzmc = frm.mzmc00;
             }
+            else
+                return;
             foreach (Control ch in pnlControl.Controls)
             {
                 if (ch is TextBox)

@@ -78,6 +78,24 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void OperationInfoDialogClosedWithoutChoosingKeepsTheTypedBoxes()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9001);
+            // 手术护理's 获取手术信息 fills 3734 and 3735 from the chosen operation; the dialog is closed unchosen
+            using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("专科治疗或手术护理", "9001", 908, 504, patient.Ryrq00, ""))
+            using (DialogCloser closer = ModalDialogCloser())
+            {
+                Show(entry);
+                Box(entry, 3734).Text = "全身麻醉";
+                Box(entry, 3735).Text = "10:30";
+                Click(entry, "btnObtain_Click");
+                Assert.NotEmpty(closer.Dialogs);
+                Assert.Equal("全身麻醉", Box(entry, 3734).Text);
+                Assert.Equal("10:30", Box(entry, 3735).Text);
+            }
+        }
+
+        [Fact]
         public void AdmissionDiagnosisSyncWritesThePatientsDiagnosesIntoTheAssessment()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
