@@ -78,6 +78,41 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void AdmissionAssessmentKeepsItsSavedRecordWhenSavingWithEmptyItemsIsNotContinued()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            try
+            {
+                using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
+                using (ModalDialogCloser())
+                {
+                    Show(entry);
+                    Box(entry, 3709).Text = "66kg";
+                    Click(entry, "buttonItem1_Click");
+                }
+                // saved again, the question 存在未填项，是否继续保存？ answered 否
+                using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
+                using (DialogCloser closer = new DialogCloser { KeepWhen = form => !form.Modal, AnswerNo = true })
+                {
+                    Show(entry);
+                    Box(entry, 3709).Text = "70kg";
+                    Click(entry, "buttonItem1_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("存在未填项"));
+                }
+                using (FrmFirstNursingEntry entry = new FrmFirstNursingEntry("入院评估", "9003", 908, 600, patient.Ryrq00, ""))
+                using (ModalDialogCloser())
+                {
+                    Show(entry);
+                    Assert.Equal("66kg", Box(entry, 3709).Text);
+                }
+            }
+            finally
+            {
+                RemoveRecords(9003, "37");
+            }
+        }
+
+        [Fact]
         public void OperationInfoDialogClosedWithoutChoosingKeepsTheTypedBoxes()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9001);
