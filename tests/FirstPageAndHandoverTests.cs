@@ -422,6 +422,17 @@ namespace NursingStation.Tests
                 Assert.Contains(dialogs, text => text.Contains("保存成功"));
                 OpenScreen("CtrlHemodialysisNursing", "51", "9001", screen =>
                     Assert.Equal("61.5", Registered(screen, "tableChild").Rows[0]["CLM51021"]));
+                // opened again, the weight emptied, No to 存在未填项，是否继续保存？: the saved record stays
+                using (FrmHemodialysisEntry form = new FrmHemodialysisEntry("1", "透析前情况", "9001", 800, 420, "20261201", "51"))
+                using (DialogCloser closer = new DialogCloser(form) { AnswerNo = true })
+                {
+                    form.Show();
+                    Input(Field<Control>(form, "pnlControl"), 5102).Text = "";
+                    Click(form, "buttonItem1_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("存在未填项"));
+                }
+                OpenScreen("CtrlHemodialysisNursing", "51", "9001", screen =>
+                    Assert.Equal("61.5", Registered(screen, "tableChild").Rows[0]["CLM51021"]));
             }
             finally
             {
