@@ -136,14 +136,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             //格式化小时数
             if (sumHour == Convert.ToInt32(sumHour))
                 return sumHour.ToString();
-            else if ((sumHour - Math.Floor(sumHour)) * 60 < 15)        //小于15分钟
+            else if ((sumHour - Math.Floor(sumHour)) * 60 <= 15)       //不超过15分钟
                 return Convert.ToString(Math.Floor(sumHour) + 0.25m);
-            else if ((sumHour - Math.Floor(sumHour)) * 60 < 30)        //小于30分钟
+            else if ((sumHour - Math.Floor(sumHour)) * 60 <= 30)       //不超过30分钟
                 return Convert.ToString(Math.Floor(sumHour) + 0.5m);
-            else if ((sumHour - Math.Floor(sumHour)) * 60 < 45)        //小于45分钟
+            else if ((sumHour - Math.Floor(sumHour)) * 60 <= 45)       //不超过45分钟
                 return Convert.ToString(Math.Floor(sumHour) + 0.75m);
             else
-                return Convert.ToString(Math.Floor(sumHour) + 1);      //大于等于45分钟
+                return Convert.ToString(Math.Floor(sumHour) + 1);      //大于45分钟
         }
         #endregion
 
