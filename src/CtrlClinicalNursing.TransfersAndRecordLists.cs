@@ -369,7 +369,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // The handler is detached during binding, so yexm00 is set here directly to match
                 // the initial selection.
                 if (cmbList.SelectedIndex != 0)
-                    yexm00 = cmbList.Text;
+                    yexm00 = cmbList.GetItemText(cmbList.SelectedItem);
                 else
                     yexm00 = "";
             }

@@ -228,7 +228,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     cmbList.Visible = true;
                     cmbList.SelectedIndexChanged += cmbList_SelectedIndexChanged;
 
-                    yexm00 = cmbList.Text;
+                    yexm00 = cmbList.GetItemText(cmbList.SelectedItem);
 
                 }
                 else
