@@ -19,6 +19,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         ClininalNursingHandler handler = new ClininalNursingHandler();
         TreeNode selectTreeNode = new TreeNode();
         string opflag = "";
+        /// <summary>
+        /// Id and list of the entry chosen when Edit was pressed; Save updates this entry.
+        /// </summary>
+        int editXmzyid, editTzlbid;
         public CtrlNursingDictionaryMaintain()
         {
             InitializeComponent();
@@ -60,14 +64,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             {
                 //获取选中节点
                 selectTreeNode = trvDocment.GetNodeAt(e.X, e.Y);
-                // Stored before the id check, so clicking a form node still changes the list that
-                // BindData and Save use.
-                dgvList.Tag = selectTreeNode.Tag;//作为保存时判断的标志
                 // Top-level form nodes carry small tags (4, 2, 5, 22 ... 59) and list nodes carry
                 // ids from the ini files, so only tags above 999 load a grid. A non-numeric tag
                 // throws here and is reported by the catch.
                 if (Convert.ToInt32(selectTreeNode.Tag) > 999)
                 {
+                    // Stored only for a list node, so clicking a form node leaves the list that
+                    // the grid shows and BindData and Save use.
+                    dgvList.Tag = selectTreeNode.Tag;//作为保存时判断的标志
                     dgvList.Rows.Clear();
                     Bq_xmzyb0DTO xmzylb = new Bq_xmzyb0DTO();
                     ArrayList listSegment = handler.GetXmzylbList(Convert.ToString(selectTreeNode.Tag));
@@ -172,6 +176,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 cmbKjlx00.SelectedValue = Convert.ToString(dgvList.CurrentRow.Cells[clmKjid00.Index].Value);
                 txtOrder0.TextBoxText = Convert.ToString(dgvList.CurrentRow.Cells[clmPlxh00.Index].Value);
                 opflag = "1";
+                editXmzyid = Convert.ToInt32(dgvList.CurrentRow.Cells[clmXmzyid.Index].Value);
+                editTzlbid = Convert.ToInt32(dgvList.Tag);
                 // Lets the grid fire CellValueChanged, which marks the row as edited.
                 dgvList.ReadOnly = false;
             }
@@ -223,9 +229,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 ArrayList list = new ArrayList();
                 Bq_xmzyb0ExtDTO dto = new Bq_xmzyb0ExtDTO();
                 dto.Tzlbid = Convert.ToInt32(dgvList.Tag);
-                // New entries (opflag "0") leave Xmzyid unset; edits and any other flag take it
-                // from the current row, which throws if no row is selected.
-                if (opflag != "0") dto.Xmzyid = Convert.ToInt32(dgvList.CurrentRow.Cells[clmXmzyid.Index].Value);
+                // New entries (opflag "0") go to the list shown and leave Xmzyid unset; edits keep
+                // the entry and list chosen when Edit was pressed, so selecting another row or list
+                // before saving does not move the typed values onto it.
+                if (opflag != "0") { dto.Xmzyid = editXmzyid; dto.Tzlbid = editTzlbid; }
                 dto.Name00 = Convert.ToString(txtName00.TextBoxText);
                 dto.Value0 = Convert.ToString(txtValue0.TextBoxText);
                 dto.Kjid00 = Convert.ToInt32(cmbKjlx00.SelectedValue);

@@ -288,6 +288,61 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void DictionarySavesIntoTheListShownAndAnEditUpdatesTheEntryChosenAtEdit()
+        {
+            // two entries of the list 4006 (入量名称 of the clinical sheet)
+            handler.updateXmzyb0(new ArrayList { new com.obvivio.his.model.mobilepc.ext.Bq_xmzyb0ExtDTO { Opflag = "0", Tzlbid = 4006, Name00 = "测试值甲", Value0 = "甲", Kjid00 = 8, Plxh00 = 98 },
+                new com.obvivio.his.model.mobilepc.ext.Bq_xmzyb0ExtDTO { Opflag = "0", Tzlbid = 4006, Name00 = "测试值乙", Value0 = "乙", Kjid00 = 8, Plxh00 = 99 } });
+            CtrlNursingDictionaryMaintain screen = new CtrlNursingDictionaryMaintain();
+            Func<string, string> listOf = name => Convert.ToString(Db.Select("SELECT TZLBID FROM BQ_XMZYB0 WHERE NAME00 = @p0", name).Rows.Cast<System.Data.DataRow>().SingleOrDefault()?[0]);
+            try
+            {
+                using (Form form = Host(screen))
+                using (new DialogCloser(form))
+                {
+                    TreeView tree = Field<TreeView>(screen, "trvDocment");
+                    DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                    Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox name = Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox>(screen, "txtName00");
+                    TreeNode clinical = tree.Nodes.Cast<TreeNode>().Single(node => node.Text == "临床护理记录单");
+                    clinical.Expand();
+                    Action<string> pick = tag =>
+                    {
+                        TreeNode node = tag == null ? clinical : clinical.Nodes.Cast<TreeNode>().Single(child => Convert.ToString(child.Tag) == tag);
+                        Click(screen, "trvDocment_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2));
+                    };
+                    // the form node clicked after the list leaves the list shown, and a new entry goes there
+                    pick("4006");
+                    pick(null);
+                    Click(screen, "btnAdd_Click");
+                    name.TextBoxText = "测试值丙";
+                    Click(screen, "btnSave_Click");
+                    Assert.Equal("4006", listOf("测试值丙"));
+                    RowOf(grid, "clmName00", "测试值丙");
+                    // another row clicked before the save leaves that row as it was
+                    grid.CurrentCell = RowOf(grid, "clmName00", "测试值甲").Cells["clmName00"];
+                    Click(screen, "btnUpdate_Click");
+                    name.TextBoxText = "测试值丁";
+                    grid.CurrentCell = RowOf(grid, "clmName00", "测试值乙").Cells["clmName00"];
+                    Click(screen, "btnSave_Click");
+                    Assert.Equal("", listOf("测试值甲"));
+                    Assert.Equal("4006", listOf("测试值丁"));
+                    Assert.Equal("4006", listOf("测试值乙"));
+                    // another list clicked before the save leaves the entry in its list
+                    grid.CurrentCell = RowOf(grid, "clmName00", "测试值乙").Cells["clmName00"];
+                    Click(screen, "btnUpdate_Click");
+                    name.TextBoxText = "测试值戊";
+                    pick("4009");
+                    Click(screen, "btnSave_Click");
+                    Assert.Equal("4006", listOf("测试值戊"));
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_XMZYB0 WHERE NAME00 LIKE '测试值%'");
+            }
+        }
+
+        [Fact]
         public void EditSettingsShowTheStoredFlagsAndListANewSheetsSetting()
         {
             CtrlHldxgpz screen = new CtrlHldxgpz();
