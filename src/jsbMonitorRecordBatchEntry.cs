@@ -104,7 +104,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 // With a stored time point selected, every ward patient's records are moved to the
                 // new time in the database. With none selected, only the pending new time point is
                 // changed.
-                if (!string.IsNullOrEmpty(cmbJLRQSJ.Text))
+                if (!string.IsNullOrEmpty(cmbJLRQSJ.Text.Trim()))
                 {
                     using (FrmDateTimeInput frmDt = new FrmDateTimeInput("20991231"))
                     {

@@ -235,6 +235,23 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void WardMonitoringBatchKeepsANewTimePointsValuesWhenItsTimeIsChanged()
+        {
+            jsbMonitorRecordBatchEntry screen = new jsbMonitorRecordBatchEntry();
+            using (Form form = Host(screen))
+            using (DialogCloser closer = new DialogCloser(form) { AnswerYes = true })
+            {
+                DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                Click(screen, "btnAdd_Click");
+                RowOf(grid, "clmZYID00", 9002).Cells["clm7402"].Value = "88";
+                Click(screen, "btnUpdateTime_Click");
+                Assert.DoesNotContain(closer.Dialogs, text => text.Contains("时间修改成功"));
+                Assert.Equal("88", RowOf(grid, "clmZYID00", 9002).Cells["clm7402"].Value);
+                Assert.NotEqual("", Field<Control>(screen, "txtDQRQSJ").Text);
+            }
+        }
+
+        [Fact]
         public void SnippetTemplatesOfACategoryAreListedAfterSaveAndGoneAfterDelete()
         {
             handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "1", Lbid00 = 1, Mc0000 = "测试模板", Pysm00 = "CSMB", Pdwb00 = "测试内容", Plxh00 = 9, Cjry00 = "1001", Cjrq00 = "20991226", Cjsj00 = "08:00:00" });
