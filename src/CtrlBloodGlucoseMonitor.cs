@@ -419,8 +419,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                     bool flag = true;
                     // Deletion is allowed when every record of that day was entered by the same
-                    // Lrr000. A day with a single record always passes, and a day with no records
-                    // also passes.
+                    // Lrr000 and that is the current user. A day with no records passes.
                     if (list.Count != 1)
                     {
                         for (int i = 0; i < list.Count - 1; i++)
@@ -429,6 +428,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                                 flag = false;
                         }
                     }
+                    if (list.Count > 0 && Convert.ToString(lrr[0]) != CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00())
+                        flag = false;
                     // Holders of this front-end function may delete whatever the entering users
                     // were.
                     if (SystemUtil.HaveFrontFunctionNameById("HS_FRONT_RCGL00_0024"))
