@@ -67,6 +67,38 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void GlucoseDayEnteredByAnotherNurseIsDeletedOnlyWithTheRight()
+        {
+            Bq_brtzxxDTO fasting = Reading(9003, 3000, "20991228", "00:00:00", "6.5"), breakfast = Reading(9003, 3001, "20991228", "00:00:00", "8.1");
+            fasting.Lrr000 = breakfast.Lrr000 = 1002;
+            handler.InsertBrtzxx(new ArrayList { fasting, breakfast });
+            Db.Execute("DELETE FROM XT_YGGNQX WHERE YGBH00 = 1001 AND GNID00 = 'HS_FRONT_RCGL00_0024'");
+            try
+            {
+                CtrlBloodGlucoseMonitor sheet = new CtrlBloodGlucoseMonitor(Patient(9003));
+                using (Form form = Host(sheet))
+                // answers OK to the question 确定删除吗？ (caption 删除) and closes the other boxes
+                using (DialogCloser closer = new DialogCloser(form) { KeepWhen = box => box.Text == "删除" && (box.DialogResult = DialogResult.OK) == DialogResult.OK })
+                {
+                    DataGridView grid = Field<DataGridView>(sheet, "dgvList");
+                    grid.CurrentCell = RowOf(grid, "clmDate", "2099-12-28").Cells["clmDate"];
+                    Click(sheet, "btnDelete_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("您没有权限删除"));
+                    Assert.Equal(2, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'").Rows[0][0]));
+                    // the nurse's own day is deleted
+                    Db.Execute("UPDATE BQ_BRTZXX SET LRR000 = 1001 WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'");
+                    Click(sheet, "btnDelete_Click");
+                    Assert.Equal(0, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'").Rows[0][0]));
+                }
+            }
+            finally
+            {
+                Db.Execute("INSERT INTO XT_YGGNQX VALUES (1001, 'HS_FRONT_RCGL00_0024')");
+                DeleteDay("20991228", "3");
+            }
+        }
+
+        [Fact]
         public void RealTimeGlucoseShowsGlucoseAndKetoneOfOneTimeInOneRowAndDeletesThemByTheRowsTime()
         {
             Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
@@ -235,6 +267,23 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void WardMonitoringBatchKeepsANewTimePointsValuesWhenItsTimeIsChanged()
+        {
+            jsbMonitorRecordBatchEntry screen = new jsbMonitorRecordBatchEntry();
+            using (Form form = Host(screen))
+            using (DialogCloser closer = new DialogCloser(form) { AnswerYes = true })
+            {
+                DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                Click(screen, "btnAdd_Click");
+                RowOf(grid, "clmZYID00", 9002).Cells["clm7402"].Value = "88";
+                Click(screen, "btnUpdateTime_Click");
+                Assert.DoesNotContain(closer.Dialogs, text => text.Contains("时间修改成功"));
+                Assert.Equal("88", RowOf(grid, "clmZYID00", 9002).Cells["clm7402"].Value);
+                Assert.NotEqual("", Field<Control>(screen, "txtDQRQSJ").Text);
+            }
+        }
+
+        [Fact]
         public void SnippetTemplatesOfACategoryAreListedAfterSaveAndGoneAfterDelete()
         {
             handler.WbPdmbWh(new Zs_wbpdmbExtDTO { Opflag = "1", Lbid00 = 1, Mc0000 = "测试模板", Pysm00 = "CSMB", Pdwb00 = "测试内容", Plxh00 = 9, Cjry00 = "1001", Cjrq00 = "20991226", Cjsj00 = "08:00:00" });
@@ -284,6 +333,61 @@ namespace NursingStation.Tests
                 {
                     Db.Execute("DELETE FROM BQ_XMZYB0 WHERE NAME00 = @p0", "测试值");
                 }
+            }
+        }
+
+        [Fact]
+        public void DictionarySavesIntoTheListShownAndAnEditUpdatesTheEntryChosenAtEdit()
+        {
+            // two entries of the list 4006 (入量名称 of the clinical sheet)
+            handler.updateXmzyb0(new ArrayList { new com.obvivio.his.model.mobilepc.ext.Bq_xmzyb0ExtDTO { Opflag = "0", Tzlbid = 4006, Name00 = "测试值甲", Value0 = "甲", Kjid00 = 8, Plxh00 = 98 },
+                new com.obvivio.his.model.mobilepc.ext.Bq_xmzyb0ExtDTO { Opflag = "0", Tzlbid = 4006, Name00 = "测试值乙", Value0 = "乙", Kjid00 = 8, Plxh00 = 99 } });
+            CtrlNursingDictionaryMaintain screen = new CtrlNursingDictionaryMaintain();
+            Func<string, string> listOf = name => Convert.ToString(Db.Select("SELECT TZLBID FROM BQ_XMZYB0 WHERE NAME00 = @p0", name).Rows.Cast<System.Data.DataRow>().SingleOrDefault()?[0]);
+            try
+            {
+                using (Form form = Host(screen))
+                using (new DialogCloser(form))
+                {
+                    TreeView tree = Field<TreeView>(screen, "trvDocment");
+                    DataGridView grid = Field<DataGridView>(screen, "dgvList");
+                    Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox name = Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox>(screen, "txtName00");
+                    TreeNode clinical = tree.Nodes.Cast<TreeNode>().Single(node => node.Text == "临床护理记录单");
+                    clinical.Expand();
+                    Action<string> pick = tag =>
+                    {
+                        TreeNode node = tag == null ? clinical : clinical.Nodes.Cast<TreeNode>().Single(child => Convert.ToString(child.Tag) == tag);
+                        Click(screen, "trvDocment_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + 2));
+                    };
+                    // the form node clicked after the list leaves the list shown, and a new entry goes there
+                    pick("4006");
+                    pick(null);
+                    Click(screen, "btnAdd_Click");
+                    name.TextBoxText = "测试值丙";
+                    Click(screen, "btnSave_Click");
+                    Assert.Equal("4006", listOf("测试值丙"));
+                    RowOf(grid, "clmName00", "测试值丙");
+                    // another row clicked before the save leaves that row as it was
+                    grid.CurrentCell = RowOf(grid, "clmName00", "测试值甲").Cells["clmName00"];
+                    Click(screen, "btnUpdate_Click");
+                    name.TextBoxText = "测试值丁";
+                    grid.CurrentCell = RowOf(grid, "clmName00", "测试值乙").Cells["clmName00"];
+                    Click(screen, "btnSave_Click");
+                    Assert.Equal("", listOf("测试值甲"));
+                    Assert.Equal("4006", listOf("测试值丁"));
+                    Assert.Equal("4006", listOf("测试值乙"));
+                    // another list clicked before the save leaves the entry in its list
+                    grid.CurrentCell = RowOf(grid, "clmName00", "测试值乙").Cells["clmName00"];
+                    Click(screen, "btnUpdate_Click");
+                    name.TextBoxText = "测试值戊";
+                    pick("4009");
+                    Click(screen, "btnSave_Click");
+                    Assert.Equal("4006", listOf("测试值戊"));
+                }
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM BQ_XMZYB0 WHERE NAME00 LIKE '测试值%'");
             }
         }
 
