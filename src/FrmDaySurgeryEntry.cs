@@ -599,7 +599,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                 }
                 // The last group has no Tzlbid change after it, so it is closed here with the same
-                // empty check. This path has no 5839 split.
+                // empty check, and stored as in the loop: a 5839 group split into pieces, the others
+                // as one row.
                 if (tzlbid != "")
                 {
                     string strContent = tztxj0.Replace("0", "").Replace("#", "");
@@ -610,11 +611,40 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else
                             bln = true;
                     }
-                    sjTime = jlsj00;
-                    vo.Jlsj00 = sjTime;
-                    vo.Tznr00 = tztxj0;
-                    vo.Xmzyid = xmzyid;
-                    blist.Add(vo);
+                    if (tzlbid == "5839")
+                    {
+                        if (tztxj0.Replace("#", "").TrimEnd() != "")
+                        {
+                            List<string> list = CommonHelper.DisplayText(tztxj0.Replace("#", "").TrimEnd(), 16);
+                            for (int j = 0; j < list.Count; j++)
+                            {
+                                vo = new Bq_brtzxxDTO();
+                                sjTime = sjTime.Substring(0, 5) + ":" + j.ToString().PadLeft(2, '0');
+                                vo.Tznr00 = list[j];
+                                vo.Xmzyid = xmzyid;
+                                vo.Jlsj00 = sjTime;
+                                vo.Zyid00 = Convert.ToInt64(zyid00);
+                                vo.Tzlbid = Convert.ToInt32(tzlbid);
+                                vo.Jlrq00 = jlrq00;
+                                vo.Lrr000 = lrr000;
+                                vo.Lrrq00 = lrrq00;
+                                vo.Lrsj00 = lrsj00;
+                                blist.Add(vo);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        sjTime = jlsj00;
+                        vo.Jlsj00 = sjTime;
+                        vo.Tznr00 = tztxj0;
+                        vo.Xmzyid = xmzyid;
+                        if (hldlb0 == "61")
+                        {
+                            vo.Bz0000 = xmlbid.ToString();
+                        }
+                        blist.Add(vo);
+                    }
                 }
                 // Rows are inserted only after every group has been built. Answering No to the
                 // question returns before any delete or insert. Delete comes before insert, so

@@ -750,7 +750,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     }
                 }
                 // The last category has no following change to close it, so it is flushed here
-                // with the same unfilled check.
+                // with the same unfilled check, and stored as in the loop: a 5839 category split
+                // into pieces, the others as one row.
                 if (yzlbid != "")
                 {
                     string text = tznr.Replace("0", "").Replace("#", "");
@@ -761,11 +762,40 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         else
                             isnull = true;
                     }
-                    oldsj = JLsj;
-                    tzmod.Jlsj00 = oldsj;
-                    tzmod.Tznr00 = tznr;
-                    tzmod.Xmzyid = xmzyid;
-                    list.Add(tzmod);
+                    if (yzlbid == "5839")
+                    {
+                        if (tznr.TrimEnd() != "")
+                        {
+                            List<string> list1 = CommonHelper.DisplayText(tznr.TrimEnd(), 16);
+                            for (int i = 0; i < list1.Count; i++)
+                            {
+                                tzmod = new com.obvivio.his.model.dto.Bq_brtzxxDTO();
+                                oldsj = oldsj.Substring(0, 5) + ":" + i.ToString().PadLeft(2, '0');
+                                tzmod.Tznr00 = list1[i];
+                                tzmod.Xmzyid = xmzyid;
+                                tzmod.Jlsj00 = oldsj;
+                                tzmod.Zyid00 = Convert.ToInt64(zyid00);
+                                tzmod.Tzlbid = Convert.ToInt32(yzlbid);
+                                tzmod.Jlrq00 = yjlrq;
+                                tzmod.Lrr000 = lrr;
+                                tzmod.Lrrq00 = lrdm;
+                                tzmod.Lrsj00 = lrsj;
+                                list.Add(tzmod);
+                            }
+                        }
+                    }
+                    else
+                    {
+                        oldsj = JLsj;
+                        tzmod.Jlsj00 = oldsj;
+                        tzmod.Tznr00 = tznr;
+                        tzmod.Xmzyid = xmzyid;
+                        if (hldlb0 == "61")
+                        {
+                            tzmod.Bz0000 = xmlbid.ToString();
+                        }
+                        list.Add(tzmod);
+                    }
                 }
                 // Types 83 and 78 keep all earlier rows and only insert. Other types delete the
                 // rows loaded in InitDate first, so the new set replaces them.

@@ -227,6 +227,26 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void SheetSixtyOneEntriesStoreTheirLastGroupWithItsItemGroupAsTheOthers()
+        {
+            long before = LastRowId();
+            try
+            {
+                // 评估结果 and 护理情况 are the last (only) group of their entry: each carries its item group id as the others do
+                Assert.Contains(FillAndSave(new FrmDaySurgeryEntry("评估结果", "9003", 758, 324, "20261208", "", "61"), "btnSave_Click",
+                    new Dictionary<int, string> { { 6140, "低危" } }), text => text.Contains("保存成功"));
+                Assert.Contains(FillAndSave(new FrmOperNurse("护理情况", "9003", 850, 350, "20261208", "护理情况", "61"), "btnSave_Click",
+                    new Dictionary<int, string> { { 6143, "平稳" } }), text => text.Contains("保存成功"));
+                Assert.Equal(new[] { "6102", "6104" }, Db.Select("SELECT BZ0000 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND TZLBID IN (6140, 6143)" +
+                    " AND ID0000 > @p0 ORDER BY TZLBID", before).Rows.Cast<DataRow>().Select(row => Convert.ToString(row[0])));
+            }
+            finally
+            {
+                RemoveRows(9003, "61", before);
+            }
+        }
+
+        [Fact]
         public void OperationPatientNursingIsSavedAndShown()
         {
             long before = LastRowId();
