@@ -528,13 +528,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
             string str = "";
             string str1 = "";
             FrmOperationInfoDRANOTO frmoperateinfo = new FrmOperationInfoDRANOTO(zyid00, 1);//列表
-            // If the dialog is not confirmed, str and str1 stay empty and the loop below clears
-            // both fields.
+            // If the dialog is not confirmed, both fields keep what they hold.
             if (frmoperateinfo.ShowDialog() == DialogResult.OK)
             {
                 str = frmoperateinfo.ssssmc;
                 str1 = frmoperateinfo.mzmc00;
             }
+            else
+                return;
             foreach (System.Windows.Forms.Control one in this.pnlControl.Controls)
             {
                 if (one is TextBox)

@@ -128,6 +128,26 @@ namespace NursingStation.Tests
                 Assert.Equal("全身麻醉", Box(entry, 3734).Text);
                 Assert.Equal("10:30", Box(entry, 3735).Text);
             }
+            // CtrlNursingRecordSS's 获取手术信息 fills 3725 and 3726, which its site's 专科治疗或手术护理 holds
+            Db.Execute("UPDATE BQ_TZLB00 SET XMLBID = 373 WHERE TZLBID IN (3725, 3726)");
+            try
+            {
+                using (FrmNursingEntry entry = new FrmNursingEntry("专科治疗或手术护理", "9001", 808, 404, patient.Ryrq00, ""))
+                using (DialogCloser closer = ModalDialogCloser())
+                {
+                    Show(entry);
+                    Box(entry, 3725).Text = "阑尾切除术";
+                    Box(entry, 3726).Text = "全身麻醉";
+                    Click(entry, "btnObtain_Click");
+                    Assert.NotEmpty(closer.Dialogs);
+                    Assert.Equal("阑尾切除术", Box(entry, 3725).Text);
+                    Assert.Equal("全身麻醉", Box(entry, 3726).Text);
+                }
+            }
+            finally
+            {
+                Db.Execute("UPDATE BQ_TZLB00 SET XMLBID = 371 WHERE TZLBID IN (3725, 3726)");
+            }
         }
 
         [Fact]
