@@ -379,7 +379,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                         }
                     }
                     // Deletion is allowed when every entry for that date has the same Lrr000
-                    // value, or when there is only one entry. Holding front function
+                    // value and that is the current user. Holding front function
                     // HS_FRONT_RCGL00_0024 allows it regardless.
                     bool ktrue = true;
                     if (olist.Count != 1) {
@@ -388,6 +388,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord {
                                 ktrue = false;
                         }
                     }
+                    if (olist.Count > 0 && Convert.ToString(Lrr000[0]) != CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00())
+                        ktrue = false;
                     if (SystemUtil.HaveFrontFunctionNameById("HS_FRONT_RCGL00_0024")) {
                         ktrue = true;
                     }

@@ -148,6 +148,38 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void KetoneDayEnteredByAnotherNurseIsDeletedOnlyWithTheRight()
+        {
+            Bq_brtzxxDTO ketone = Reading(9003, 7700, "20991228", "00:00:00", "0.6"), remark = Reading(9003, 7707, "20991228", "00:00:00", "复测");
+            ketone.Lrr000 = remark.Lrr000 = 1002;
+            handler.InsertBrtzxx(new ArrayList { ketone, remark });
+            Db.Execute("DELETE FROM XT_YGGNQX WHERE YGBH00 = 1001 AND GNID00 = 'HS_FRONT_RCGL00_0024'");
+            try
+            {
+                CtrlBloodKetoneMonitor sheet = new CtrlBloodKetoneMonitor(Patient(9003));
+                using (Form form = Host(sheet))
+                // answers OK to the question 确定删除吗？ (caption 删除) and closes the other boxes
+                using (DialogCloser closer = new DialogCloser(form) { KeepWhen = box => box.Text == "删除" && (box.DialogResult = DialogResult.OK) == DialogResult.OK })
+                {
+                    DataGridView grid = Field<DataGridView>(sheet, "dgvList");
+                    grid.CurrentCell = RowOf(grid, "clmDate", "2099-12-28").Cells["clmDate"];
+                    Click(sheet, "btnDelete_Click");
+                    Assert.Contains(closer.Dialogs, text => text.Contains("您没有权限删除"));
+                    Assert.Equal(2, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'").Rows[0][0]));
+                    // the nurse's own day is deleted
+                    Db.Execute("UPDATE BQ_BRTZXX SET LRR000 = 1001 WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'");
+                    Click(sheet, "btnDelete_Click");
+                    Assert.Equal(0, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'").Rows[0][0]));
+                }
+            }
+            finally
+            {
+                Db.Execute("INSERT INTO XT_YGGNQX VALUES (1001, 'HS_FRONT_RCGL00_0024')");
+                DeleteDay("20991228", "77");
+            }
+        }
+
+        [Fact]
         public void WardGlucoseBatchEntrySavesChangesAndDeletesTheDaysValues()
         {
             CtrlBloodBatchEntry screen = new CtrlBloodBatchEntry();
