@@ -51,6 +51,10 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         /// Original recorder id of the row being edited. It is empty for a new record.
         /// </summary>
         private string lrr000 = "";
+        /// <summary>
+        /// Grid row chosen when Edit was pressed; Save replaces this row's records.
+        /// </summary>
+        private DataGridViewRow editRow;
 
         List<UserDefindColumn> m_userDefindColumcs;
         public CtrlRealTimeBloodGlucose(Vw_bq_zybrlb_ydhlDTO inpatientEntity)
@@ -351,8 +355,11 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     MessageBox.Show("您无修改他人记录权限，请联系护长修改或录入人修改！", "修改", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
+                editRow = dgvList.CurrentRow;
                 // Editing needs a row loaded into the inputs. In ketone mode a row that has only a
-                // ketone value also counts.
+                // ketone value also counts. The inputs are then loaded anew from the row checked
+                // above, which Save replaces, as they may still hold another row's values (the
+                // row saved or deleted last, or one left by Cancel).
                 if (ucTextBox1.TextBoxText == "")
                 {
                     if (!xtvisible) { MessageBox.Show("请先选择一条信息!"); }
@@ -361,6 +368,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         if (ucTextBox2.TextBoxText == "") { MessageBox.Show("请先选择一条信息!"); }
                         else
                         {
+                            dgvList_CellClick(dgvList, null);
                             Udti_Time.Enabled = true;
                             ucTextBox1.Enabled = true;
                             ucTextBox2.Enabled = true;
@@ -371,6 +379,7 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                 }
                 else
                 {
+                    dgvList_CellClick(dgvList, null);
                     Udti_Time.Enabled = true;
                     ucTextBox1.Enabled = true;
                     ucTextBox2.Enabled = true;
@@ -429,13 +438,14 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                     // An edit deletes every category-18 record at the row's original date and
                     // time, then inserts the current inputs. The delete must come first, or the
                     // old and new records would both remain under that time.
-                    lrr000 = Convert.ToString(dgvList.CurrentRow.Cells[LRRBH0.Index].Value);
+                    lrr000 = Convert.ToString(editRow.Cells[LRRBH0.Index].Value);
                     //要求更改指定日期时间数据
                     Bq_brtzxxExtDTO isBq_mbspxxdto = new Bq_brtzxxExtDTO();
-                    isBq_mbspxxdto.Jlrq00 = Convert.ToString(dgvList.CurrentRow.Cells[JLRQ00.Index].Value);
-                    // The key is read from the grid row, not from the date input, so changing the
-                    // time in the input moves the record.
-                    isBq_mbspxxdto.Jlsj00 = Convert.ToString(dgvList.CurrentRow.Cells[clmDateTime.Index].Value);
+                    isBq_mbspxxdto.Jlrq00 = Convert.ToString(editRow.Cells[JLRQ00.Index].Value);
+                    // The key is read from the grid row chosen at Edit, not from the date input,
+                    // so changing the time in the input moves the record, and selecting another
+                    // row before saving leaves that row as it was.
+                    isBq_mbspxxdto.Jlsj00 = Convert.ToString(editRow.Cells[clmDateTime.Index].Value);
                     isBq_mbspxxdto.Zyid00 = Convert.ToInt64(inpatientEntity.Zyid00);
                     isBq_mbspxxdto.Hldlb0 = "18";
                     handler.DeleteBrtzxxByHldlb0(isBq_mbspxxdto);
@@ -816,8 +826,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
         {
             try
             {
-                // While adding a new record, clicking the grid must not overwrite the inputs.
-                if (opflag == "0" && btnSave.Enabled) { }
+                // While adding or editing a record, clicking the grid must not overwrite the inputs.
+                if (btnSave.Enabled) { }
                 else
                 {
                     if (dgvList.Rows.Count > 0)

@@ -128,6 +128,58 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void RealTimeGlucoseEditSavesTheRowChosenAtEditWhenAnotherRowIsClicked()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            Bq_brtzxxDTO other = Reading(9003, 1800, "20261203", "11:00:00", "7.2"), otherKetone = Reading(9003, 1801, "20261203", "11:00:00", "0.5");
+            other.Lrr000 = otherKetone.Lrr000 = 1002;
+            handler.InsertBrtzxx(new ArrayList { Reading(9003, 1800, "20261203", "10:00:00", "6.1"), Reading(9003, 1801, "20261203", "10:00:00", "0.3"), other, otherKetone,
+                Reading(9003, 1800, "20261203", "12:00:00", "5.4"), Reading(9003, 1801, "20261203", "12:00:00", "0.2") });
+            Func<string, string, string> value = (time, tzlbid) => Convert.ToString(Db.Select("SELECT TZNR00 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20261203' AND JLSJ00 = @p0 AND TZLBID = @p1", time, tzlbid).Rows.Cast<System.Data.DataRow>().Single()[0]);
+            try
+            {
+                CtrlRealTimeBloodGlucose sheet = new CtrlRealTimeBloodGlucose(patient);
+                using (Form form = Host(sheet))
+                using (new DialogCloser(form))
+                {
+                    sheet.RebindData(patient);
+                    DataGridView grid = Field<DataGridView>(sheet, "dgvList");
+                    Action<string> pick = time =>
+                    {
+                        grid.CurrentCell = RowOf(grid, "clmDateTime", time).Cells["clmDateTime"];
+                        Click(sheet, "dgvList_CellClick", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                    };
+                    // the nurse edits her 10:00 reading, clicks the other nurse's 11:00 row, then saves
+                    pick("10:00");
+                    Click(sheet, "btnUpdate_Click");
+                    Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox>(sheet, "ucTextBox1").TextBoxText = "9.9";
+                    pick("11:00");
+                    Click(sheet, "btnSave_Click");
+                    Assert.Equal("9.9", value("10:00:00", "1800"));
+                    Assert.Equal("0.3", value("10:00:00", "1801"));
+                    Assert.Equal("7.2", value("11:00:00", "1800"));
+                    Assert.Equal(1002, Convert.ToInt32(Db.Select("SELECT LRR000 FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20261203' AND JLSJ00 = '11:00:00' AND TZLBID = 1800").Rows[0][0]));
+                    // Edit after a Cancel that left the 10:00 values in the inputs edits the row chosen then
+                    pick("10:00");
+                    Click(sheet, "btnUpdate_Click");
+                    Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox>(sheet, "ucTextBox1").TextBoxText = "5.0";
+                    pick("12:00");
+                    Click(sheet, "btnCancle_Click");
+                    Click(sheet, "btnUpdate_Click");
+                    Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox>(sheet, "ucTextBox1").TextBoxText = "8.0";
+                    Click(sheet, "btnSave_Click");
+                    Assert.Equal("8.0", value("12:00:00", "1800"));
+                    Assert.Equal("0.2", value("12:00:00", "1801"));
+                    Assert.Equal("9.9", value("10:00:00", "1800"));
+                }
+            }
+            finally
+            {
+                DeleteDay("20261203", "18");
+            }
+        }
+
+        [Fact]
         public void KetoneSheetShowsTheKetoneReadingsOfTheDay()
         {
             handler.InsertBrtzxx(new ArrayList { Reading(9003, 7700, "20991222", "00:00:00", "0.6"), Reading(9003, 7707, "20991222", "00:00:00", "复测") });
