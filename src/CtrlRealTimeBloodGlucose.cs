@@ -278,7 +278,9 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // Tznr00 and Xmzyid are parallel '#'-separated lists. Index 0 is the main
                         // reading; index k holds the value of item Xmzyid[k]. Example: Tznr00
                         // "6.5#80", Xmzyid "3000#X1" puts 80 into the column whose Xmzyid is X1.
-                        string[] temparr = tempBq_Brtzxxentity.Tznr00.Split('#');
+                        // A reading saved empty (the ketone of a glucose-only save) is stored as
+                        // NULL and shows as an empty cell.
+                        string[] temparr = (tempBq_Brtzxxentity.Tznr00 ?? "").Split('#');
                         if (!String.IsNullOrEmpty(tempBq_Brtzxxentity.Xmzyid))
                         {
                             string[] tempXmzyid = tempBq_Brtzxxentity.Xmzyid.Split('#');

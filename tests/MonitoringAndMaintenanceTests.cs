@@ -180,6 +180,35 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void RealTimeGlucoseSavedWithoutKetoneShowsAndLeavesTheLaterRowsShown()
+        {
+            Vw_bq_zybrlb_ydhlDTO patient = Patient(9003);
+            handler.InsertBrtzxx(new ArrayList { Reading(9003, 1800, "20991224", "08:00:00", "5.5") });
+            try
+            {
+                CtrlRealTimeBloodGlucose sheet = new CtrlRealTimeBloodGlucose(patient);
+                using (Form form = Host(sheet))
+                using (DialogCloser closer = new DialogCloser(form))
+                {
+                    sheet.RebindData(patient);
+                    DataGridView grid = Field<DataGridView>(sheet, "dgvList");
+                    // a glucose reading now, the ketone box left empty
+                    Click(sheet, "btnAdd_Click");
+                    Field<Com.Obvivio.NursingStation.NursingRecord.MyCtrl.UcTextBox>(sheet, "ucTextBox1").TextBoxText = "6.8";
+                    Click(sheet, "btnSave_Click");
+                    Assert.Contains("保存成功", Assert.Single(closer.Dialogs));
+                    Assert.Equal("6.8", Convert.ToString(RowOf(grid, "JLRQ00", DateTime.Now.ToString("yyyyMMdd")).Cells["clmText1"].Value));
+                    Assert.Equal("5.5", Convert.ToString(RowOf(grid, "JLRQ00", "20991224").Cells["clmText1"].Value));
+                }
+            }
+            finally
+            {
+                DeleteDay(DateTime.Now.ToString("yyyyMMdd"), "18");
+                DeleteDay("20991224", "18");
+            }
+        }
+
+        [Fact]
         public void KetoneSheetShowsTheKetoneReadingsOfTheDay()
         {
             handler.InsertBrtzxx(new ArrayList { Reading(9003, 7700, "20991222", "00:00:00", "0.6"), Reading(9003, 7707, "20991222", "00:00:00", "复测") });
