@@ -347,8 +347,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                         // read-only row. Saved rows are never overwritten.
                         if (rowIndex + 1 == dgvList.Rows.Count)
                             dgvList.Rows.Insert(rowIndex + 1, 1);
-                        else if (dgvList.Rows[rowIndex].ReadOnly)
-                            dgvList.Rows.Insert(rowIndex, 1);
+                        else if (dgvList.Rows[rowIndex + 1].ReadOnly && Convert.ToString(dgvList.Rows[rowIndex + 1].Cells[JLRQSJ.Index].Value) != "")
+                            dgvList.Rows.Insert(rowIndex + 1, 1);
                         else if (rowIndex == dgvList.Rows.Count - 1 && dgvList.Rows[rowIndex].ReadOnly)
                             dgvList.Rows.Insert(rowIndex, 1);
                         dgvList.Rows[rowIndex + 1].Cells[DrugImport1].Value = lst[i];
@@ -527,8 +527,8 @@ namespace Com.Obvivio.NursingStation.NursingRecord
                             {
                                 if (rowIndex + 1 == dgvList.Rows.Count)
                                     dgvList.Rows.Insert(rowIndex + 1, 1);
-                                else if (dgvList.Rows[rowIndex].ReadOnly)
-                                    dgvList.Rows.Insert(rowIndex, 1);
+                                else if (dgvList.Rows[rowIndex + 1].ReadOnly && Convert.ToString(dgvList.Rows[rowIndex + 1].Cells[JLRQSJ.Index].Value) != "")
+                                    dgvList.Rows.Insert(rowIndex + 1, 1);
                                 else if (rowIndex == dgvList.Rows.Count - 1 && dgvList.Rows[rowIndex].ReadOnly)
                                     dgvList.Rows.Insert(rowIndex, 1);
                                 dgvList.Rows[rowIndex + 1].Cells[DrugImport1].Value = lst[i];

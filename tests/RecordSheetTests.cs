@@ -557,6 +557,45 @@ namespace NursingStation.Tests
         }
 
         [Fact]
+        public void ClinicalRecordVariantReEditsThePassageOfARecordAboveAnotherWithoutOverwritingIt()
+        {
+            // 修改 of the 10:00 record, editing its passage and 文本片段; the 14:30 record below keeps its rows; nothing is saved
+            using (OpenedScreen run = new OpenedScreen("CtrlClinicalNursingRecord", "4", "9001"))
+            {
+                DataGridView grid = Field<DataGridView>(run.Screen, "dgvList");
+                string answer = null;
+                run.WorkDialog = form =>
+                {
+                    if (!(form is FrmSegmentImport) || answer == null)
+                        return false;
+                    Field<Control>(form, "txtNr").Text = answer;
+                    ClickWithSender(form, "btnImport_Click");
+                    return true;
+                };
+                Func<IEnumerable<DataGridViewRow>> narrative = () => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.ReadOnly && Convert.ToString(r.Cells["clmDateTime"].Value) == "0000-00-00000000");
+                Func<string> passage = () => string.Concat(narrative().Select(r => Convert.ToString(r.Cells["clmDefind07"].Value)));
+                Func<string[]> others = () => grid.Rows.Cast<DataGridViewRow>().Where(r => !new[] { "", "20261201 10:00" }.Contains(Convert.ToString(r.Cells["JLRQSJ"].Value)))
+                    .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))).ToArray();
+                string[] before = others();
+                Assert.Contains(before, row => row.Contains("2026-12-01 14:30") && row.Contains("5%葡萄糖注射液"));
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["clmDateTime"].Value) == "2026-12-01 10:00").Cells["clmDateTime"];
+                ClickWithSender(run.Screen, "btnUpdate_Click");
+                // 引用 of a longer passage (three lines where the record had two)
+                answer = "患者步行入院，诉右上腹疼痛，予二级护理，低脂饮食，入院宣教已做。夜间睡眠可，伤口敷料干燥，饮食可，二便正常，继续观察。";
+                grid.CurrentCell = narrative().Last().Cells["clmDefind07"];
+                Click(run.Screen, "dgvList_CellBeginEdit", grid, new DataGridViewCellCancelEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex));
+                Assert.Equal("    " + answer, passage());
+                Assert.Equal(before, others());
+                // 文本片段 adds a passage after the record's rows
+                answer = "遵医嘱予心电监护。";
+                ClickWithSender(run.Screen, "btnSegmentImport_Click");
+                Assert.EndsWith("    " + answer, passage());
+                Assert.Equal(before, others());
+                Assert.DoesNotContain(run.Dialogs, dialog => dialog.Contains("事件"));
+            }
+        }
+
+        [Fact]
         public void ClinicalRecordVariantCountsWholeQuarterHoursOfADayOnce()
         {
             // the hours of an intake/output day from an admission at 07:30, 07:45 or 07:50 to 07:00 the next morning
