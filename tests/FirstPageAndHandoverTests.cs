@@ -44,6 +44,33 @@ namespace NursingStation.Tests
             }
         }
 
+        /// <summary>Hosts 9001's operation handover, presses 新增 and hands the screen and its item panel to <paramref name="check"/>.</summary>
+        private static void AddHandoverOf9001(Action<CtrlOperationPatientTransferRecord, Control> check)
+        {
+            using (Form host = new Form())
+            using (new DialogCloser(host))
+            {
+                CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
+                host.Controls.Add(screen);
+                host.Show();
+                Click(screen, "btnAdd_Click");
+                check(screen, Field<Control>(screen, "pnlControl"));
+            }
+        }
+
+        /// <summary>Empties one item of an entry form and saves it, answering No to 存在未填项，是否继续保存？.</summary>
+        private static void EmptyAndSaveAnsweringNo(Form form, string saveHandler, int item)
+        {
+            using (form)
+            using (DialogCloser closer = new DialogCloser(form) { AnswerNo = true })
+            {
+                form.Show();
+                Input(Field<Control>(form, "pnlControl"), item).Text = "";
+                Click(form, saveHandler);
+                Assert.Contains(closer.Dialogs, text => text.Contains("存在未填项"));
+            }
+        }
+
         /// <summary>Opens a screen from the start window and hands it to <paramref name="check"/> while it is open.</summary>
         private static void OpenScreen(string name, string type, string zyid00, Action<Control> check)
         {
@@ -107,14 +134,8 @@ namespace NursingStation.Tests
             Assert.Equal(new[] { "39+2", "2026-12-10 09:30", "3200", "50", "9-10-10", "顺产" },
                 new[] { "孕周", "胎儿娩出时间", "体重", "身长", "Apgar评分", "分娩方式" }.Select(item => values[item]));
             // the operation handover's diagnosis, operation, weight (item 42 of the chart), blood type, time and nurses of both handovers
-            using (Form host = new Form())
-            using (new DialogCloser(host))
+            AddHandoverOf9001((screen, panel) =>
             {
-                CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
-                host.Controls.Add(screen);
-                host.Show();
-                Click(screen, "btnAdd_Click");
-                Control panel = Field<Control>(screen, "pnlControl");
                 values = Prefilled(panel);
                 Assert.Equal(new[] { "胆囊结石伴胆囊炎 腹腔镜胆囊切除术后", "腹腔镜胆囊切除术", "62kg", "A型 Rh(D)+", "李护士", "王护士", "王护士", "王护士" },
                     new[] { "术前诊断", "手术名称", "身高体重", "血型", "交班者", "接班者", "手术室交班者", "手术室护士" }.Select(item => values[item]));
@@ -123,7 +144,7 @@ namespace NursingStation.Tests
                     new[] { 2520, 2521, 2534, 2539, 2541 }.Select(id => Convert.ToString(Input(panel, id).Tag).Split('|')[3]));
                 Assert.Equal(new DateTime(2026, 12, 3, 8, 20, 0), Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime2").Value);
                 Assert.True(Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(screen, "dttTime3").Visible);  // the return time 2543
-            }
+            });
             // the transfer records' vital signs from the temperature chart and the bed
             values = PrefilledBy(new FrmOperNurse("转科信息", "9001", 908, 650, "20261201", "转科信息", "83"));
             Assert.Equal("37.4", values["体温"]);
@@ -141,17 +162,12 @@ namespace NursingStation.Tests
                 Db.Execute("INSERT INTO BQ_BRTZXX (ZYID00, TZLBID, JLRQ00, JLSJ00, TZNR00, XMZYID, LRR000, LRRQ00, LRSJ00)" +
                     " VALUES (9001, 42, '20261203', '13:00:00', '60', NULL, 1001, '20261203', '13:05:00')");
                 Db.Execute("UPDATE JY_JYJG00_DZBL SET BGJYJG = @p0 WHERE BGXMMC = @p1", "阳性", "Rh(D)血型");
-                using (Form host = new Form())
-                using (new DialogCloser(host))
+                AddHandoverOf9001((screen, panel) =>
                 {
-                    CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
-                    host.Controls.Add(screen);
-                    host.Show();
-                    Click(screen, "btnAdd_Click");
-                    Dictionary<string, string> values = Prefilled(Field<Control>(screen, "pnlControl"));
+                    Dictionary<string, string> values = Prefilled(panel);
                     Assert.Equal("60kg", values["身高体重"]);
                     Assert.Equal("A型 Rh(D)+", values["血型"]);
-                }
+                });
             }
             finally
             {
@@ -168,17 +184,11 @@ namespace NursingStation.Tests
                 // two drug orders of 9001 started today, one of them remarked 术前
                 Db.Execute("UPDATE BQ_YPYZ00 SET YYRQ00 = @p0 WHERE YZID00 IN (2001, 2004)", DateTime.Now.ToString("yyyyMMdd"));
                 Db.Execute("UPDATE BQ_YPYZ00 SET BZ0000 = @p0 WHERE YZID00 = 2004", "术前");
-                using (Form host = new Form())
-                using (new DialogCloser(host))
+                AddHandoverOf9001((screen, panel) =>
                 {
-                    CtrlOperationPatientTransferRecord screen = new CtrlOperationPatientTransferRecord(Patient(9001));
-                    host.Controls.Add(screen);
-                    host.Show();
-                    Click(screen, "btnAdd_Click");
-                    Control panel = Field<Control>(screen, "pnlControl");
                     Assert.Equal("0.9%氯化钠注射液(100ml) 100ml;注射用头孢呋辛钠(0.75g) 1.5g;熊去氧胆酸片(250mg) 250mg", Input(panel, 2520).Text);
                     Assert.Equal("熊去氧胆酸片(250mg) 250mg", Input(panel, 2521).Text);
-                }
+                });
             }
             finally
             {
@@ -258,14 +268,7 @@ namespace NursingStation.Tests
                 OpenScreen("CtrlOperNursing", "63", "9003", screen =>
                     Assert.Equal("阑尾切除术", Registered(screen, "dt1").Rows[0]["CLM63081"]));
                 // opened again, the operation emptied, No to 存在未填项，是否继续保存？: the saved record stays
-                using (FrmOperNurse form = new FrmOperNurse("手术情况", "9003", 908, 150, "20261208", "手术情况", "63"))
-                using (DialogCloser closer = new DialogCloser(form) { AnswerNo = true })
-                {
-                    form.Show();
-                    Input(Field<Control>(form, "pnlControl"), 6308).Text = "";
-                    Click(form, "btnSave_Click");
-                    Assert.Contains(closer.Dialogs, text => text.Contains("存在未填项"));
-                }
+                EmptyAndSaveAnsweringNo(new FrmOperNurse("手术情况", "9003", 908, 150, "20261208", "手术情况", "63"), "btnSave_Click", 6308);
                 OpenScreen("CtrlOperNursing", "63", "9003", screen =>
                     Assert.Equal("阑尾切除术", Registered(screen, "dt1").Rows[0]["CLM63081"]));
             }
@@ -470,14 +473,7 @@ namespace NursingStation.Tests
                 OpenScreen("CtrlHemodialysisNursing", "51", "9001", screen =>
                     Assert.Equal("61.5", Registered(screen, "tableChild").Rows[0]["CLM51021"]));
                 // opened again, the weight emptied, No to 存在未填项，是否继续保存？: the saved record stays
-                using (FrmHemodialysisEntry form = new FrmHemodialysisEntry("1", "透析前情况", "9001", 800, 420, "20261201", "51"))
-                using (DialogCloser closer = new DialogCloser(form) { AnswerNo = true })
-                {
-                    form.Show();
-                    Input(Field<Control>(form, "pnlControl"), 5102).Text = "";
-                    Click(form, "buttonItem1_Click");
-                    Assert.Contains(closer.Dialogs, text => text.Contains("存在未填项"));
-                }
+                EmptyAndSaveAnsweringNo(new FrmHemodialysisEntry("1", "透析前情况", "9001", 800, 420, "20261201", "51"), "buttonItem1_Click", 5102);
                 OpenScreen("CtrlHemodialysisNursing", "51", "9001", screen =>
                     Assert.Equal("61.5", Registered(screen, "tableChild").Rows[0]["CLM51021"]));
             }

@@ -66,16 +66,19 @@ namespace NursingStation.Tests
             }
         }
 
-        [Fact]
-        public void GlucoseDayEnteredByAnotherNurseIsDeletedOnlyWithTheRight()
+        /// <summary>
+        /// The day 20991228 of 9003 is entered by 1002; 1001, without HS_FRONT_RCGL00_0024, may not delete it, and may
+        /// once the day is 1001's own.
+        /// </summary>
+        private void DayOfAnotherNurseIsDeletedOnlyWithTheRight(Func<Control> open, string hldlb0, params Bq_brtzxxDTO[] readings)
         {
-            Bq_brtzxxDTO fasting = Reading(9003, 3000, "20991228", "00:00:00", "6.5"), breakfast = Reading(9003, 3001, "20991228", "00:00:00", "8.1");
-            fasting.Lrr000 = breakfast.Lrr000 = 1002;
-            handler.InsertBrtzxx(new ArrayList { fasting, breakfast });
+            foreach (Bq_brtzxxDTO reading in readings)
+                reading.Lrr000 = 1002;
+            handler.InsertBrtzxx(new ArrayList(readings));
             Db.Execute("DELETE FROM XT_YGGNQX WHERE YGBH00 = 1001 AND GNID00 = 'HS_FRONT_RCGL00_0024'");
             try
             {
-                CtrlBloodGlucoseMonitor sheet = new CtrlBloodGlucoseMonitor(Patient(9003));
+                Control sheet = open();
                 using (Form form = Host(sheet))
                 // answers OK to the question 确定删除吗？ (caption 删除) and closes the other boxes
                 using (DialogCloser closer = new DialogCloser(form) { KeepWhen = box => box.Text == "删除" && (box.DialogResult = DialogResult.OK) == DialogResult.OK })
@@ -94,9 +97,14 @@ namespace NursingStation.Tests
             finally
             {
                 Db.Execute("INSERT INTO XT_YGGNQX VALUES (1001, 'HS_FRONT_RCGL00_0024')");
-                DeleteDay("20991228", "3");
+                DeleteDay("20991228", hldlb0);
             }
         }
+
+        [Fact]
+        public void GlucoseDayEnteredByAnotherNurseIsDeletedOnlyWithTheRight() =>
+            DayOfAnotherNurseIsDeletedOnlyWithTheRight(() => new CtrlBloodGlucoseMonitor(Patient(9003)), "3",
+                Reading(9003, 3000, "20991228", "00:00:00", "6.5"), Reading(9003, 3001, "20991228", "00:00:00", "8.1"));
 
         [Fact]
         public void RealTimeGlucoseShowsGlucoseAndKetoneOfOneTimeInOneRowAndDeletesThemByTheRowsTime()
@@ -229,36 +237,9 @@ namespace NursingStation.Tests
         }
 
         [Fact]
-        public void KetoneDayEnteredByAnotherNurseIsDeletedOnlyWithTheRight()
-        {
-            Bq_brtzxxDTO ketone = Reading(9003, 7700, "20991228", "00:00:00", "0.6"), remark = Reading(9003, 7707, "20991228", "00:00:00", "复测");
-            ketone.Lrr000 = remark.Lrr000 = 1002;
-            handler.InsertBrtzxx(new ArrayList { ketone, remark });
-            Db.Execute("DELETE FROM XT_YGGNQX WHERE YGBH00 = 1001 AND GNID00 = 'HS_FRONT_RCGL00_0024'");
-            try
-            {
-                CtrlBloodKetoneMonitor sheet = new CtrlBloodKetoneMonitor(Patient(9003));
-                using (Form form = Host(sheet))
-                // answers OK to the question 确定删除吗？ (caption 删除) and closes the other boxes
-                using (DialogCloser closer = new DialogCloser(form) { KeepWhen = box => box.Text == "删除" && (box.DialogResult = DialogResult.OK) == DialogResult.OK })
-                {
-                    DataGridView grid = Field<DataGridView>(sheet, "dgvList");
-                    grid.CurrentCell = RowOf(grid, "clmDate", "2099-12-28").Cells["clmDate"];
-                    Click(sheet, "btnDelete_Click");
-                    Assert.Contains(closer.Dialogs, text => text.Contains("您没有权限删除"));
-                    Assert.Equal(2, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'").Rows[0][0]));
-                    // the nurse's own day is deleted
-                    Db.Execute("UPDATE BQ_BRTZXX SET LRR000 = 1001 WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'");
-                    Click(sheet, "btnDelete_Click");
-                    Assert.Equal(0, Convert.ToInt32(Db.Select("SELECT COUNT(*) FROM BQ_BRTZXX WHERE ZYID00 = 9003 AND JLRQ00 = '20991228'").Rows[0][0]));
-                }
-            }
-            finally
-            {
-                Db.Execute("INSERT INTO XT_YGGNQX VALUES (1001, 'HS_FRONT_RCGL00_0024')");
-                DeleteDay("20991228", "77");
-            }
-        }
+        public void KetoneDayEnteredByAnotherNurseIsDeletedOnlyWithTheRight() =>
+            DayOfAnotherNurseIsDeletedOnlyWithTheRight(() => new CtrlBloodKetoneMonitor(Patient(9003)), "77",
+                Reading(9003, 7700, "20991228", "00:00:00", "0.6"), Reading(9003, 7707, "20991228", "00:00:00", "复测"));
 
         [Fact]
         public void WardGlucoseBatchEntrySavesChangesAndDeletesTheDaysValues()
